@@ -1,0 +1,14 @@
+using Assets.Scenes.Launcher.Scripts.Common;
+
+using com.drarilia.xianxia.protocols.proto;
+
+namespace Assets.Scenes.Launcher.Scripts.Controller
+{
+    public class OpenInlayGenWinCommand : SimpleCommand
+    {
+        public override void Excetue(PureMVC.Interfaces.INotification note)
+        {
+        }
+    }
+
+}

@@ -1,0 +1,12 @@
+public class BulletinGetInfoCommand : SimpleCommand
+{
+    public BulletinGetInfoCommand()
+    {
+    }
+
+    public override void Excetue(PureMVC.Interfaces.INotification note)
+    {
+        // Opens the bulletin window with no page data.
+        Singleton<UIMgr>.Instance.ShowWindow(typeof(UIWindowBulletin),null, 0);
+    }
+}

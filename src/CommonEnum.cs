@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty internal class with no members.
+/// </summary>
+internal class CommonEnum
+{
+
+}

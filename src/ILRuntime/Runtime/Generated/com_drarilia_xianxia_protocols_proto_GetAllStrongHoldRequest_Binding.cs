@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using ILRuntime.CLR.Method;
+using ILRuntime.Runtime.Enviorment;
+using ILRuntime.Runtime.Intepreter;
+using ILRuntime.Runtime.Stack;
+using com.drarilia.xianxia.protocols.proto;
+using ILRuntime.Reflection;
+using ILRuntime.CLR.TypeSystem;
+using ILRuntime.Runtime.Generated;
+namespace ILRuntime.Runtime.Generated
+{
+    unsafe partial class com_drarilia_xianxia_protocols_proto_GetAllStrongHoldRequest_Binding
+    {
+        /// <summary>
+        /// Binds the areaId setter and the parameterless constructor of GetAllStrongHoldRequest, so
+        /// script code can build this request directly.
+        /// </summary>
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            BindingFlags flag = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            MethodBase method;
+            Type[] args;
+            Type type = typeof(com.drarilia.xianxia.protocols.proto.GetAllStrongHoldRequest);
+            // The parameter type list has to match the setter exactly, or GetMethod finds nothing
+            // and no handler is registered for it.
+            args = new Type[]{typeof(System.Int32)};
+            method = type.GetMethod("set_areaId", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_areaId_0);
+            args = new Type[]{};
+            method = type.GetConstructor(flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Ctor_0);
+
+        }
+
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // A constructor with no arguments consumes no slots, so the new object is pushed at
+            // the current stack top: offset 0.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+
+            com.drarilia.xianxia.protocols.proto.GetAllStrongHoldRequest result_of_this_method = new com.drarilia.xianxia.protocols.proto.GetAllStrongHoldRequest();
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+using ILRuntime.CLR.TypeSystem;
+using ILRuntime.CLR.Method;
+using ILRuntime.Runtime.Enviorment;
+using ILRuntime.Runtime.Intepreter;
+using ILRuntime.Runtime.Stack;
+using ILRuntime.Reflection;
+using ILRuntime.CLR.Utils;
+#if DEBUG && !DISABLE_ILRUNTIME_DEBUG
+using AutoList = ILRuntime.Other.UncheckedList<object>;
+#else
+using AutoList = System.Collections.Generic.List<object>;
+#endif
+namespace ILRuntime.Runtime.Generated
+{
+    unsafe partial class com_drarilia_xianxia_protocols_proto_TeamAttackKickOutRequest_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            BindingFlags flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
+            MethodBase method;
+            Type[] args;
+            Type type = typeof(com.drarilia.xianxia.protocols.proto.TeamAttackKickOutRequest);
+            args = new Type[]{typeof(System.Int32)};
+            method = type.GetMethod("set_targetUid", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_targetUid_0);
+
+            args = new Type[0];
+            method = type.GetMethod("get_targetUid", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_targetUid_1);
+            args = new Type[0];
+            method = type.GetConstructor(flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Ctor_0);
+
+
+        }
+
+
+
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+            var result_of_this_method = new com.drarilia.xianxia.protocols.proto.TeamAttackKickOutRequest();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+
+    }
+}

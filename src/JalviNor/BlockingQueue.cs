@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace JalviNor
+{
+	public class BlockingQueue<ITEM> {
+		private readonly Queue<ITEM> queue = new Queue<ITEM>();
+		/// <summary>
+		/// The event is manual reset, so it stays signalled while items remain and each GetItem
+		/// passes without waiting until the queue empties.
+		/// </summary>
+		private readonly EventWaitHandle waitHandle = new EventWaitHandle (false, EventResetMode.ManualReset);
+		private readonly object lockObject = new object ();
+
+		public void Close() {
+			// This releases all waiters, and with an empty queue they return default(ITEM).
+			waitHandle.Set ();
+		}
+
+		public int Count {
+			get {
+				return queue.Count;
+			}
+		}
+
+		public void Submit(ITEM item) {
+			lock (lockObject) {
+				queue.Enqueue (item);
+			}
+			waitHandle.Set ();
+		}
+
+
+		public ITEM GetItem() {
+			waitHandle.WaitOne ();
+			ITEM item = default(ITEM);
+			lock (lockObject) {
+				if (queue.Count > 0)
+					item = queue.Dequeue ();
+				if(queue.Count < 1)
+					waitHandle.Reset();
+				return item;
+			}
+		}
+
+		public void Clear() {
+			lock (lockObject) {
+				queue.Clear ();
+				waitHandle.Reset ();
+			}
+		}
+
+	}
+
+}

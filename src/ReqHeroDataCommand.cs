@@ -1,0 +1,14 @@
+using JalviNor;
+using Assets.Scenes.Launcher.Scripts.Common;
+using com.drarilia.xianxia.protocols.proto;
+using fb;
+
+/// <summary>
+/// Req hero data command. 请求英雄数据
+/// </summary>
+public class ReqHeroDataCommand : SimpleCommand
+{
+    public override void Excetue(PureMVC.Interfaces.INotification note)
+    {
+    }
+}

@@ -1,0 +1,57 @@
+using UnityEngine;
+
+/// <summary>
+/// Sea-dungeon boss-attack loss state. It clears the camera effect and shows the loss screen.
+/// </summary>
+public class XinHaiBossAttackLostState : BattleFieldState
+{
+    public XinHaiBossAttackLostState(BattleFieldManager _manage) : base(_manage)
+    {
+        battleStateType = BattleStateType.FAILE;
+    }
+
+    SOLRAZO.Battle.SOLRAZORoleViewObject showChar;
+    SOLRAZOBattleProxy _bp;
+    OneBattle _theBattle
+    {
+        get
+        {
+            return _bp.theBattle;
+        }
+    }
+
+    public override void Enter()
+    {
+
+        _bp = GameObject.FindObjectOfType<SOLRAZOBattleProxy>();
+
+        if (_bp == null || _bp.theBattle == null)
+        {
+            Debuger.LogError("Cannot Find SOLRAZOBattleProxy!!!");
+            return;
+        }
+
+        // The battle is released here and destroyed in `Leave`.
+        _bp.BattleRelease();
+
+        battleManager.FightCamControl.DeleteHeroCopyEffect();
+
+        Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
+
+        battleManager.RecoverTimeScale();
+
+        CParam param = CParam.CreateInstance;
+        param.AddParam(CParam.P1, _bp);
+        // Only the proxy and the manager are passed, with no model or hp.
+        param.AddParam(CParam.P2, battleManager);
+
+        FacadeManager.Instance.SendNotification((int)NotificationIdDefine.XINHAI_LOST, param);
+
+    }
+
+    public override void Leave()
+    {
+        base.Leave();
+        _bp.BattleDestory();
+    }
+}

@@ -1,0 +1,14 @@
+namespace com.drarilia.xianxia.protocols.proto
+{
+	
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FamilyExitFamilyResponse")]
+  public class FamilyExitFamilyResponse : global::ProtoBuf.IExtensible
+  {
+    public FamilyExitFamilyResponse() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

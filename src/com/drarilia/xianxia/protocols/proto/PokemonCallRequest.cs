@@ -1,0 +1,24 @@
+using com.drarilia.xianxia.protocols;
+using System;
+using ProtoBuf;
+namespace com.drarilia.xianxia.protocols.proto
+{
+  /// <summary>
+  /// The required id must be set before sending; an unset int is written as 0 rather than being
+  /// caught as missing.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PokemonCallRequest")]
+  public class PokemonCallRequest : global::ProtoBuf.IExtensible
+  {
+    private int _pokemonId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"pokemonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int pokemonId
+    {
+      get { return _pokemonId; }
+      set { _pokemonId = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,34 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::ProtoBuf;
+using scg = global::System.Collections.Generic;
+namespace com.drarilia.xianxia.protocols.proto {
+  #region Messages
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RecruitFriendRequest")]
+  public class RecruitFriendRequest : pb::IExtensible {
+    private string _openId;
+    private pb::IExtension extensionObject;
+
+    /// <summary>
+    /// openId starts as null. Because it is required, it is written even when empty, unlike the
+    /// optional strings that start as string.Empty.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"openId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string openId {
+      get { return _openId; }
+      set { _openId = value; }
+    }
+    #region Extensensions
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) {
+      return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    #endregion
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code

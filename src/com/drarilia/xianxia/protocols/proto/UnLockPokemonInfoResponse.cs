@@ -1,0 +1,28 @@
+namespace com.drarilia.xianxia.protocols.proto
+{
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.ComponentModel;
+    
+  [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"UnLockPokemonInfoResponse")]
+  public partial class UnLockPokemonInfoResponse : global::ProtoBuf.IExtensible
+  {
+    public UnLockPokemonInfoResponse() {}
+    
+    /// <summary>
+    /// Omitted while null; a response without it deserializes with this property still null.
+    /// </summary>
+    private global::com.drarilia.xianxia.protocols.proto.GetAllPokemonInfoResponse.PokmonInfo _pokmonInfo = null;
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"pokmonInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValueAttribute(null)]
+    public global::com.drarilia.xianxia.protocols.proto.GetAllPokemonInfoResponse.PokmonInfo pokmonInfo
+    {
+      get { return _pokmonInfo; }
+      set { _pokmonInfo = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+  
+}
