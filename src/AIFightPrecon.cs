@@ -24,7 +24,7 @@ public class AIFightPrecon : BevNodePrecondition
 		int curVal = 0;
 
 		SmallMapData data = MapManager.Instance.GetNormalSmallMapData (param.fightId);
-		if (data.Status == MapStatus.UNKONWN) {
+		if (data.Status == MapStatus.NOT_OPEN) {
 			curVal = 1;
 		} else if (data.Status == MapStatus.OPEN) {
 			if (data.GetFightMapIndiDataScore () > 0) {

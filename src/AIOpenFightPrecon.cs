@@ -25,7 +25,7 @@ public class AIOpenFightPrecon : BevNodePrecondition
 		FightPreconParam param = (FightPreconParam) input;
 		int curVal = 0;
 		SmallMapData data = MapManager.Instance.GetNormalSmallMapData (param.fightId);
-		if (data.Status == MapStatus.UNKONWN) {
+		if (data.Status == MapStatus.NOT_OPEN) {
 			curVal = 1;
 		} else if (data.Status == MapStatus.OPEN) {
 			// Type 1 gates on a passed guide step and type 2 on a scored earlier level. Any other

@@ -11,7 +11,7 @@ public class ArenaDefendCommand:SimpleCommand
     /// Closes the resource bar and stores the back data before the battle-ready scene loads. The
     /// line-up is then built straight away.
     /// </summary>
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
         Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowResourceBar));

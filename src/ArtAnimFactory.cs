@@ -11,7 +11,7 @@ public class ArtAnimFactory
     /// position. Returns null when loading fails. An artLayer of -1 uses the per-type order; any
     /// other value becomes the sibling index.
     /// </summary>
-    public static ArtAnim CreatArtAnimByType(GameObject _parent, ArtAnimPrbName _animType, Action _closeCallback,int artLayer=-1)
+    public static ArtAnim CreatArtAnimByType(GameObject _parent, ArtAnimPrbName _animType, Action _closeCallback = null,int artLayer=-1)
     {
         var itemObj = Singleton<AssetResourcesMgr>.Instance.LoadUIPrefab(string.Format("ArtAnimEffect/{0}",GetArtAnimName(_animType)),true);
         if (itemObj==null)

@@ -25,6 +25,15 @@ public class AudioManager : SimpleSingleton<AudioManager>
 
     public delegate void LoadResourceDelegate(object obj);
 
+    /// <summary>
+    /// Sound events played by name (AudioVoice.X.ToString()).
+    /// </summary>
+    public enum AudioVoice
+    {
+        s_move,
+        s_paper_click,
+    }
+
     public const string Audio_awake_4 = "s_awaken_4";   //焕醒音效
     public const string Ready_battle = "m_prepare";     //准备战斗音乐
     public const string Audio_awake_1 = "s_awaken_1";   //2-1焕醒音效

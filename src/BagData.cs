@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using fb;
-using CEvent;
 using com.drarilia.xianxia.protocols.proto;
 
 /// <summary>

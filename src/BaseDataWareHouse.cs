@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System;
 using BehaviorDesigner.Runtime;
-using Beyond;
-using Ftp;
-using Assets.TabConfig;
 using UnityEngine;
 
 /// <summary>

@@ -1,10 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using BaseData;
-using type;
 using fb;
 using IXMENEX.StableMath;
+using Vector3 = UnityEngine.Vector3;
 
 
 /// <summary>

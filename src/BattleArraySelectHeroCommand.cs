@@ -8,7 +8,7 @@ public class BattleArraySelectHeroCommand : SimpleCommand
     /// 接收界面消息
     /// </summary>
     /// <param name="note"></param>
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);       
     }

@@ -11,6 +11,14 @@ public class BattleFieldState
     //具体的战斗状态管理的实现类
     public BattleFieldManager battleManager;
 
+    /// <summary>
+    /// The states look up scene objects (the battle proxy) as a MonoBehaviour would.
+    /// </summary>
+    protected static T FindObjectOfType<T>() where T : Object
+    {
+        return Object.FindObjectOfType<T>();
+    }
+
     //战斗流程状态构造函数
     public BattleFieldState(BattleFieldManager _manager)
     {

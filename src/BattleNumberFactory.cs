@@ -250,6 +250,17 @@ public class BattleNumberFactory
     #region Convert
 
     /// <summary>
+    /// Font rows of the battle number font, the _type of IntToString: digits of row n start at
+    /// character 35 + 12 * n.
+    /// </summary>
+    public enum BattleFontType
+    {
+        FirendHurt = 1,
+        Crit = 2,
+        Siphon = 3,
+    }
+
+    /// <summary>
     /// 能看到的数字ASCII转化
     /// </summary>
     /// <param name="type">0黄色（我方）, 1红色（怪物）</param>

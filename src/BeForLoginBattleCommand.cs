@@ -1,5 +1,4 @@
 using UnityEngine;
-using PureMVC.Interfaces;
 using fb;
 
 public class BeForLoginBattleCommand : SimpleCommand

@@ -2,7 +2,6 @@
 /// 行为树节点组装
 /// </summary>
 using UnityEngine;
-using com.drarilia.xianxia.protocols.proto.story;
 using fb;
 
 /// <summary>

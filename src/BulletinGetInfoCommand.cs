@@ -4,7 +4,7 @@ public class BulletinGetInfoCommand : SimpleCommand
     {
     }
 
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         // Opens the bulletin window with no page data.
         Singleton<UIMgr>.Instance.ShowWindow(typeof(UIWindowBulletin),null, 0);

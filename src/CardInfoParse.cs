@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.weldanix.corgi.core.constant;
 
 public class CardInfoParse
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using PureMVC.Interfaces;
 using fb;
 using JalviNor;
 

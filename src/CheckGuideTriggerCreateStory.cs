@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using fb;
 
 /// <summary>
@@ -53,7 +51,7 @@ public class CheckGuideTriggerCreateStory : SimpleCommand
             switch (sStory.trigger_type)
             {
                 case 1://嘉年华
-                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneType.CITY)
+                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneMgr.SceneType.MainCityScene)
                     {
                         if (SimpleSingleton<PlayerInfoManager>.Instance.IsOpenCarnival)
                         {
@@ -78,14 +76,14 @@ public class CheckGuideTriggerCreateStory : SimpleCommand
                         GuideServerMsg.SendSaveActionNodeMessage(sStory.id);
                     break;
                 case 3://招募教学
-                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneType.CITY)
+                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneMgr.SceneType.MainCityScene)
                     {
                         CreateStoryTree(sStory.id);
                         return true;
                     }
                     break;
                 case 4://军团游戏开启
-                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneType.CITY && SimpleSingleton<FunctionButtonManager>.Instance.GetFuncBtnDisplay((int)FunBtnID.CAMP) && Utils.CheckHolidatOpen())
+                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneMgr.SceneType.MainCityScene && SimpleSingleton<FunctionButtonManager>.Instance.GetFuncBtnDisplay((int)FunBtnID.CAMP) && Utils.CheckHolidatOpen())
                     {
                         //创建新手 story 树
                         CreateStoryTree(sStory.id);
@@ -149,7 +147,7 @@ public class CheckGuideTriggerCreateStory : SimpleCommand
                     // always ends the scan even outside its time window.
                     return true;
                 case 8:
-                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneType.CITY)
+                    if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneMgr.SceneType.MainCityScene)
                     {
                         object m_instance = SimpleSingleton<HotFixMgr>.Instance.CallMethod("AllActivityDataManager", null, "get_Instance", null, null, null);
                         if (m_instance != null)

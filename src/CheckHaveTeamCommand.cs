@@ -7,7 +7,7 @@ public class CheckHaveTeamCommand : SimpleCommand
     {
         
     }
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
         bool ret = false;

@@ -1,5 +1,3 @@
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 
 
 /// <summary>
@@ -21,7 +19,7 @@ public class CheckLiLianDataOpenCommand : SimpleCommand
         int checkState = SimpleSingleton<LiLianManager>.Instance.CheckLiLianInTimeStatus(id); //需要到对应已解锁数据表获取历练结束时间
 
         LiLianServerData liliandata = null;
-        SCEmpowermentTR liliantr = null;
+        fb.SCEmpowermentTR liliantr = null;
 
         switch (checkState)
         {

@@ -41,7 +41,7 @@ public class CircleMove : MonoBehaviour {
     /// </summary>
     public void DoFixedUpdate()
     {
-        if (moveType == MoveType.CIRCLE)
+        if (moveType == MoveType.CIRCLE_PLANE)
         {
             // In CIRCLE mode the pitch is reset to minVertical on every step, so the orbit stays
             // flat at that angle.

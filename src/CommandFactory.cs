@@ -1,3 +1,5 @@
+using Assets.Scenes.Launcher.Scripts.Controller;
+using Assets.Scripts.Logic.Command;
 public class CommandFactory
 {
     public CommandFactory()

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using fb;
-using Vectrosity;
 
 /// <summary>
 /// Material source window: shows the item, how many are owned against how many are needed, and one

@@ -22,7 +22,7 @@ public class CommonMaterialSourceCommand : SimpleCommand
     public CommonMaterialSourceCommand()
     { }
 
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         // datas[0] must parse as an int item id, or int.Parse throws.
         string[] datas = note.Body.ToString().Split('#');

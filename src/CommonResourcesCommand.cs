@@ -1,6 +1,4 @@
 using fb;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 
 public class CommonResourcesCommand : SimpleCommand
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using fb;
-using Protocol;
 
 public class BaseGuideSoleTag : MonoBehaviour
 {

@@ -227,7 +227,7 @@ public class ContinuousMoveFactory {
 	}
 
     // 在线有礼
-    public static OnlineAwardGet CreateOnlineAward(MainCityAI.BaseMainCityChar baseMainCityChar)
+    public static OnlineAwardGet CreateOnlineAward(MainCityAI.BaseMainCityChar baseMainCityChar = null)
     {
         UnityEngine.Object uiObj = Singleton<AssetResourcesMgr>.Instance.LoadUIPrefab(string.Format("Prefabs/Fight/onlinestam"));
         GameObject uiItem = uiObj as GameObject;

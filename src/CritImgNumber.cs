@@ -1,5 +1,4 @@
 using UnityEngine;
-using lorbevel.battle;
 using UnityEngine.UI;
 
 public class CritImgNumber : ImgNumber {

@@ -10,7 +10,6 @@ using fb;
 using UnityEngine.UI;
 using com.drarilia.xianxia.protocols.proto;
 using DG.Tweening;
-using ProtoCoreObject;
 
 /// <summary>
 /// Shows one hint bubble above the main-city character, either from a server instruction or picked
@@ -62,7 +61,7 @@ public class DemonWeakManager : SimpleSingleton<DemonWeakManager>
             // when a bubble is next built.
             refreshVal = order_lists[0].duration;
             startTimeVal = TimeSyncManager.Instance.SimulationUnitySecondTimeStamp;
-            if (SceneMgr.Instance.CurrentSceneType != SceneType.MainCity)
+            if (SceneMgr.Instance.CurrentSceneType != SceneMgr.SceneType.MainCityScene)
             {
                 return;
             }

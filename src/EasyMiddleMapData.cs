@@ -1,7 +1,5 @@
 using UnityEngine;
 using fb;
-using Protocol;
-using fight;
 using com.drarilia.xianxia.protocols.proto;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using com.drarilia.xianxia.protocols.proto;
-using XianXia.Sound;
 using SOLRAZO.Battle;
 
 /// <summary>

@@ -8,7 +8,7 @@ public class GachaDayTimesCommand : SimpleCommand
 
     }
 
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
         HeroRandInfoResponse response = (HeroRandInfoResponse)note.Body;

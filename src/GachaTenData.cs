@@ -1,6 +1,5 @@
 using fb;
 using System.Collections.Generic;
-using com.weldanix.corgi.core.constant;
 
 public class GachaTenData
 {

@@ -7,7 +7,7 @@ public class GachaTimesCommand : SimpleCommand
 
     }
 
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
         // The response is cast but not read; the count comes from a freshly built GachaPeice, so

@@ -39,7 +39,7 @@ public class GachaTimesSeverMessage
         // The handler is removed whether or not the result succeeded, so each request gets one
         // reply.
         DataCenter.packetProcesser.RemoveProcForMessage(MessageType.HERO_RAND_GET_RESPONSE);
-        if (_msg.response.result == (uint)ResultCode.SUCCESS)
+        if (_msg.response.result == (uint)ServerResultCode.SUCCESS)
         {
             GachaPeice GachaPeice;
 

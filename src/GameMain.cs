@@ -7,7 +7,6 @@ using GameQualitySetting;
 using UnityEngine.Analytics;
 using EventCenter;
 using JalviNor;
-using PureMVC.Patterns;
 using ResourceSys;
 using UnityEngine.UI;
 

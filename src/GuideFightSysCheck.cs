@@ -1,6 +1,4 @@
 using UnityEngine;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 
 /// <summary>
 ///  战斗相关系统全局检测（前调用点击按钮后操作，此文件不参与任何业务逻辑）

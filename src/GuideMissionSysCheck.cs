@@ -1,6 +1,4 @@
 using UnityEngine;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using com.drarilia.xianxia.protocols.proto;
 
 /// <summary>

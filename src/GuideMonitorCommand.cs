@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using fb;
 
 /// <summary>

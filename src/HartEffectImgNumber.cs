@@ -1,5 +1,4 @@
 using UnityEngine;
-using lorbevel.battle;
 using UnityEngine.UI;
 public class HartEffectImgNumber : ImgNumber {
     protected override void InitVisualComponts(int _num, BattleNumberFactory.EnSpStateStringType _spState, CampType _type)

@@ -1,3 +1,4 @@
+using game.main;
 using UnityEngine;
 using System.Collections.Generic;
 using fb;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using zallatec.manifold.pipeline;
 using com.drarilia.xianxia.protocols.proto;
-using Boomlagoon.JSON;
 
 /// <summary>
 /// Victory state for the hero dungeon. It picks a random allied hero to celebrate and names its win

@@ -1,3 +1,4 @@
+using game.main;
 using System.Collections.Generic;
 using UnityEngine;
 

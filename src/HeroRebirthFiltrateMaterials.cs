@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LuaInterface;
 
 /// <summary>
 /// 筛选转生材料

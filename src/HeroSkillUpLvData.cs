@@ -1,4 +1,3 @@
-using GameLibrary;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,5 @@
-using com.weldanix.corgi.core.constant;
 using fb;
 using JalviNor;
-using LJFramework;
 using com.drarilia.xianxia.protocols.proto;
 
 public class HeroSkinServerMessage : SimpleSingleton<HeroSkinServerMessage>

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using fb;
 
 /// <summary>

@@ -258,7 +258,7 @@ public class HotFixMgr : SimpleSingleton<HotFixMgr>
     /// 方法将也会被存储，将会下次调用提供快速定位</param>
     /// <param name="_parasList">参数</param>
     /// <returns>返回调用方法的返回参数</returns>
-    public object CallMethod(string _typeName, object _instance, string _funcName, string _methodId, int count, params object[] paras)
+    public object CallMethod(string _typeName, object _instance, string _funcName, string _methodId = null, int count = 0, params object[] paras)
     {
         if (null == appdomain)
         {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using lorbevel.battle;
 using UnityEngine.UI;
 using System;
 

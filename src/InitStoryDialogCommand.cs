@@ -1,6 +1,4 @@
 using fb;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -99,7 +97,7 @@ public class InitStoryDialogCommand : SimpleCommand
                     Int32.TryParse(singlePic[0], out picType);
 
 
-                    imageData.imgType = picType== 1 ? StoryDialogData.StoryDialogImgType.IMG_UI : StoryDialogData.StoryDialogImgType.IMG_HERO_SPINE;
+                    imageData.imgType = picType== 1 ? StoryDialogData.StoryDialogImgType.IMAGE : StoryDialogData.StoryDialogImgType.SPINE;
 
                     // Type 1 is a UI image; any other value is a hero spine looked up by id.
                     if (picType == 1)//baseUI 的立绘资源

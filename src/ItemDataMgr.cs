@@ -1,4 +1,6 @@
+using game.main;
 using System.Collections.Generic;
+using fb;
 
 /// <summary>
 /// Singleton that turns static-table ids into CommonItemData for display, and counts how many of an

@@ -824,7 +824,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
         SCEmpowermentTR[] scEmpowermentTRs = LocalDataManager.getInstance().GetDataList(typeof(SCEmpowermentTR)) as SCEmpowermentTR[];
         List<SCEmpowermentTR> scEmpowermentTRList = new List<SCEmpowermentTR>();
 
-        if (Utils.CollectionIsNullOrEmpty<SCEmpowermentTR>(scEmpowermentTRs))
+        if (Utils.CollectionIsNullOrEmptyT<SCEmpowermentTR>(scEmpowermentTRs))
             return scEmpowermentTRList;
 
         for (int i = 0, length = scEmpowermentTRs.Length; i < length; i++)
@@ -848,13 +848,13 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
     {
         List<SCEmpowermentTR> scEmpowermentTRList = new List<SCEmpowermentTR>();
 
-        if (Utils.CollectionIsNullOrEmpty<int>(timeTypes))
+        if (Utils.CollectionIsNullOrEmptyT<int>(timeTypes))
         {
             return scEmpowermentTRList;
         }
 
         SCEmpowermentTR[] scEmpowermentTRs = LocalDataManager.getInstance().GetDataList(typeof(SCEmpowermentTR)) as SCEmpowermentTR[];
-        if (Utils.CollectionIsNullOrEmpty<SCEmpowermentTR>(scEmpowermentTRs))
+        if (Utils.CollectionIsNullOrEmptyT<SCEmpowermentTR>(scEmpowermentTRs))
         {
             return scEmpowermentTRList;
         }
@@ -894,7 +894,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
         // the middle map id, sorted by sort_weight ascending.
         allLiLianTypeMiddleMap = new Dictionary<int, List<SCFightManualTR>>();
         SCEmpowermentTR[] scEmpowermentTRs = LocalDataManager.getInstance().GetDataList(typeof(SCEmpowermentTR)) as SCEmpowermentTR[];
-        if (Utils.ArrayIsNullOrEmpty<SCEmpowermentTR>(scEmpowermentTRs))
+        if (Utils.ArrayIsNullOrEmpty(scEmpowermentTRs))
         {
             return;
         }
@@ -1531,7 +1531,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
     public SCFightManualTR GetNextSCFightManualTR(int liLianId, int fightMapId)
     {
         List<SCFightManualTR> sCFightManualTRList = GetAllSortedSFightManualByLiLianId(liLianId);
-        if (Utils.CollectionIsNullOrEmpty<SCFightManualTR>(sCFightManualTRList))
+        if (Utils.CollectionIsNullOrEmptyT<SCFightManualTR>(sCFightManualTRList))
         {
             return null;
         }
@@ -1572,7 +1572,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
         }
 
         List<SCFightManualTR> sCFightManualTRList = GetAllSortedSFightManualByLiLianId(liLianId);
-        if (Utils.CollectionIsNullOrEmpty<SCFightManualTR>(sCFightManualTRList))
+        if (Utils.CollectionIsNullOrEmptyT<SCFightManualTR>(sCFightManualTRList))
         {
             return RETURN_ERR_OR_INFO_OTHER_LILIAN;
         }
@@ -1625,7 +1625,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
         int mapID = sCEmpowermentTR.jump_param;
 
         List<SCFightManualTR> sCFightManualTRList = GetAllSortedSFightManualByLiLianId(liLianId);
-        if (Utils.CollectionIsNullOrEmpty<SCFightManualTR>(sCFightManualTRList))
+        if (Utils.CollectionIsNullOrEmptyT<SCFightManualTR>(sCFightManualTRList))
         {
             return false;
         }
@@ -1669,7 +1669,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
         int mapID = sCEmpowermentTR.jump_param;
 
         List<SCFightManualTR> sCFightManualTRList = GetAllSortedSFightManualByLiLianId(liLianId);
-        if (Utils.CollectionIsNullOrEmpty<SCFightManualTR>(sCFightManualTRList))
+        if (Utils.CollectionIsNullOrEmptyT<SCFightManualTR>(sCFightManualTRList))
         {
             return;
         }
@@ -1710,7 +1710,7 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
     }
     private int FindSmallFightMapIndexById(List<SCFightManualTR> fightManualList, int smallFightMapId)
     {
-        if (Utils.CollectionIsNullOrEmpty<SCFightManualTR>(fightManualList))
+        if (Utils.CollectionIsNullOrEmptyT<SCFightManualTR>(fightManualList))
         {
             return RETURN_ERR_OR_INFO_LIST_SELF_NULL;
         }

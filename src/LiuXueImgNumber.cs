@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using lorbevel.battle;
 
 public class LiuXueImgNumber : ImgNumber {
     Text content;

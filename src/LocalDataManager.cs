@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using LocalData;
-using NetMessageDefine;
 
 public class LocalDataManager
 {

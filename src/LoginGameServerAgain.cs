@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class LoginGameServerAgain : SimpleCommand
 {
-    public override void Excetue(PureMVC.Patterns.INotification note)
+    public override void Excetue(INotification note)
     {
         // The first action reconnects; the other two both quit, so the dialog never ends with the
         // player still disconnected.

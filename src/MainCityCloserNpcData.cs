@@ -1,5 +1,4 @@
 using System;
-using MainCityFunction;
 
 /// <summary>
 /// 点击NPC的消息所要开启的UI Data

@@ -1,15 +1,11 @@
 using fb;
-using MHAndroid;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using LitJson;
-using GameJson;
-using CMCMap;
 using UnityEngine.AI;
 using MainCityAI;
-using GarvenixGames.Define;
 using DG.Tweening;
 
 /// <summary>

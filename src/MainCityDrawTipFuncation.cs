@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using MainCityAI;
-using JalvaTo;
 
 /// <summary>
 /// 签到提示

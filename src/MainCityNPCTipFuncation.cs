@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using MainCityAI;
-using JalvaTo;
 
 public class MainCityNPCTipFuncation : MainCityNPCBaseFuncation
 {

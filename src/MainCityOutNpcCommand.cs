@@ -1,5 +1,3 @@
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using UnityEngine;
 
 /// <summary>

@@ -10,13 +10,6 @@ public enum MapStatus
     OPEN        = 1,
 }
 
-public enum MainCityBtnState
-{
-    NONE_DISPLAY = 0,
-    GRAY = 1,
-    NORMAL = 2,
-}
-
 public enum MapType
 {
     /// <summary>

@@ -1,10 +1,8 @@
 using UnityEngine;
 using fb;
 using System.Collections.Generic;
-using Protocol;
 using com.drarilia.xianxia.protocols.proto;
 using DG.Tweening;
-using com.drarilia.xianxia.protocols.proto.action;
 using System;
 /// <summary>
 /// Holds campaign progress for both difficulties: chapters, their middle maps (keyed by id) and the
@@ -338,7 +336,7 @@ public class MapManager
                 // chapter's difficulty table.
                 if (_fightDataList[kk].id > 40000)
                 {
-                    index2 = (int)MapType.LILIAN;
+                    index2 = FightDataType.LiLian;
                 }
                 SFightTR _fight_data = SFightMgr.Instance.GetFightDataById(_fightDataList[kk].id, index2);
                 // A battle with no fight data is still registered, just without initialisation, so

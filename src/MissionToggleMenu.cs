@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using Rocking;
 
 /// <summary>
 /// Mission tab menu: every tab Toggle must be named with its integer index, which is used both as

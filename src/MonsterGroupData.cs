@@ -1,5 +1,3 @@
-using LuaInterface;
-using Battle;
 public class MonsterGroupData
     {
         int _groupId;

@@ -1,10 +1,4 @@
-using strange.extensions.command.impl;
 using UnityEngine;
-using strange.extensions.context.api;
-using strange.extensions.mediation.impl;
-using strange.extensions.command.api;
-using strange.extensions.signal.impl;
-using strange.extensions.context.impl;
 using EventCenter;
 using UnityEngine.UI;
 using DG.Tweening;

@@ -248,7 +248,7 @@ public class OpenContinueInofCommand : SimpleCommand
         {
             openType = CI_OpenType.TYPE_BATTLE_END_WIN;
         }
-        else if (result == BattleResult.SUCCESS)
+        else if (result == BattleResult.WIN)
         {
             openType = CI_OpenType.TYPE_BATTLE_END_WIN;
         }

@@ -50,7 +50,7 @@ public class OpenCustomRecordCommand : SimpleCommand
                 _arrTeam.Add(_perteam);
             }
             // The window is shown even when the list is empty.
-            Singleton<UIMgr>.Instance.ShowWindow<UIWindowCustomRecord>(_arrTeam);
+            Singleton<UIMgr>.Instance.ShowWindow(typeof(UIWindowCustomRecord), _arrTeam);
         }
     }
 }

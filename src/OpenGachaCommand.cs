@@ -1,4 +1,3 @@
-using PureMVC.Interfaces;
 using System.Collections.Generic;
 using JalviNor;
 using UnityEngine;
@@ -9,7 +8,7 @@ using fb;
 /// </summary>
 public class OpenGachaCommand : SimpleCommand
 {
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         GachaPeice GachaPeice;
         GachaPeice = new GachaPeice();

@@ -1,4 +1,3 @@
-using PureMVC.Interfaces;
 
 /// <summary>
 /// Open help battle list command.打开支援阵容界面。

@@ -1,9 +1,6 @@
 using fb;
 using System.Collections.Generic;
-using com.weldanix.corgi.core.constant;
 using com.drarilia.xianxia.protocols.proto;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 
 public class OpenHeroSkillUpLvCommand : SimpleCommand
 {

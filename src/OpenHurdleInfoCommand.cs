@@ -13,7 +13,7 @@ public class OpenHurdleInfoCommand : SimpleCommand
             int _middle_id = _data.middle_map_id;
             MiddleMapBaseData _map_data = MapManager.Instance.GetMiddleMapData(_middle_id);
             // Grey maps are locked: a tip shows instead of the hurdle window.
-            if (_map_data.Status == MiddleMapBaseData.MiddleMapStatus.grey)
+            if (_map_data.Status == MapStatus.NOT_OPEN)
             {
                 Utils.CommonTip(SLanguageChMgr.Instance.GetLanguageChValBykey(50013), UIWindowCommonTips.TipsTyep.common);
             }

@@ -26,7 +26,7 @@ public class OpenSetCaptainCommand : SimpleCommand
             _arrHeroData[i].sort = i;
         }
 
-        Singleton<UIMgr>.Instance.ShowWindow<UIWindowSetCaptain>(_arrHeroData.ToArray());
+        Singleton<UIMgr>.Instance.ShowWindow(typeof(UIWindowSetCaptain), _arrHeroData.ToArray());
         // Sent after the window is shown, so the window can handle the refresh with the original
         // body.
         FacadeManager.Instance.SendNotification((int)UINoticeType.SET_CAPTAIN_REFRASH, note.Body);

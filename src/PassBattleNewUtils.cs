@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Guide;
 /// <summary>
 /// Helpers for the pass-battle window: the soul fly target point and skill cut-in popups.
 /// </summary>

@@ -1,12 +1,11 @@
 using JalviNor;
-using Assets.Scenes.Launcher.Scripts.Common;
 
 /// <summary>
 /// 播放英雄切换特效
 /// </summary>
 public class PlayHeroSwitchEffect : SimpleCommand
 {
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         // The body's string form is passed on as the effect key; a null body throws.
         Singleton<SceneMgr>.Instance.PlaySceneUnitEffect(note.Body.ToString());

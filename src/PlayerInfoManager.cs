@@ -1,3 +1,4 @@
+using game.main;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -5,7 +6,6 @@ using UnityEngine;
 //For server
 using com.drarilia.xianxia.protocols.proto;
 using ILRuntime.CLR.TypeSystem;
-using UI;
 using UnityEngine.Video;
 
 public class PlayerInfoManager : SimpleSingleton<PlayerInfoManager>

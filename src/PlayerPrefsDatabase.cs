@@ -1,6 +1,5 @@
 using System.Text;
 using System;
-using I2.Loc;
 
 /// <summary>
 /// 本地存储封装类

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 
 using com.drarilia.xianxia.protocols.proto;
-using BattleReport;
-using BattleReport.Buff.BuffProperty;
 using fb;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using SOLRAZOBattleReplay;
 using LitJson;
 using UnityEngine;
 using UnityEngine.UI;

@@ -38,7 +38,7 @@ public class PluginItemPrefab : ListViewItem
         }
     }
 
-    public void SetData(SCItemTR _data, System.Action<int> _back)
+    public void SetData(SCItemTR _data, System.Action<int> _back = null)
     {
         // Every rebind replaces the callback and id, so a reused row reports only the data it was
         // last given.

@@ -36,7 +36,7 @@ public class PluginMindPrefab : ListViewItem
         }
     }
 
-    public void SetData(SFMindSuitInfoTR _data, System.Action<int> _back)
+    public void SetData(SFMindSuitInfoTR _data, System.Action<int> _back = null)
     {
         callBack = _back;
         // The sprite and name come from the suit_ fields, and the id reported on click is the suit

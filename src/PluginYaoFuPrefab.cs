@@ -36,7 +36,7 @@ public class PluginYaoFuPrefab : ListViewItem
         }
     }
 
-    public void SetData(SCYaofuTR _data, System.Action<int> _back)
+    public void SetData(SCYaofuTR _data, System.Action<int> _back = null)
     {
         // The callback and id are overwritten on every bind, so a pooled row never reports stale
         // data.

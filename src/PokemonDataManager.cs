@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using com.drarilia.xianxia.protocols.proto;
 using fb;
-using Framework.Common;
 
 // 妖怪数据类
 public class PokemonDataManager : SimpleSingleton<PokemonDataManager>

@@ -3,7 +3,7 @@ using fb;
 
 public class ReqGachaCostStatus : SimpleCommand
 {
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
         int typeId = (int)note.Body;

@@ -1,5 +1,4 @@
 using JalviNor;
-using Assets.Scenes.Launcher.Scripts.Common;
 using com.drarilia.xianxia.protocols.proto;
 using fb;
 
@@ -8,7 +7,7 @@ using fb;
 /// </summary>
 public class ReqHeroDataCommand : SimpleCommand
 {
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
     }
 }

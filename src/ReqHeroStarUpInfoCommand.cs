@@ -1,6 +1,5 @@
 using JalviNor;
 using fb;
-using Assets.Scenes.Launcher.Scripts.Common;
 using UnityEngine;
 using com.drarilia.xianxia.protocols.proto;
 
@@ -10,7 +9,7 @@ using com.drarilia.xianxia.protocols.proto;
 public class ReqHeroStarUpInfoCommand : SimpleCommand
 {
     private HeroDetailData heroDetail;
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         
        

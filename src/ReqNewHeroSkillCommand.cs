@@ -1,6 +1,5 @@
 using JalviNor;
 using fb;
-using Assets.Scenes.Launcher.Scripts.Common;
 using UnityEngine;
 using com.drarilia.xianxia.protocols.proto;
 
@@ -9,7 +8,7 @@ using com.drarilia.xianxia.protocols.proto;
 /// </summary>
 public class ReqNewHeroSkillCommand : SimpleCommand
 {
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
     }
 }

@@ -13,7 +13,7 @@ public class ReqSourceBarData : SimpleCommand
     {
     }
 
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
         // A null body sends nothing.

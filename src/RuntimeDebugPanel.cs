@@ -1,4 +1,3 @@
-using Common;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;

@@ -52,7 +52,7 @@ public class SItemMgr : DBAbstract
     /// An empty or null filter returns every item; otherwise this is a case-sensitive substring
     /// match on the name.
     /// </summary>
-    public List<SCItemTR> GetAllItems(string _str)
+    public List<SCItemTR> GetAllItems(string _str = null)
     {
         LoadData();
 

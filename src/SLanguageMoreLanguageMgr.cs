@@ -3,52 +3,6 @@ using System.Collections.Generic;
 using fb;
 
 /// <summary>
-/// Keys for the fixed loading and update screen texts, which InitData maps to their translations in
-/// four languages.
-/// </summary>
-public enum more_language
-{
-    SPACE_NOT_ENOUGH,    
-    DATA_ERROR_DOWNLOAD_OBB,    
-    CURRENT_OBB_PROGRESS,
-    DOWNLOAD_FINISH,
-
-    EQUIP_TOO_LOW,
-    EQUIP_TOO_LOW_CONTINUES,
-
-    GET_NEW_VERSION,
-    HAVE_BIGVERSION,
-    NOT_AT_WIFI,
-    NEED_DOWNLOAD_LIST_SIZE_M,
-    NEED_DOWNLOAD_LIST_SIZE_KB,
-    NEED_DOWNLOAD_LIST,
-    NEED_DOWNLOAD_LIST_SIZE,
-    FILE_DIFFRENT_COMPARE,
-    NEED_UPDATE,
-    RESOURCE_UPDATE,
-    GAME_DATA_LOAD_FAILED,
-    GAME_DATA_ERROR,
-    FILE_ERROR_DOWNLOAD_DATA,
-    CURRECT_DOWNLOAD_PROGRESS,
-    LOADING_TRYING,
-    DOWNLOADING,
-    LOAD_RESOURCES,
-    IS_OR_NOT_QUIE_GAME,
-    LOADING,
-    NEED_DOWNLOAD_LIST_SIZE_NULL,
-    NO_GET_SERVER_OBB_FILE,
-
-    tip,
-    confirm,
-    file_unzip,
-    get_version_info,
-    restart_app,
-    file_data_err,
-    url_err,
-    cancel,
-    
-}
-/// <summary>
 /// Holds the built-in texts that are needed before any table data is loaded, so they can come from
 /// string constants and not from the translation table.
 /// </summary>

@@ -34,7 +34,7 @@ public class SMonsterMgr:DBAbstract
     /// An unparsable id gives an empty SMonsterTR and not null. type is passed along but does not
     /// affect the lookup.
     /// </summary>
-    public SMonsterTR GetMonsterById(string id, int type)
+    public SMonsterTR GetMonsterById(string id, int type = 0)
     {
         long a;
         if (long.TryParse(id, out a))

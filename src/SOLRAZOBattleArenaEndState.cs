@@ -1,6 +1,4 @@
-using Facade;
 using ICSharpCode.SharpZipLib.Zip;
-using Lanretor.Base;
 using JalviNor;
 using UnityEngine;
 using com.drarilia.xianxia.protocols.proto;

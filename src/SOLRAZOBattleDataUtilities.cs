@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using fb;
-using Services;
 
 /// <summary>
 /// Static helpers that turn config rows into effect ids and turn formation slots into battle

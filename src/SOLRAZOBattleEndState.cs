@@ -1,4 +1,3 @@
-using Facade;
 using ICSharpCode.SharpZipLib.Zip;
 using JalviNor;
 using System;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using IXMENEX.Input;
 using IXMENEX.StableMath;
 
 public class SOLRAZOBattleGlobalData : SOLRAZO.Battle.SOLRAZODataBase

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SOLRAZO.Wwise;
 using SOLRAZO.Battle;
 
 /// <summary>

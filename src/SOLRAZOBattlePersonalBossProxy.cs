@@ -244,7 +244,7 @@ public class SOLRAZOBattlePersonalBossProxy : SOLRAZOBattleProxy
         {
             //disable the update every frame
             enabled = false;
-            if (theBattle.battleManager.battleRes == BattleResult.VICTORY)
+            if (theBattle.battleManager.battleRes == BattleResult.WIN)
             {
                 OnBattleWin();
             }

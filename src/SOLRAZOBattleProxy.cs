@@ -551,7 +551,7 @@ public class SOLRAZOBattleProxy : MonoBehaviour
             // RestartBattle enables it again.
             enabled = false;
 
-            if (theBattle.battleManager.battleRes == SOLRAZOBattleFiledRes.WIN)
+            if (theBattle.battleManager.battleRes == BattleResult.WIN)
             {
                 OnBattleWin();
             }
@@ -612,7 +612,7 @@ public class SOLRAZOBattleProxy : MonoBehaviour
             battleManager.MapData.EndBattle();
             // Each kind of chained fight has its own request and response pair. A ContinusType not
             // listed sends nothing.
-            if (battleManager.ContinusType == BattleContinuesType.NORAML)
+            if (battleManager.ContinusType == BattleContinuesType.NORMAL)
             {
                 SendBattleRequest();
             }
@@ -649,7 +649,7 @@ public class SOLRAZOBattleProxy : MonoBehaviour
     {
         if (battleManager.IsContinusBattle)
         {
-            if (battleManager.ContinusType == BattleContinuesType.NORAML)
+            if (battleManager.ContinusType == BattleContinuesType.NORMAL)
             {
                 SendBattleRequest();
             }

@@ -6,7 +6,6 @@ using UnityEngine;
 using System.Collections;
 
 using BehaviorDesigner.Runtime;
-using SOLRAZOCore;
 
 
 /// <summary>

@@ -6,10 +6,8 @@ using UnityEngine;
 using System.Collections;
 
 using BehaviorDesigner.Runtime;
-using SOLRAZOCore;
 using fb;
 using com.drarilia.xianxia.protocols.proto;
-using fastJSON;
 
 
 /// <summary>

@@ -5,7 +5,6 @@ using SOLRAZO.Battle;
 using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
-using fb.nodes;
 using UnityEngine.Serialization;
 
 /// <summary>

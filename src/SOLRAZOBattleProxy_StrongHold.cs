@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using IXMENEX;
 using SOLRAZO.Battle;
-using fb.nodes;
 using UnityEngine;
 using UnityEngine.Serialization;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using com.drarilia.xianxia.protocols.proto;
 using SOLRAZO.Battle;
-using ite.utils;
 using LitJson;
 using UnityEngine;
 

@@ -1,5 +1,6 @@
 using IXMENEX.PropertySys;
 using IXMENEX.StableMath;
+using Vector3 = UnityEngine.Vector3;
 using SOLRAZO.Battle;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using SOLRAZO.Battle;
-using ND;
 using UnityEngine;
 
 /// <summary>

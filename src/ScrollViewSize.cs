@@ -9,7 +9,7 @@ public class ScrollViewSize : MonoBehaviour
     /// Needs a HorizontalLayoutGroup on this object. Example: 3 cells 100 wide, spacing 10, padding
     /// 5+5 give 300 + 20 + 10 = 330.
     /// </summary>
-    public void setScrollViewTotalWidth(float widthVal, int cellNum)
+    public void setScrollViewTotalWidth(float widthVal, int cellNum = 1)
     {
         float modelSpaceVal = widthVal * cellNum;
 
@@ -70,7 +70,7 @@ public class ScrollViewSize : MonoBehaviour
     /// cellNum counts grid rows here. Example: 4 rows 50 high, spacing.y 8, padding 10+10 give 200
     /// + 24 + 20 = 244.
     /// </summary>
-    public float setScrollViewTotalHeightByGrid(float heightVal, int cellNum)
+    public float setScrollViewTotalHeightByGrid(float heightVal, int cellNum = 1)
     {
 
         float modelSpaceVal = heightVal * cellNum;

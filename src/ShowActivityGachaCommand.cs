@@ -1,4 +1,3 @@
-using PureMVC.Interfaces;
 using JalviNor;
 using Spine;
 using Spine.Unity;

@@ -1,7 +1,4 @@
-using com.weldanix.corgi.core.constant;
 using fb;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using UnityEngine;
 
 public class ShowEquipAttribute : SimpleCommand

@@ -1,7 +1,4 @@
 using fb;
-using com.weldanix.corgi.core.constant;
-using PureMVC.Patterns;
-using PureMVC.Interfaces;
 
 public class ShowEquipUpStarCommand : SimpleCommand
 {

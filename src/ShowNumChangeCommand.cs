@@ -63,7 +63,7 @@ public class ShowNumChangeCommand : SimpleCommand
     /// <summary>
     /// Copies the parameter into page data for the number-change window.
     /// </summary>
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         // The body must be a Parameter, or the cast throws. A null body fails when Position is
         // read.

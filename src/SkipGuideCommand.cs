@@ -1,4 +1,3 @@
-using PureMVC.Interfaces;
 using com.drarilia.xianxia.protocols.proto;
 
 public class SkipGuideCommand : SimpleCommand
@@ -25,7 +24,7 @@ public class SkipGuideCommand : SimpleCommand
 
     void SkipGuideResponse(GameMessage _msg)
     {
-        if (_msg.response.result == (uint)ResultCode.SUCCESS)
+        if (_msg.response.result == (uint)ServerResultCode.SUCCESS)
         {
             DataCenter.packetProcesser.RemoveProcForMessage(MessageType.SKIP_NEW_PLAYER_RESPONSE);
         }

@@ -1,6 +1,4 @@
 using DG.Tweening;
-using Engine;
-using Engine.Utility;
 using System;
 using UnityEngine;
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using fb.inl;
 using fb;
 using com.drarilia.xianxia.protocols.proto;
-using DialogLocEnum;
 using JalviNor;
-using Torbedex.Message;
 
 /// <summary>
 /// Holds the current story, the found guide node, and the finished guide steps grouped by story id.

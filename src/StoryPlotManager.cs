@@ -203,7 +203,7 @@ public class StoryPlotManager : SimpleSingleton<StoryPlotManager> {
         DataCenter.packetProcesser.RemoveProcForMessage(MessageType.SEE_PLOT_RESPONSE);
 
         // The plot is marked finished locally only on success, and the callback runs only then.
-        if (_msg.response.result == (uint)ActionResult.Success) {
+        if (_msg.response.result == (uint)ServerResultCode.SUCCESS) {
             SimpleSingleton<StoryPlotManager>.Instance.AddFinishStoryPlot(_msg.response.seePlotResponse.plotId);
             if (MsgEndCallBack != null) {
                 MsgEndCallBack();

@@ -1,7 +1,6 @@
 using com.drarilia.xianxia.protocols.proto;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using SimpleSingletonOrMono;
 
 public class SysIndicationMessage : Singleton<SysIndicationMessage>
 {

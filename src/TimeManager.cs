@@ -123,7 +123,7 @@ public class TimeManager : Singleton<TimeManager>
         }
     }
 
-    public BaseTimer CreatTimer(float interVal, Action func, bool isTimeScale, bool isCircle)
+    public BaseTimer CreatTimer(float interVal, Action func, bool isTimeScale = true, bool isCircle = false)
     {
         if (timeScaleList == null || unTimeScaleList == null) return null;
         BaseTimer _timer = new BaseTimer(interVal, func, isTimeScale, isCircle);

@@ -361,7 +361,7 @@ public class TimeSyncManager : MonoBehaviour
     private void OnGetServerNowDataResp(GameMessage _msg)
     {
         DataCenter.packetProcesser.RemoveProcForMessage(MessageType.GET_SERVER_NOW_TIME_RESPONSE);
-        if (_msg.response.result == (uint)RESULT.RESULT_SUCC)
+        if (_msg.response.result == (uint)ServerResultCode.SUCCESS)
         {
             // A success response with no time body still synchronizes, using -1 ms, which is just
             // before the epoch.

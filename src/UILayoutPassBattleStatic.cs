@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
-using AlravikStatistic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

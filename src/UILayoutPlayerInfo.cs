@@ -1,4 +1,3 @@
-using ObviLia.Network.API.ILProtocol;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Services;
 
 /// <summary>
 /// Creates a floating UI icon of the type given in the first parameter field and keeps it above the

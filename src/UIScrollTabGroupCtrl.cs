@@ -160,7 +160,7 @@ public class UIScrollTabGroupCtrl : MonoBehaviorBase
         int tabStatus = itemCtrl.TabStatus;
         // Presses on a tab that is not in the released state, such as the tab already selected,
         // are ignored.
-        if(tabStatus != UIScrollTabItemCtrl.ST_TAB_RELEASE) {
+        if(tabStatus != UIScrollTabItemCtrl.ST_HIDE) {
             return;
         }
         UIScrollTabItemCtrl curTabCtrl = GetSelectTabData();

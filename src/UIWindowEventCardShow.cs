@@ -158,7 +158,7 @@ public class UIWindowEventCardShow : BaseMediator
         return base.GetNotificationInterests();
     }
 
-    protected override void HandleNoteFuction(PureMVC.Interfaces.INotification note)
+    protected override void HandleNoteFuction(INotification note)
     {
         base.HandleNoteFuction(note);
     }

@@ -3,8 +3,6 @@ using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
 using Facebook.Unity;
-using Fb;
-using garvevex;
 using TMPro;
 
 public class UIWindowGacha : BaseMediator {

@@ -1,6 +1,5 @@
 using DG.Tweening;
 using UnityEngine;
-using HotPlugin.AssetBundleURL;
 using UnityEngine.UI;
 
 public class UIWindowGetArrayAward : BaseMediator

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Loader;
 using UnityEngine;
 using UnityEngine.UI;
 

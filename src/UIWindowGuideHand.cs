@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using fb;
-using Protocol;
 using DG.Tweening;
 using UnityEngine.EventSystems;
 

@@ -1,4 +1,3 @@
-using Rocking;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;

@@ -167,7 +167,7 @@ public class UIWindowHeroSkillUpDialog : BaseMediator{
         return new int[0];
     }
 
-    protected override void HandleNoteFuction(PureMVC.Interfaces.INotification note)
+    protected override void HandleNoteFuction(INotification note)
     {
         base.HandleNoteFuction(note);
     }

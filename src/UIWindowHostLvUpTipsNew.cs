@@ -1,4 +1,3 @@
-using Assets.Scripts.Facade;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using PureMVC.Interfaces;
 
 /// <summary>
 /// Warning dialog about a locked hero; title, content and button texts are fixed at initialisation

@@ -1,5 +1,4 @@
 using com.drarilia.xianxia.protocols.proto;
-using DarkTonic.MasterAudio;
 using System;
 using System.Collections.Generic;
 using System.IO;

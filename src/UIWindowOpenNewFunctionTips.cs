@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using PureMVC.Interfaces;
 
 /// <summary>
 /// Dialog listing newly unlocked features; items are pooled in preList and reused across shows.

@@ -7,11 +7,8 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using IXMENEX;
 using IXMENEX.PropertySys;
-using PureMVC.Interfaces;
-using Game.Data;
 using UnityEngine.Rendering;
 using com.drarilia.xianxia.protocols.proto;
-using ProjectCommon;
 using DG.Tweening;
 
 public class UIWindowPassBattleNew : BaseMediator

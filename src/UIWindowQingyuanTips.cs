@@ -1,5 +1,3 @@
-using Assets.Scripts.App.UI.Window;
-using Assets.Scripts.Game;
 using UnityEngine;
 using UnityEngine.UI;
 

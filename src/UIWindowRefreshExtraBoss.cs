@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Rocking;
 using com.drarilia.xianxia.protocols;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using BestLoad;
 using UnityEngine.UI;
 /// <summary>
 /// 提示升级

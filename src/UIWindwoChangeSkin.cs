@@ -1,4 +1,3 @@
-using GameLibrary;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

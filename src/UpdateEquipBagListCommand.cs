@@ -13,7 +13,7 @@ public class UpdateEquipBagListCommand : SimpleCommand
     /// <summary>
     /// Does nothing at present; receiving the notification has no effect.
     /// </summary>
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
        
 
@@ -32,7 +32,7 @@ public class GetFamilyListDataCommand : SimpleCommand
     /// <summary>
     /// Only calls the base command; no family list is requested here.
     /// </summary>
-    public override void Excetue(PureMVC.Interfaces.INotification note)
+    public override void Excetue(INotification note)
     {
         base.Excetue(note);
 

@@ -102,7 +102,7 @@ public class UpdateTipControl : SimpleSingleton<UpdateTipControl>
 		}
 	}
 
-	public void SingleShow(string content, bool _isDouble, Action _ok, Action _cancel)
+	public void SingleShow(string content, bool _isDouble, Action _ok, Action _cancel = null)
 	{
 		// SingleShow refuses to stack a prompt. While one is visible, the new content and
 		// callbacks are discarded.

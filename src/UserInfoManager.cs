@@ -742,7 +742,7 @@ public class UserInfoManager : SimpleSingleton<UserInfoManager>
 	public fb.SCUserTR GetSCUserTR()
 	{
 		fb.SCUserTR[] dataList = (fb.SCUserTR[])LocalDataManager.getInstance().GetDataList(typeof(fb.SCUserTR));
-		if (Utils.CollectionIsNullOrEmpty<fb.SCUserTR>(dataList))
+		if (Utils.CollectionIsNullOrEmptyT<fb.SCUserTR>(dataList))
 		{
 			return null;
 		}

@@ -1,3 +1,4 @@
+using game.main;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,7 +21,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using SOLRAZO.Battle;
 using UnityEngine.EventSystems;
-using fogs.proto.msg;
 
 // 通用方法
 public class Utils

@@ -3,7 +3,6 @@ using com.drarilia.xianxia.protocols.proto;
 using EventCenter;
 using fb;
 using JalviNor;
-using PureMVC.Interfaces;
 
 public class UtilsDataReport : SimpleSingleton<UtilsDataReport>
 {

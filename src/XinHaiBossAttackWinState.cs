@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using zallatec.manifold.pipeline;
 using com.drarilia.xianxia.protocols.proto;
-using Boomlagoon.JSON;
 
 /// <summary>
 /// Sea-dungeon boss-attack victory state. It picks a random allied hero and its win voice.

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
-using Decoder;
 using UnityEngine.UI;
-using Common;
 
 public class Tes : MonoBehaviour
 {

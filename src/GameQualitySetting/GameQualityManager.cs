@@ -1,5 +1,3 @@
-using ObviLia;
-using ObviLia.Network.API.ILProtocol;
 using UnityEngine;
 using EventCenter;
 namespace GameQualitySetting

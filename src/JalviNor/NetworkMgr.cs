@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Net.Sockets;
 using System;
 using GamePacketData;
-using Utility;
 using JalviNor;
 using com.drarilia.xianxia.protocols.proto;
 

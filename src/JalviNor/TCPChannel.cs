@@ -4,7 +4,6 @@ using System.Threading;
 using System;
 using System.Net.Sockets;
 using System.Collections.Generic;
-using Net;
 using com.drarilia.xianxia.protocols.proto;
 using System.Net;
 using EventCenter;

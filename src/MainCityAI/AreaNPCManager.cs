@@ -7,9 +7,7 @@ using BehaviorDesigner.Runtime;
 using UnityEngine.UI;
 using EventCenter;
 using fb;
-using Attribute;
 using GameQualitySetting;
-using fastJSON;
 using UnityEngine.SceneManagement;
 
 namespace MainCityAI

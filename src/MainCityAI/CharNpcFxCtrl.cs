@@ -3,7 +3,6 @@ namespace MainCityAI
     using IXMENEX;
     using EventCenter;
     using UnityEngine;
-    using Extensions;
 
     public class CharNpcFxCtrl : MonoBehaviorBase
     {

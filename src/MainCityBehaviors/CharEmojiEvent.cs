@@ -1,7 +1,7 @@
 using UnityEngine;
 using BehaviorDesigner.Runtime.Tasks;
+using TooltipAttribute = BehaviorDesigner.Runtime.Tasks.TooltipAttribute;
 using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
 
 namespace MainCityBehaviors
 {

@@ -1,5 +1,6 @@
 using UnityEngine;
 using BehaviorDesigner.Runtime.Tasks;
+using TooltipAttribute = BehaviorDesigner.Runtime.Tasks.TooltipAttribute;
 using BehaviorDesigner.Runtime;
 
 namespace MainCityBehaviors

@@ -1,4 +1,5 @@
 using BehaviorDesigner.Runtime.Tasks;
+using TooltipAttribute = BehaviorDesigner.Runtime.Tasks.TooltipAttribute;
 using UnityEngine;
 using MainCityAI;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using XLua;
 using System.Linq;
-using Common;
 using BehaviorDesigner.Runtime;
 
 namespace ResourceSys

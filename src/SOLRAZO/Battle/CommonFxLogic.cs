@@ -5,7 +5,7 @@ namespace SOLRAZO.Battle
 	/// <summary>
 	/// 通用的特效结构脚本
 	/// </summary>
-	public class CommonFxLogic : MonoBehaviour,IFxRunable
+	public class CommonFxLogic : MonoBehaviour,IXMENEX.IFxRunable
     {
 		/// <summary>
 		/// Delay before subclasses start playing, in seconds, used through Invoke.

@@ -2,7 +2,6 @@ namespace SOLRAZO.Battle
 {
     using UnityEngine;
     using IXMENEX.StableMath;
-    using BWGamedata;
     using IXMENEX.PropertySys;
     using LitJson;
 

@@ -4,7 +4,6 @@ namespace SOLRAZO.Battle
     using System.Collections.Generic;
     using IXMENEX.PropertySys;
     using IXMENEX.StableMath;
-    using BWGamedata;
     using LitJson;
 
     /// <summary>

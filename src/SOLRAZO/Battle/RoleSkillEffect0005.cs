@@ -3,7 +3,6 @@ namespace SOLRAZO.Battle
     using UnityEngine;
     using IXMENEX.PropertySys;
     using IXMENEX.StableMath;
-    using BWGamedata;
     using LitJson;
 
     /// <summary>

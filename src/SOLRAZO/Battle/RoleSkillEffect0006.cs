@@ -2,7 +2,6 @@ namespace SOLRAZO.Battle
 {
     using System.Collections.Generic;
     using IXMENEX.StableMath;
-    using BWGamedata;
     using IXMENEX.PropertySys;
     using LitJson;
 

@@ -3,7 +3,6 @@ namespace SOLRAZO.Battle
     using UnityEngine;
     using System.Collections.Generic;
     using IXMENEX.StableMath;
-    using BWGamedata;
     using IXMENEX.PropertySys;
     using LitJson;
 

@@ -1,5 +1,4 @@
 using IXMENEX.PropertySys;
-using IXMENEX.Dispatcher;
 using LitJson;
 using UnityEngine;
 

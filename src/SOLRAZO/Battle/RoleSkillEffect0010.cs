@@ -1,4 +1,3 @@
-using IXMENEX.Dispatcher;
 using IXMENEX.PropertySys;
 using LitJson;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using IXMENEX.Dispatcher;
 using IXMENEX.PropertySys;
 using LitJson;
 using UnityEngine;

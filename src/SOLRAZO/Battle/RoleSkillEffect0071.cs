@@ -1,4 +1,3 @@
-using BWNetwork;
 using System.Collections.Generic;
 using SOLRAZO.Battle;
 

@@ -1,4 +1,3 @@
-using BWNetwork;
 using SOLRAZO.Battle;
 
 namespace SOLRAZO.Battle

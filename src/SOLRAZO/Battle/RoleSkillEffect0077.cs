@@ -1,5 +1,3 @@
-using IXMENEX.ExceptionSys;
-using BWNetwork;
 using SOLRAZO.Battle;
 
 namespace SOLRAZO.Battle

@@ -1,5 +1,3 @@
-using BWME.DB;
-using BWNetwork;
 using System.Collections.Generic;
 using SOLRAZO.Battle;
 

@@ -1,5 +1,3 @@
-using BWME.DB;
-using BWNetwork;
 using SOLRAZO.Battle;
 
 namespace SOLRAZO.Battle

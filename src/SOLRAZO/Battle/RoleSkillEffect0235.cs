@@ -1,7 +1,6 @@
 using LitJson;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using IXMENEX.SimpleMovie;
 
 namespace SOLRAZO.Battle
 {

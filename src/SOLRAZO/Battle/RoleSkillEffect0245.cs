@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using LitJson;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using IXMENEX.SimpleMovie;
 using IXMENEX.PropertySys;
 
 namespace SOLRAZO.Battle

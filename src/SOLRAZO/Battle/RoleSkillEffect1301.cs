@@ -1,4 +1,3 @@
-using libx;
 using System;
 using UnityEngine;
 using BehaviorDesigner.Runtime;

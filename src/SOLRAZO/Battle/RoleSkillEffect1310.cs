@@ -50,7 +50,7 @@ namespace SOLRAZO.Battle
             {
                 mark = (int)t_Json;
             }
-            if(belongSkill.localData.type == SOLRAZO.Battle.SOLRAZORoleSkillData.SOLRAZOSkillType.NormalAttackSkill)
+            if(belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

@@ -56,7 +56,7 @@ namespace SOLRAZO.Battle
                 probability = MathFormula.CalculateMathFormula1Value((string)t_Json, belongSkill.level);
             }
 
-            if (belongSkill.localData.type == SOLRAZO.Battle.SOLRAZORoleSkillData.SOLRAZOSkillType.NormalAttackSkill)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

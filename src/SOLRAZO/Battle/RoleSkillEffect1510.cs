@@ -53,7 +53,7 @@ namespace SOLRAZO.Battle
             {
                 effectPct = MathFormula.CalculateMathFormula1Value((string)t_Json, belongSkill.level);
             }
-            if (belongSkill.localData.type == SOLRAZO.Battle.SOLRAZORoleSkillData.SOLRAZOSkillType.NormalAttackSkill)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

@@ -56,7 +56,7 @@ namespace SOLRAZO.Battle
                 int effectId = (int)t_Json;
                 effectData = SOLRAZOLocalDataManager.Instance.GetSkillEffectData(effectId);
             }
-            if (belongSkill.localData.type == SOLRAZO.Battle.SOLRAZORoleSkillData.SOLRAZOSkillType.NormalAttackSkill)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

@@ -53,7 +53,7 @@ namespace SOLRAZO.Battle
                     extraProbability = MathFormula.CalculateMathFormula1Value((string)t_Json, skill.level);
                 }
             }
-            if (belongSkill.localData.type == SOLRAZO.Battle.SOLRAZORoleSkillData.SOLRAZOSkillType.NormalAttackSkill)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

@@ -3,7 +3,6 @@ using UnityEngine;
 using LitJson;
 using IXMENEX.StableMath;
 using IXMENEX.PropertySys;
-using DataManagerScope;
 
 namespace SOLRAZO.Battle
 {

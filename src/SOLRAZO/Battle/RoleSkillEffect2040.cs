@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using LitJson;
 using IXMENEX.StableMath;
 using IXMENEX.PropertySys;
-using DataManagerScope;
 
 namespace SOLRAZO.Battle
 {

@@ -2,7 +2,6 @@ namespace SOLRAZO.Battle
 {
     using IXMENEX.PropertySys;
     using SOLRAZO;
-    using SOLRAZO.UI;
     using UnityEngine;
     /// <summary>
     /// 中了毒爆..

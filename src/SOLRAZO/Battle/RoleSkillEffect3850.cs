@@ -3,7 +3,6 @@ namespace SOLRAZO.Battle
     using System.Collections.Generic;
     using IXMENEX.PropertySys;
     using SOLRAZO;
-    using SOLRAZO.UI;
     using UnityEngine;
     /// <summary>
     /// 燃烧星旋

@@ -4,7 +4,6 @@ namespace SOLRAZO.Battle
     using System.Collections.Generic;
     using IXMENEX.PropertySys;
     using SOLRAZO;
-    using SOLRAZO.UI;
     using UnityEngine;
     /// <summary>
     /// 处决仪式

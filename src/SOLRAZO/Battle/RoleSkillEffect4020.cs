@@ -3,7 +3,6 @@ namespace SOLRAZO.Battle
     using System;
     using IXMENEX.PropertySys;
     using SOLRAZO;
-    using SOLRAZO.UI;
     using UnityEngine;
     /// <summary>
     /// 对目标造成伤害，目标带有类型203的状态时按几率刷新这些状态并施加效果

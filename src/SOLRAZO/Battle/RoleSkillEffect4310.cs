@@ -3,7 +3,6 @@ namespace SOLRAZO.Battle
     using System;
     using IXMENEX.PropertySys;
     using SOLRAZO;
-    using SOLRAZO.UI;
     using UnityEngine;
     /// <summary>
     /// 永恒印记

@@ -1,7 +1,6 @@
 using System;
 using IXMENEX.PropertySys;
 using LitJson;
-using MarchingBytes;
 
 namespace SOLRAZO.Battle
 {

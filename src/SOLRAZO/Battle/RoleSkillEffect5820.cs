@@ -1,5 +1,4 @@
 using System;
-using IXMENEX.Sound;
 using LitJson;
 
 namespace SOLRAZO.Battle

@@ -1,5 +1,4 @@
 using System;
-using IXMENEX.MathUtil;
 
 namespace SOLRAZO.Battle
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IXMENEX.MathUtil;
 using IXMENEX.PropertySys;
 using SOLRAZO.Battle;
 

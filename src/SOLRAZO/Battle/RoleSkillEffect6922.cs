@@ -1,5 +1,4 @@
 using IXMENEX.PropertySys;
-using IXMENEX.MathUtil;
 
 namespace SOLRAZO.Battle
 {

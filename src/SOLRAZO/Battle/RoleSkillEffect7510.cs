@@ -1,7 +1,6 @@
 using UnityEngine;
 using IXMENEX;
 using IXMENEX.PropertySys;
-using XLib.XEventHandle;
 using LitJson;
 namespace SOLRAZO.Battle
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using IXMENEX;
 using LitJson;
-using XLib.XEventHandle;
-using IXMENEX.FSM;
 using IXMENEX.PropertySys;
 
 namespace SOLRAZO.Battle

@@ -143,7 +143,7 @@ namespace SOLRAZO.Battle
                 }
 
                 //攻击区域的中心，这样需要考虑方向
-                StableMath.Vector3 center = __senderPos + ((sender.Direction == SOLRAZORoleBattleDirectionType.RIGHT) ? 
+                StableMath.Vector3 center = __senderPos + ((sender.Direction == SOLRAZORoleDirection.RIGHT) ? 
                                                            new StableMath.Vector3(attackDis, 0, 0) : 
                                                            new StableMath.Vector3(-attackDis, 0, 0));
 
@@ -1197,7 +1197,7 @@ namespace SOLRAZO.Battle
 				targetPos.x = closet.Position.x + (closet.Position.x - selfX) / System.Math.Abs (closet.Position.x - selfX) * (distance / 2);
 				return targetPos;
 			} else {
-				return self.Position + ((self.Direction == SOLRAZORoleBattleDirectionType.RIGHT) ? 
+				return self.Position + ((self.Direction == SOLRAZORoleDirection.RIGHT) ? 
 					new StableMath.Vector3 (self.localData.attackDis, 0, 0) : 
 					new StableMath.Vector3 (-self.localData.attackDis, 0, 0));
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using IXMENEX.StableMath;
+using Vector3 = UnityEngine.Vector3;
 using DG.Tweening;
 using ThinksquirrelSoftware.Utilities;
 using UnityEngine;

@@ -5,8 +5,6 @@ using IXMENEX.PropertySys;
 using IXMENEX.StableMath;
 using BehaviorDesigner;
 using BehaviorDesigner.Runtime.Tasks;
-using IXMENEX.common;
-using IXMENEX.AudioSys;
 using DG.Tweening;
 using System.Linq;
 namespace SOLRAZO.Battle

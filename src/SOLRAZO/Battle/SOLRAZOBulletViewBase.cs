@@ -16,7 +16,7 @@ namespace SOLRAZO.Battle
         protected Vector3 srcPos;
         protected Vector3 targetPos;
         SOLRAZOBattleRole currentTarget;
-        IFxRunable fxLogic;
+        IXMENEX.IFxRunable fxLogic;
         // 播放动作
         public virtual void Init(SOLRAZOSkillBulletBase bullet, SOLRAZOBattleViewContext contex)
         {

@@ -1,13 +1,11 @@
 namespace SOLRAZO.Battle
 {
-    using IXMENEX.Battle.SO;
     using IXMENEX.StableMath;
     using DG.Tweening;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using UnityEngine;
-    using Utils = SOLRAZO.Battle.Utils;
     using Vector3 = UnityEngine.Vector3;
 
     ///<summary>
@@ -155,11 +153,11 @@ namespace SOLRAZO.Battle
                 switch (data.fxType)
                 {
                     case SOLRAZOFxType.STATIC:
-                        fx = prefab.AddComponent<SOLRAZOFxStaticView>() as SOLRAZOFxBasedRoleView;
+                        fx = prefab.AddComponent<SOLRAZOFxStaticView>() as SOLRAZOFxViewBase;
                         (fx as SOLRAZOFxStaticView).basedView = role;
                         break;
                     case SOLRAZOFxType.BASED_SKILL: //位置有关的
-                        fx = prefab.AddComponent<SOLRAZOFxBasedSkillView>() as SOLRAZOFxBasedRoleView;
+                        fx = prefab.AddComponent<SOLRAZOFxBasedSkillView>() as SOLRAZOFxViewBase;
                         (fx as SOLRAZOFxBasedSkillView).basedView = role;
                         break;
                     case SOLRAZOFxType.AUTO_LIVETIME: //根据粒子特效
@@ -591,10 +589,10 @@ namespace SOLRAZO.Battle
                         switch (fx_data.fxType)
                         {
                             case SOLRAZOFxType.STATIC:
-                                fxView = prefab.AddComponent<SOLRAZOFxStaticView>() as SOLRAZOFxBasedRoleView;
+                                fxView = prefab.AddComponent<SOLRAZOFxStaticView>() as SOLRAZOFxViewBase;
                                 break;
                             case SOLRAZOFxType.BASED_SKILL: //位置有关的
-                                fxView = prefab.AddComponent<SOLRAZOFxBasedSkillView>() as SOLRAZOFxBasedRoleView;
+                                fxView = prefab.AddComponent<SOLRAZOFxBasedSkillView>() as SOLRAZOFxViewBase;
                                 break;
                             case SOLRAZOFxType.AUTO_LIVETIME: //根据粒子特效
                                 fxView = prefab.AddComponent<SOLRAZOFxOnceView>() as SOLRAZOFxOnceView;

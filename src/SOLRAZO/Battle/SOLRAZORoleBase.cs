@@ -1,6 +1,5 @@
 namespace SOLRAZO.Battle
 {
-	using BWGamedata;
 	using IXMENEX.StableMath;
 	using IXMENEX.PropertySys;
 	

@@ -91,7 +91,7 @@ namespace SOLRAZO.Battle
 					return;
 				}
 				// Energy goes in through a kill effect with duration 2.8, not straight to the bar.
-				edcbattleRole2.AddEffect(SkillEffectFactory.GetVirtualSkill(SOLRAZOSkillEffectType.KILL_GET_SOUL), SkillEffectFactory.CreateKillGetSoulEffect(2.8f, num), edcbattleRole2);
+				edcbattleRole2.AddEffect(SkillEffectFactory.GetVirtualSkill((int)SOLRAZOSkillEffectType.KILL_GET_SOUL), SkillEffectFactory.CreateKillGetSoulEffect(2.8f, num), edcbattleRole2);
 				if (Singleton<BattleFieldManager>.Instance.ScereyLogMgr.GetHeroLogDataById(edcbattleRole2.onlyId) != null)
 				{
 					Singleton<BattleFieldManager>.Instance.ScereyLogMgr.SetSecreyLogParam("EnergyAddMax1", num);

@@ -1,4 +1,3 @@
-using SOLRAZO.Datas;
 using System.Collections.Generic;
 using IXMENEX.StableMath;
 

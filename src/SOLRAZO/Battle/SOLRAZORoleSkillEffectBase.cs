@@ -3,7 +3,6 @@ namespace SOLRAZO.Battle
     using UnityEngine;
     using IXMENEX.PropertySys;
     using IXMENEX.StableMath;
-    using BWGamedata;
 
     /// <summary>
     /// Base of a timed skill effect. Once Triggered it releases every data.interval seconds and

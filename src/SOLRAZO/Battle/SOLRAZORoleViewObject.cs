@@ -1,16 +1,12 @@
 using BehaviorDesigner.Runtime;
 using IXMENEX;
-using IXMENEX.ResourceRoot;
 using IXMENEX.StableMath;
+using Vector3 = UnityEngine.Vector3;
 using IXMENEX.View;
-using ConfigData;
-using SOLRAZO.frame;
-using MedusaVM;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using LynSocket;
 
 namespace SOLRAZO.Battle
 {

@@ -1,4 +1,3 @@
-using SOLRAZO.Datas;
 using IXMENEX.StableMath;
 using System.Collections.Generic;
 
@@ -113,7 +112,7 @@ namespace SOLRAZO.Battle
 
 				target = listtarget[nIndex];
 			}
-			if(target == null || target.IsDead || target.currentState == SOLRAZOBattleRoleState.DELETE)
+			if(target == null || target.IsDead || target.currentState == SOLRAZORoleState.DESTORY)
 			{
 				// Recursive skip of dead or deleted roles; the wrap counter above limits how deep
 				// this goes.

@@ -92,3 +92,27 @@ namespace ILRuntime.Runtime.Generated
 
     }
 }
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Method;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Intepreter;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class ARMgr_Binding
+    {
+        static StackObject* CheckIsIOS11_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+            var result_of_this_method = ARMgr.CheckIsIOS11();
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
+        }
+    }
+}

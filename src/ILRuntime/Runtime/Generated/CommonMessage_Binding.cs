@@ -149,3 +149,41 @@ namespace ILRuntime.Runtime.Generated
         }
     }
 }
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Method;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Intepreter;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class CommonMessage_Binding
+    {
+        static StackObject* isLoadOver_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Action @_call_back = (System.Action)typeof(System.Action).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.MessageType @_type = (com.drarilia.xianxia.protocols.proto.MessageType)typeof(com.drarilia.xianxia.protocols.proto.MessageType).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            CommonMessage instance_of_this_method = (CommonMessage)typeof(CommonMessage).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.isLoadOver(@_type, @_call_back);
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
+        }
+    }
+}

@@ -62,3 +62,54 @@ namespace ILRuntime.Runtime.Generated
 
     }
 }
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Method;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Intepreter;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class CustomClickAI_Binding
+    {
+        static StackObject* CheckIsNpc_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @_fightId = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CustomClickAI instance_of_this_method = (CustomClickAI)typeof(CustomClickAI).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.CheckIsNpc(@_fightId);
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
+        }
+
+        static StackObject* ZoomNpc_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @_fightId = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CustomClickAI instance_of_this_method = (CustomClickAI)typeof(CustomClickAI).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ZoomNpc(@_fightId);
+
+            return __ret;
+        }
+    }
+}

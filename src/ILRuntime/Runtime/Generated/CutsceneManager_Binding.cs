@@ -33,3 +33,45 @@ namespace ILRuntime.Runtime.Generated
 
     }
 }
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Method;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Intepreter;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class CutsceneManager_Binding
+    {
+        static StackObject* PlayCutsceneBegin_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 5);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @_need_dan_mu = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @_finish_save = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            System.String @_cutscene_name = (System.String)typeof(System.String).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            System.Action @_func = (System.Action)typeof(System.Action).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 5);
+            CutsceneManager instance_of_this_method = (CutsceneManager)typeof(CutsceneManager).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.PlayCutsceneBegin(@_func, @_cutscene_name, @_finish_save, @_need_dan_mu);
+
+            return __ret;
+        }
+    }
+}

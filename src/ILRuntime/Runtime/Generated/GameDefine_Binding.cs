@@ -3,6 +3,7 @@ namespace ILRuntime.Runtime.Generated
     using global::ILRuntime.CLR.Method;
     using global::ILRuntime.CLR.Utils;
     using global::ILRuntime.Runtime.Enviorment;
+    using AppDomain = global::ILRuntime.Runtime.Enviorment.AppDomain;
     using global::ILRuntime.Runtime.Intepreter;
     using global::ILRuntime.Runtime.Stack;
     using System;

@@ -1,3 +1,4 @@
+using game.main;
 namespace ILRuntime.Runtime.Generated
 {
     using System;

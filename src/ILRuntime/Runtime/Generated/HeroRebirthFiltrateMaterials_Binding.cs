@@ -70,3 +70,35 @@ namespace ILRuntime.Runtime.Generated
 
     }
 }
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Method;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Intepreter;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class HeroRebirthFiltrateMaterials_Binding
+    {
+        static StackObject* GetMatchConditionHeros_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @_hero_rebirth_condition_id = ptr_of_this_method->Value;
+
+            var result_of_this_method = HeroRebirthFiltrateMaterials.GetMatchConditionHeros(@_hero_rebirth_condition_id);
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+    }
+}

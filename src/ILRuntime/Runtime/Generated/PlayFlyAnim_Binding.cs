@@ -220,8 +220,26 @@ namespace ILRuntime.Runtime.Generated
             ((PlayFlyAnim)o).objRotate = (global::UnityEngine.Transform)v;
         }
 
+        static StackObject* PlayAnim_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
 
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Action @_action = (System.Action)typeof(System.Action).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
 
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Boolean @playVoice = ptr_of_this_method->Value == 1;
 
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            PlayFlyAnim instance_of_this_method = (PlayFlyAnim)typeof(PlayFlyAnim).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.PlayAnim(@playVoice, @_action);
+
+            return __ret;
+        }
     }
 }

@@ -28,6 +28,22 @@ namespace ILRuntime.Runtime.Generated
 
         }
 
+        static StackObject* onShowOrHideWanmeiIcon_0(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
 
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @_isShowType = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            PlayMapWanMeiOrNewIcon instance_of_this_method = (PlayMapWanMeiOrNewIcon)typeof(PlayMapWanMeiOrNewIcon).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.onShowOrHideWanmeiIcon(@_isShowType);
+
+            return __ret;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using game.main;
 namespace ILRuntime.Runtime.Generated
 {
     using global::System.Linq;
@@ -25,7 +26,7 @@ namespace ILRuntime.Runtime.Generated
             MethodBase methodBase;
             FieldInfo field;
             Type[] args;
-            Type type = typeof(global::SoulSeaItemData);
+            Type type = typeof(global::game.main.SoulSeaItemData);
 
             // Lookup is by exact name, so renaming a field on SoulSeaItemData without regenerating
             // this file breaks the binding for that field.
@@ -95,23 +96,23 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         static object get_Id_0(ref object o)
         {
-            return ((global::SoulSeaItemData)o).Id;
+            return ((global::game.main.SoulSeaItemData)o).Id;
         }
         static void set_Id_0(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).Id = (System.String)v;
+            ((global::game.main.SoulSeaItemData)o).Id = (System.String)v;
         }
         static object get_posId_1(ref object o)
         {
-            return ((global::SoulSeaItemData)o).posId;
+            return ((global::game.main.SoulSeaItemData)o).posId;
         }
         static void set_posId_1(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).posId = (System.Int32)v;
+            ((global::game.main.SoulSeaItemData)o).posId = (System.Int32)v;
         }
         static object get_exp_2(ref object o)
         {
-            return ((global::SoulSeaItemData)o).exp;
+            return ((global::game.main.SoulSeaItemData)o).exp;
         }
         /// <summary>
         /// exp is an Int64. Unboxing with (Int64) requires the boxed value to be exactly a long, so
@@ -119,27 +120,27 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         static void set_exp_2(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).exp = (System.Int64)v;
+            ((global::game.main.SoulSeaItemData)o).exp = (System.Int64)v;
         }
         static object get_getTime_3(ref object o)
         {
-            return ((global::SoulSeaItemData)o).getTime;
+            return ((global::game.main.SoulSeaItemData)o).getTime;
         }
         static void set_getTime_3(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).getTime = (System.Int32)v;
+            ((global::game.main.SoulSeaItemData)o).getTime = (System.Int32)v;
         }
         static object get_icon_4(ref object o)
         {
-            return ((global::SoulSeaItemData)o).icon;
+            return ((global::game.main.SoulSeaItemData)o).icon;
         }
         static void set_icon_4(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).icon = (System.String)v;
+            ((global::game.main.SoulSeaItemData)o).icon = (System.String)v;
         }
         static object get_isLock_5(ref object o)
         {
-            return ((global::SoulSeaItemData)o).isLock;
+            return ((global::game.main.SoulSeaItemData)o).isLock;
         }
         /// <summary>
         /// Unboxing to Boolean throws on a null value, and the same holds for every value-type
@@ -147,47 +148,47 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         static void set_isLock_5(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).isLock = (System.Boolean)v;
+            ((global::game.main.SoulSeaItemData)o).isLock = (System.Boolean)v;
         }
         static object get_templateId_6(ref object o)
         {
-            return ((global::SoulSeaItemData)o).templateId;
+            return ((global::game.main.SoulSeaItemData)o).templateId;
         }
         static void set_templateId_6(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).templateId = (System.Int32)v;
+            ((global::game.main.SoulSeaItemData)o).templateId = (System.Int32)v;
         }
         static object get_level_7(ref object o)
         {
-            return ((global::SoulSeaItemData)o).level;
+            return ((global::game.main.SoulSeaItemData)o).level;
         }
         static void set_level_7(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).level = (System.Int32)v;
+            ((global::game.main.SoulSeaItemData)o).level = (System.Int32)v;
         }
         static object get_star_8(ref object o)
         {
-            return ((global::SoulSeaItemData)o).star;
+            return ((global::game.main.SoulSeaItemData)o).star;
         }
         static void set_star_8(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).star = (System.Int32)v;
+            ((global::game.main.SoulSeaItemData)o).star = (System.Int32)v;
         }
         static object get_suitId_9(ref object o)
         {
-            return ((global::SoulSeaItemData)o).suitId;
+            return ((global::game.main.SoulSeaItemData)o).suitId;
         }
         static void set_suitId_9(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).suitId = (System.Int32)v;
+            ((global::game.main.SoulSeaItemData)o).suitId = (System.Int32)v;
         }
         static object get_frame_10(ref object o)
         {
-            return ((global::SoulSeaItemData)o).frame;
+            return ((global::game.main.SoulSeaItemData)o).frame;
         }
         static void set_frame_10(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).frame = (System.String)v;
+            ((global::game.main.SoulSeaItemData)o).frame = (System.String)v;
         }
         /// <summary>
         /// The getter returns the live dictionary, not a copy. Scripts that mutate it change the
@@ -195,54 +196,54 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         static object get_main_attribute_11(ref object o)
         {
-            return ((global::SoulSeaItemData)o).main_attribute;
+            return ((global::game.main.SoulSeaItemData)o).main_attribute;
         }
         /// <summary>
         /// Assigns the dictionary reference as passed. A null value is accepted and stored as null.
         /// </summary>
         static void set_main_attribute_11(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).main_attribute = (System.Collections.Generic.Dictionary<System.Int32, System.Single>)v;
+            ((global::game.main.SoulSeaItemData)o).main_attribute = (System.Collections.Generic.Dictionary<System.Int32, System.Single>)v;
         }
         static object get_main_attributeIds_12(ref object o)
         {
-            return ((global::SoulSeaItemData)o).main_attributeIds;
+            return ((global::game.main.SoulSeaItemData)o).main_attributeIds;
         }
         static void set_main_attributeIds_12(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).main_attributeIds = (System.Collections.Generic.List<System.Int32>)v;
+            ((global::game.main.SoulSeaItemData)o).main_attributeIds = (System.Collections.Generic.List<System.Int32>)v;
         }
         static object get_name_13(ref object o)
         {
-            return ((global::SoulSeaItemData)o).name;
+            return ((global::game.main.SoulSeaItemData)o).name;
         }
         static void set_name_13(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).name = (System.String)v;
+            ((global::game.main.SoulSeaItemData)o).name = (System.String)v;
         }
         static object get_vice_attributeIds_14(ref object o)
         {
-            return ((global::SoulSeaItemData)o).vice_attributeIds;
+            return ((global::game.main.SoulSeaItemData)o).vice_attributeIds;
         }
         static void set_vice_attributeIds_14(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).vice_attributeIds = (System.Collections.Generic.List<System.Int32>)v;
+            ((global::game.main.SoulSeaItemData)o).vice_attributeIds = (System.Collections.Generic.List<System.Int32>)v;
         }
         static object get_vice_attributes_15(ref object o)
         {
-            return ((global::SoulSeaItemData)o).vice_attributes;
+            return ((global::game.main.SoulSeaItemData)o).vice_attributes;
         }
         static void set_vice_attributes_15(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).vice_attributes = (System.Collections.Generic.Dictionary<System.Int32, System.Single>)v;
+            ((global::game.main.SoulSeaItemData)o).vice_attributes = (System.Collections.Generic.Dictionary<System.Int32, System.Single>)v;
         }
         static object get_heroId_16(ref object o)
         {
-            return ((global::SoulSeaItemData)o).heroId;
+            return ((global::game.main.SoulSeaItemData)o).heroId;
         }
         static void set_heroId_16(ref object o, object v)
         {
-            ((global::SoulSeaItemData)o).heroId = (System.String)v;
+            ((global::game.main.SoulSeaItemData)o).heroId = (System.String)v;
         }
 
         /// <summary>
@@ -256,7 +257,7 @@ namespace ILRuntime.Runtime.Generated
             // Minus by 0 leaves __ret at __esp because the constructor consumes no stack slots.
             ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 0);
 
-            var result_of_this_method = new global::SoulSeaItemData();
+            var result_of_this_method = new global::game.main.SoulSeaItemData();
 
             return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }

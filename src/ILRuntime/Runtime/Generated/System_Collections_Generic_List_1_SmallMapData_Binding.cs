@@ -9,7 +9,7 @@ namespace ILRuntime.Runtime.Generated
     /// Redirects List&lt;SmallMapData&gt; Add and the parameterless constructor so interpreted
     /// scripts call them directly instead of going through reflection.
     /// </summary>
-    class System_Collections_Generic_List_1_SmallMapData_Binding
+    unsafe class System_Collections_Generic_List_1_SmallMapData_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

@@ -1,3 +1,4 @@
+using game.main;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -5,7 +6,7 @@ using ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
 {
-    partial class System_Collections_Generic_List_1_SoulSeaItemData_Binding
+    unsafe partial class System_Collections_Generic_List_1_SoulSeaItemData_Binding
     {
         /// <summary>
         /// Each signature pairs with its handler through the numeric suffix. Ctor_0 and Add_0 both
@@ -153,6 +154,77 @@ namespace ILRuntime.Runtime.Generated
             System.Collections.Generic.List<SoulSeaItemData> instance_of_this_method = new System.Collections.Generic.List<SoulSeaItemData>(collection);
 
             return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, instance_of_this_method);
+        }
+    }
+}
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Method;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Intepreter;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class System_Collections_Generic_List_1_SoulSeaItemData_Binding
+    {
+        static StackObject* get_Count_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Collections.Generic.List<game.main.SoulSeaItemData> instance_of_this_method = (System.Collections.Generic.List<game.main.SoulSeaItemData>)typeof(System.Collections.Generic.List<game.main.SoulSeaItemData>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.Count;
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static StackObject* get_Item_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Collections.Generic.List<game.main.SoulSeaItemData> instance_of_this_method = (System.Collections.Generic.List<game.main.SoulSeaItemData>)typeof(System.Collections.Generic.List<game.main.SoulSeaItemData>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method[@index];
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* RemoveAt_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Collections.Generic.List<game.main.SoulSeaItemData> instance_of_this_method = (System.Collections.Generic.List<game.main.SoulSeaItemData>)typeof(System.Collections.Generic.List<game.main.SoulSeaItemData>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.RemoveAt(@index);
+
+            return __ret;
         }
     }
 }

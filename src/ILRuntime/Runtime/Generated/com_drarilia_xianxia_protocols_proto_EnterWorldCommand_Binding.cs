@@ -8,8 +8,6 @@ using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
 using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
-using MoleMole;
-using Wings;
 
 
 namespace ILRuntime.Runtime.Generated

@@ -3,8 +3,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Enviorment;
-using ILRuntime.Mono.Cecil;
-using ILRuntime.Mono.Cecil.Cil;
 using ILRuntime.CLR.Method;
 using ILRuntime.CLR.TypeSystem;
 using ILRuntime.Runtime.Generated;
@@ -720,6 +718,3767 @@ namespace ILRuntime.Runtime.Generated
             // Registering the constructor lets script code create a Request through the redirected
             // path as well, not only fill in its fields.
             app.RegisterCLRMethodRedirection(method, Ctor_0);
+        }
+    }
+}
+
+namespace ILRuntime.Runtime.Generated
+{
+    using System.Collections.Generic;
+    using ILRuntime.CLR.Utils;
+    using ILRuntime.Runtime.Stack;
+
+    // Handlers that Register above names and no other piece of this class holds.
+    unsafe partial class com_drarilia_xianxia_protocols_proto_Request_Binding
+    {
+        static StackObject* set_uid_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @value = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.uid = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_takeLevelRewardRequest_19(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TakeLevelRewardRequest @value = (com.drarilia.xianxia.protocols.proto.TakeLevelRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.TakeLevelRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.takeLevelRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_exchangeRewarOrderRequest_20(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ExchangeRewarOrderRequest @value = (com.drarilia.xianxia.protocols.proto.ExchangeRewarOrderRequest)typeof(com.drarilia.xianxia.protocols.proto.ExchangeRewarOrderRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.exchangeRewarOrderRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_pokemonEquipComposeRequest_21(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.PokemonEquipComposeRequest @value = (com.drarilia.xianxia.protocols.proto.PokemonEquipComposeRequest)typeof(com.drarilia.xianxia.protocols.proto.PokemonEquipComposeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.pokemonEquipComposeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_wearPokemonEquipRequest_22(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.WearPokemonEquipRequest @value = (com.drarilia.xianxia.protocols.proto.WearPokemonEquipRequest)typeof(com.drarilia.xianxia.protocols.proto.WearPokemonEquipRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.wearPokemonEquipRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_pokemonUpStarRequest_23(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.PokemonUpStarRequest @value = (com.drarilia.xianxia.protocols.proto.PokemonUpStarRequest)typeof(com.drarilia.xianxia.protocols.proto.PokemonUpStarRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.pokemonUpStarRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_refreshStrongholdInfoRequest_24(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RefreshStrongholdInfoRequest @value = (com.drarilia.xianxia.protocols.proto.RefreshStrongholdInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.RefreshStrongholdInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.refreshStrongholdInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_refreshMineStrongholdRequest_25(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RefreshMineStrongholdRequest @value = (com.drarilia.xianxia.protocols.proto.RefreshMineStrongholdRequest)typeof(com.drarilia.xianxia.protocols.proto.RefreshMineStrongholdRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.refreshMineStrongholdRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_buyUserStrongHoldRequest_26(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.BuyUserStrongHoldRequest @value = (com.drarilia.xianxia.protocols.proto.BuyUserStrongHoldRequest)typeof(com.drarilia.xianxia.protocols.proto.BuyUserStrongHoldRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.buyUserStrongHoldRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_takeStrongHoldRewardRequest_27(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TakeStrongHoldRewardRequest @value = (com.drarilia.xianxia.protocols.proto.TakeStrongHoldRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.TakeStrongHoldRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.takeStrongHoldRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getPrivilegeRewardRequest_28(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetPrivilegeRewardRequest @value = (com.drarilia.xianxia.protocols.proto.GetPrivilegeRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.GetPrivilegeRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getPrivilegeRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_turntableRandomRequest_29(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TurntableRandomRequest @value = (com.drarilia.xianxia.protocols.proto.TurntableRandomRequest)typeof(com.drarilia.xianxia.protocols.proto.TurntableRandomRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.turntableRandomRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_isRefreshTurntableRewardRequest_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.IsRefreshTurntableRewardRequest @value = (com.drarilia.xianxia.protocols.proto.IsRefreshTurntableRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.IsRefreshTurntableRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.isRefreshTurntableRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindTeamPosOptRequest_31(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindTeamPosOptRequest @value = (com.drarilia.xianxia.protocols.proto.MindTeamPosOptRequest)typeof(com.drarilia.xianxia.protocols.proto.MindTeamPosOptRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindTeamPosOptRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindTeamDressRequest_32(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindTeamDressRequest @value = (com.drarilia.xianxia.protocols.proto.MindTeamDressRequest)typeof(com.drarilia.xianxia.protocols.proto.MindTeamDressRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindTeamDressRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_answerQuestionRequest_33(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.AnswerQuestionRequest @value = (com.drarilia.xianxia.protocols.proto.AnswerQuestionRequest)typeof(com.drarilia.xianxia.protocols.proto.AnswerQuestionRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.answerQuestionRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getFiestaBossRaidRequest_34(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetFiestaBossRaidRequest @value = (com.drarilia.xianxia.protocols.proto.GetFiestaBossRaidRequest)typeof(com.drarilia.xianxia.protocols.proto.GetFiestaBossRaidRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getFiestaBossRaidRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_fiestaBossRaidTakeRewardRequest_35(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FiestaBossRaidTakeRewardRequest @value = (com.drarilia.xianxia.protocols.proto.FiestaBossRaidTakeRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.FiestaBossRaidTakeRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.fiestaBossRaidTakeRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityRewardRequest_36(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityRewardRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getActivityRankRequest_37(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetActivityRankRequest @value = (com.drarilia.xianxia.protocols.proto.GetActivityRankRequest)typeof(com.drarilia.xianxia.protocols.proto.GetActivityRankRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getActivityRankRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_cDKExchangeRequest_38(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.CDKExchangeRequest @value = (com.drarilia.xianxia.protocols.proto.CDKExchangeRequest)typeof(com.drarilia.xianxia.protocols.proto.CDKExchangeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.cDKExchangeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityEggFrenzyRequest_39(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityEggFrenzyRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityEggFrenzyRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityEggFrenzyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityEggFrenzyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_takeStaminaRequest_40(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TakeStaminaRequest @value = (com.drarilia.xianxia.protocols.proto.TakeStaminaRequest)typeof(com.drarilia.xianxia.protocols.proto.TakeStaminaRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.takeStaminaRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_takeStaminaRequest_41(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.takeStaminaRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_choiceSwishingRewardRequest_42(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ChoiceSwishingRewardRequest @value = (com.drarilia.xianxia.protocols.proto.ChoiceSwishingRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.ChoiceSwishingRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.choiceSwishingRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getAllHeroCopyActivityInfo_43(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetAllHeroCopyActivityInfo @value = (com.drarilia.xianxia.protocols.proto.GetAllHeroCopyActivityInfo)typeof(com.drarilia.xianxia.protocols.proto.GetAllHeroCopyActivityInfo).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getAllHeroCopyActivityInfo = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHeroCopyStartFightRequest_44(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHeroCopyStartFightRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHeroCopyStartFightRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHeroCopyStartFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHeroCopyStartFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getHeroRewardRequest_45(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetHeroRewardRequest @value = (com.drarilia.xianxia.protocols.proto.GetHeroRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.GetHeroRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getHeroRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaWorldRankRequest_46(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaWorldRankRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaWorldRankRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaWorldRankRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaWorldRankRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaGetInfoRequest_47(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaGetInfoRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaGetInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaGetInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaGetInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaUpdateRequest_48(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaUpdateRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaUpdateRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaUpdateRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaUpdateRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaRecordRequest_49(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaRecordRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaRecordRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaRecordRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaRecordRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaLivenessRewardRequest_50(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaLivenessRewardRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaLivenessRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaLivenessRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaLivenessRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaFlushEnemyRequest_51(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaFlushEnemyRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaFlushEnemyRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaFlushEnemyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaFlushEnemyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaAttackPosRequest_52(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaAttackPosRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaAttackPosRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaAttackPosRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaAttackPosRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaChallengeRequest_53(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaChallengeRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaChallengeRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaChallengeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaChallengeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaRecordPlaybackRequest_54(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaRecordPlaybackRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaRecordPlaybackRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaRecordPlaybackRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaRecordPlaybackRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_useItemRequest_55(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.UseItemRequest @value = (com.drarilia.xianxia.protocols.proto.UseItemRequest)typeof(com.drarilia.xianxia.protocols.proto.UseItemRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.useItemRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_eatSteamedRequest_56(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EatSteamedRequest @value = (com.drarilia.xianxia.protocols.proto.EatSteamedRequest)typeof(com.drarilia.xianxia.protocols.proto.EatSteamedRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.eatSteamedRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_startEmpowermentRequest_57(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.StartEmpowermentRequest @value = (com.drarilia.xianxia.protocols.proto.StartEmpowermentRequest)typeof(com.drarilia.xianxia.protocols.proto.StartEmpowermentRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.startEmpowermentRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_startFightRequest_58(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.StartFightRequest @value = (com.drarilia.xianxia.protocols.proto.StartFightRequest)typeof(com.drarilia.xianxia.protocols.proto.StartFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.startFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_sweepFightRequest_59(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.SweepFightRequest @value = (com.drarilia.xianxia.protocols.proto.SweepFightRequest)typeof(com.drarilia.xianxia.protocols.proto.SweepFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.sweepFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_exchangeItemRequest_60(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ExchangeItemRequest @value = (com.drarilia.xianxia.protocols.proto.ExchangeItemRequest)typeof(com.drarilia.xianxia.protocols.proto.ExchangeItemRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.exchangeItemRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_exchangeItemRequest_61(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.exchangeItemRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_buyJuLingQuanRequest_62(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.BuyJuLingQuanRequest @value = (com.drarilia.xianxia.protocols.proto.BuyJuLingQuanRequest)typeof(com.drarilia.xianxia.protocols.proto.BuyJuLingQuanRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.buyJuLingQuanRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_carnivalGetRewardRequest_63(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.CarnivalGetRewardRequest @value = (com.drarilia.xianxia.protocols.proto.CarnivalGetRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.CarnivalGetRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.carnivalGetRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_renameRequest_64(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RenameRequest @value = (com.drarilia.xianxia.protocols.proto.RenameRequest)typeof(com.drarilia.xianxia.protocols.proto.RenameRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.renameRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getChapterAwardRequest_65(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetChapterAwardRequest @value = (com.drarilia.xianxia.protocols.proto.GetChapterAwardRequest)typeof(com.drarilia.xianxia.protocols.proto.GetChapterAwardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getChapterAwardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_chatInfoRequest_66(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ChatInfoRequest @value = (com.drarilia.xianxia.protocols.proto.ChatInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.ChatInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.chatInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_chatRedEnvelopeRequest_67(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ChatRedEnvelopeRequest @value = (com.drarilia.xianxia.protocols.proto.ChatRedEnvelopeRequest)typeof(com.drarilia.xianxia.protocols.proto.ChatRedEnvelopeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.chatRedEnvelopeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_approvalOptRequest_68(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ApprovalOptRequest @value = (com.drarilia.xianxia.protocols.proto.ApprovalOptRequest)typeof(com.drarilia.xianxia.protocols.proto.ApprovalOptRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.approvalOptRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_reportPlayerRequest_69(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ReportPlayerRequest @value = (com.drarilia.xianxia.protocols.proto.ReportPlayerRequest)typeof(com.drarilia.xianxia.protocols.proto.ReportPlayerRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.reportPlayerRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getChatInfoRequest_70(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetChatInfoRequest @value = (com.drarilia.xianxia.protocols.proto.GetChatInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.GetChatInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getChatInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_HappyGrowUpRewardRequest_71(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HappyGrowUpRewardRequest @value = (com.drarilia.xianxia.protocols.proto.HappyGrowUpRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.HappyGrowUpRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.HappyGrowUpRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_buyGoodsByMidasRequest_72(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.BuyGoodsByMidasRequest @value = (com.drarilia.xianxia.protocols.proto.BuyGoodsByMidasRequest)typeof(com.drarilia.xianxia.protocols.proto.BuyGoodsByMidasRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.buyGoodsByMidasRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_rareTreasureChooseRequest_73(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RareTreasureChooseRequest @value = (com.drarilia.xianxia.protocols.proto.RareTreasureChooseRequest)typeof(com.drarilia.xianxia.protocols.proto.RareTreasureChooseRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.rareTreasureChooseRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_expeditionFightEndRequest_74(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ExpeditionFightEndRequest @value = (com.drarilia.xianxia.protocols.proto.ExpeditionFightEndRequest)typeof(com.drarilia.xianxia.protocols.proto.ExpeditionFightEndRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.expeditionFightEndRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_expeditionFightEndRequest_75(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.expeditionFightEndRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_familyClimbTowerEndRequest_76(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyClimbTowerEndRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyClimbTowerEndRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyClimbTowerEndRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyClimbTowerEndRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_hundredBossChallengeEndRequest_77(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HundredBossChallengeEndRequest @value = (com.drarilia.xianxia.protocols.proto.HundredBossChallengeEndRequest)typeof(com.drarilia.xianxia.protocols.proto.HundredBossChallengeEndRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.hundredBossChallengeEndRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_endBossFightRequest_78(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EndBossFightRequest @value = (com.drarilia.xianxia.protocols.proto.EndBossFightRequest)typeof(com.drarilia.xianxia.protocols.proto.EndBossFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.endBossFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_endStrongholdRequest_79(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EndStrongholdRequest @value = (com.drarilia.xianxia.protocols.proto.EndStrongholdRequest)typeof(com.drarilia.xianxia.protocols.proto.EndStrongholdRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.endStrongholdRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackChallengeEndRequest_80(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackChallengeEndRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackChallengeEndRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackChallengeEndRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackChallengeEndRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_xinHaiCopyBossEndFightRequest_81(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.XinHaiCopyBossEndFightRequest @value = (com.drarilia.xianxia.protocols.proto.XinHaiCopyBossEndFightRequest)typeof(com.drarilia.xianxia.protocols.proto.XinHaiCopyBossEndFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.xinHaiCopyBossEndFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_seeDefenderInfoRequest_82(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.SeeDefenderInfoRequest @value = (com.drarilia.xianxia.protocols.proto.SeeDefenderInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.SeeDefenderInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.seeDefenderInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_seeDefenderInfoRequest_83(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.seeDefenderInfoRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_getAllStrongHoldRequest_84(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetAllStrongHoldRequest @value = (com.drarilia.xianxia.protocols.proto.GetAllStrongHoldRequest)typeof(com.drarilia.xianxia.protocols.proto.GetAllStrongHoldRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getAllStrongHoldRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_getAllStrongHoldRequest_85(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.getAllStrongHoldRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_startStrongHoldRequest_86(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.StartStrongHoldRequest @value = (com.drarilia.xianxia.protocols.proto.StartStrongHoldRequest)typeof(com.drarilia.xianxia.protocols.proto.StartStrongHoldRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.startStrongHoldRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHeroDevelopRankRequest_87(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHeroDevelopRankRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHeroDevelopRankRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHeroDevelopRankRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHeroDevelopRankRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_loginQueueRequest_88(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.LoginQueueRequest @value = (com.drarilia.xianxia.protocols.proto.LoginQueueRequest)typeof(com.drarilia.xianxia.protocols.proto.LoginQueueRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.loginQueueRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_reconnectRequest_89(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ReconnectRequest @value = (com.drarilia.xianxia.protocols.proto.ReconnectRequest)typeof(com.drarilia.xianxia.protocols.proto.ReconnectRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.reconnectRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_loginRequest_90(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.LoginRequest @value = (com.drarilia.xianxia.protocols.proto.LoginRequest)typeof(com.drarilia.xianxia.protocols.proto.LoginRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.loginRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_loginChatServerRequest_91(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.LoginChatServerRequest @value = (com.drarilia.xianxia.protocols.proto.LoginChatServerRequest)typeof(com.drarilia.xianxia.protocols.proto.LoginChatServerRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.loginChatServerRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_xinHaiCopyStartFightRequest_92(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.XinHaiCopyStartFightRequest @value = (com.drarilia.xianxia.protocols.proto.XinHaiCopyStartFightRequest)typeof(com.drarilia.xianxia.protocols.proto.XinHaiCopyStartFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.xinHaiCopyStartFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_xinHaiCopyStartFightRequest_93(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.xinHaiCopyStartFightRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_startPersonBossRequest_94(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.StartPersonBossRequest @value = (com.drarilia.xianxia.protocols.proto.StartPersonBossRequest)typeof(com.drarilia.xianxia.protocols.proto.StartPersonBossRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.startPersonBossRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_xinHaiCopyBossStartFightRequest_95(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.XinHaiCopyBossStartFightRequest @value = (com.drarilia.xianxia.protocols.proto.XinHaiCopyBossStartFightRequest)typeof(com.drarilia.xianxia.protocols.proto.XinHaiCopyBossStartFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.xinHaiCopyBossStartFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_xinHaiCopyBossStartFightRequest_96(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.xinHaiCopyBossStartFightRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_equipDecomposeRequest_97(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EquipDecomposeRequest @value = (com.drarilia.xianxia.protocols.proto.EquipDecomposeRequest)typeof(com.drarilia.xianxia.protocols.proto.EquipDecomposeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.equipDecomposeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_wearEquipRequest_98(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.WearEquipRequest @value = (com.drarilia.xianxia.protocols.proto.WearEquipRequest)typeof(com.drarilia.xianxia.protocols.proto.WearEquipRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.wearEquipRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_equipStrengthenRequest_99(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EquipStrengthenRequest @value = (com.drarilia.xianxia.protocols.proto.EquipStrengthenRequest)typeof(com.drarilia.xianxia.protocols.proto.EquipStrengthenRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.equipStrengthenRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_equipStrengthenResetRequest_100(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EquipStrengthenResetRequest @value = (com.drarilia.xianxia.protocols.proto.EquipStrengthenResetRequest)typeof(com.drarilia.xianxia.protocols.proto.EquipStrengthenResetRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.equipStrengthenResetRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_startDiscussionRequest_101(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.StartDiscussionRequest @value = (com.drarilia.xianxia.protocols.proto.StartDiscussionRequest)typeof(com.drarilia.xianxia.protocols.proto.StartDiscussionRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.startDiscussionRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_arenaAttackPosReleaseRequest_102(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ArenaAttackPosReleaseRequest @value = (com.drarilia.xianxia.protocols.proto.ArenaAttackPosReleaseRequest)typeof(com.drarilia.xianxia.protocols.proto.ArenaAttackPosReleaseRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.arenaAttackPosReleaseRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_guideId_103(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @value = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.guideId = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_upHeroStarRequest_104(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.UpHeroStarRequest @value = (com.drarilia.xianxia.protocols.proto.UpHeroStarRequest)typeof(com.drarilia.xianxia.protocols.proto.UpHeroStarRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.upHeroStarRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_heroRebirthRequest_105(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HeroRebirthRequest @value = (com.drarilia.xianxia.protocols.proto.HeroRebirthRequest)typeof(com.drarilia.xianxia.protocols.proto.HeroRebirthRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.heroRebirthRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_heroLockOrUnLockRequest_106(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HeroLockOrUnLockRequest @value = (com.drarilia.xianxia.protocols.proto.HeroLockOrUnLockRequest)typeof(com.drarilia.xianxia.protocols.proto.HeroLockOrUnLockRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.heroLockOrUnLockRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_upHeroLevelRequest_107(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.UpHeroLevelRequest @value = (com.drarilia.xianxia.protocols.proto.UpHeroLevelRequest)typeof(com.drarilia.xianxia.protocols.proto.UpHeroLevelRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.upHeroLevelRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindLockOrUnlockRequest_108(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindLockOrUnlockRequest @value = (com.drarilia.xianxia.protocols.proto.MindLockOrUnlockRequest)typeof(com.drarilia.xianxia.protocols.proto.MindLockOrUnlockRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindLockOrUnlockRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mailReadRequest_109(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MailReadRequest @value = (com.drarilia.xianxia.protocols.proto.MailReadRequest)typeof(com.drarilia.xianxia.protocols.proto.MailReadRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mailReadRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mailTakeItemRequest_110(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MailTakeItemRequest @value = (com.drarilia.xianxia.protocols.proto.MailTakeItemRequest)typeof(com.drarilia.xianxia.protocols.proto.MailTakeItemRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mailTakeItemRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_seeHeroInfoRequest_111(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.SeeHeroInfoRequest @value = (com.drarilia.xianxia.protocols.proto.SeeHeroInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.SeeHeroInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.seeHeroInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getFightTeamRequest_112(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetFightTeamRequest @value = (com.drarilia.xianxia.protocols.proto.GetFightTeamRequest)typeof(com.drarilia.xianxia.protocols.proto.GetFightTeamRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getFightTeamRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_getFightTeamRequest_113(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.getFightTeamRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_familyGetRecommendRequest_114(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyGetRecommendRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyGetRecommendRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyGetRecommendRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyGetRecommendRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyCreateRequest_115(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyCreateRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyCreateRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyCreateRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyCreateRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familySearchByIdRequest_116(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilySearchByIdRequest @value = (com.drarilia.xianxia.protocols.proto.FamilySearchByIdRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilySearchByIdRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familySearchByIdRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyJoinRequest_117(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyJoinRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyJoinRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyJoinRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyJoinRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyApplyRequest_118(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyApplyRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyApplyRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyApplyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyApplyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyUpdateNameIconRequest_119(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyUpdateNameIconRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyUpdateNameIconRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyUpdateNameIconRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyUpdateNameIconRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyUpdateNoticeRequest_120(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyUpdateNoticeRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyUpdateNoticeRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyUpdateNoticeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyUpdateNoticeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_FamilyAdminreOrStepRequest_121(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyAdminreOrStepRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyAdminreOrStepRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyAdminreOrStepRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FamilyAdminreOrStepRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyWishGiveRequest_122(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyWishGiveRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyWishGiveRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyWishGiveRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyWishGiveRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyWishRequest_123(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyWishRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyWishRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyWishRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyWishRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyOperationApplyRequest_124(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyOperationApplyRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyOperationApplyRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyOperationApplyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyOperationApplyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyUpdateJoinTypeLevelRequest_125(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyUpdateJoinTypeLevelRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyUpdateJoinTypeLevelRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyUpdateJoinTypeLevelRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyUpdateJoinTypeLevelRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_FamilyTransferFamilyRequest_126(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyTransferFamilyRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyTransferFamilyRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyTransferFamilyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FamilyTransferFamilyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_FamilyOperationOfficeRequest_127(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyOperationOfficeRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyOperationOfficeRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyOperationOfficeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FamilyOperationOfficeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyKickOutRequest_128(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyKickOutRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyKickOutRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyKickOutRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyKickOutRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_FamilyExitFamilyRequest_129(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyExitFamilyRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyExitFamilyRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyExitFamilyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FamilyExitFamilyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_FamilyDissolutionFamilyRequest_130(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyDissolutionFamilyRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyDissolutionFamilyRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyDissolutionFamilyRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.FamilyDissolutionFamilyRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyTakeMissionRewardRequest_131(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyTakeMissionRewardRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyTakeMissionRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyTakeMissionRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyTakeMissionRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyDispatchRequest_132(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyDispatchRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyDispatchRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyDispatchRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyDispatchRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyGetRankRequest_133(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyGetRankRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyGetRankRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyGetRankRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyGetRankRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_familyClimbTowerStartRequest_134(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FamilyClimbTowerStartRequest @value = (com.drarilia.xianxia.protocols.proto.FamilyClimbTowerStartRequest)typeof(com.drarilia.xianxia.protocols.proto.FamilyClimbTowerStartRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.familyClimbTowerStartRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_familyClimbTowerStartRequest_135(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.familyClimbTowerStartRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_heroFamliyWakeUpRequest_136(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HeroFamliyWakeUpRequest @value = (com.drarilia.xianxia.protocols.proto.HeroFamliyWakeUpRequest)typeof(com.drarilia.xianxia.protocols.proto.HeroFamliyWakeUpRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.heroFamliyWakeUpRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_resetHeroFamliyWakeUpRequest_137(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ResetHeroFamliyWakeUpRequest @value = (com.drarilia.xianxia.protocols.proto.ResetHeroFamliyWakeUpRequest)typeof(com.drarilia.xianxia.protocols.proto.ResetHeroFamliyWakeUpRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.resetHeroFamliyWakeUpRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHolidayFightStartRequest_138(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHolidayFightStartRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHolidayFightStartRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHolidayFightStartRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHolidayFightStartRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHolidayTakeScoreRewardRequest_139(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHolidayTakeScoreRewardRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHolidayTakeScoreRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHolidayTakeScoreRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHolidayTakeScoreRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHolidaySaveEventRequest_140(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHolidaySaveEventRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHolidaySaveEventRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHolidaySaveEventRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHolidaySaveEventRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendLookAtPlayerInfoRequest_141(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendLookAtPlayerInfoRequest @value = (com.drarilia.xianxia.protocols.proto.FriendLookAtPlayerInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendLookAtPlayerInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendLookAtPlayerInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendDelRequest_142(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendDelRequest @value = (com.drarilia.xianxia.protocols.proto.FriendDelRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendDelRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendDelRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendGetInfoRequest_143(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendGetInfoRequest @value = (com.drarilia.xianxia.protocols.proto.FriendGetInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendGetInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendGetInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendTakeHeartRequest_144(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendTakeHeartRequest @value = (com.drarilia.xianxia.protocols.proto.FriendTakeHeartRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendTakeHeartRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendTakeHeartRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendGivePresentRequest_145(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendGivePresentRequest @value = (com.drarilia.xianxia.protocols.proto.FriendGivePresentRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendGivePresentRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendGivePresentRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_shareDiscussionRequest_146(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ShareDiscussionRequest @value = (com.drarilia.xianxia.protocols.proto.ShareDiscussionRequest)typeof(com.drarilia.xianxia.protocols.proto.ShareDiscussionRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.shareDiscussionRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_inviteFriendRequest_147(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.InviteFriendRequest @value = (com.drarilia.xianxia.protocols.proto.InviteFriendRequest)typeof(com.drarilia.xianxia.protocols.proto.InviteFriendRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.inviteFriendRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendInviteOperationRequest_148(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendInviteOperationRequest @value = (com.drarilia.xianxia.protocols.proto.FriendInviteOperationRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendInviteOperationRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendInviteOperationRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendBlackListOperationRequest_149(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendBlackListOperationRequest @value = (com.drarilia.xianxia.protocols.proto.FriendBlackListOperationRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendBlackListOperationRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendBlackListOperationRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_friendSearchRequest_150(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FriendSearchRequest @value = (com.drarilia.xianxia.protocols.proto.FriendSearchRequest)typeof(com.drarilia.xianxia.protocols.proto.FriendSearchRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.friendSearchRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_inviteCodeRequest_151(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.InviteCodeRequest @value = (com.drarilia.xianxia.protocols.proto.InviteCodeRequest)typeof(com.drarilia.xianxia.protocols.proto.InviteCodeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.inviteCodeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_inviteCodeMissionRequest_152(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.InviteCodeMissionRequest @value = (com.drarilia.xianxia.protocols.proto.InviteCodeMissionRequest)typeof(com.drarilia.xianxia.protocols.proto.InviteCodeMissionRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.inviteCodeMissionRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_inviteCodeMissionRewardRequest_153(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.InviteCodeMissionRewardRequest @value = (com.drarilia.xianxia.protocols.proto.InviteCodeMissionRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.InviteCodeMissionRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.inviteCodeMissionRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_initiateDiscussionRequest_154(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.InitiateDiscussionRequest @value = (com.drarilia.xianxia.protocols.proto.InitiateDiscussionRequest)typeof(com.drarilia.xianxia.protocols.proto.InitiateDiscussionRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.initiateDiscussionRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_heroComposeRequest_155(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HeroComposeRequest @value = (com.drarilia.xianxia.protocols.proto.HeroComposeRequest)typeof(com.drarilia.xianxia.protocols.proto.HeroComposeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.heroComposeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHolidayRandomRequest_156(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHolidayRandomRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHolidayRandomRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHolidayRandomRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHolidayRandomRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_activityHolidayRandomRequest_157(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.activityHolidayRandomRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_activityHolidayChangeJackpotRequest_158(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHolidayChangeJackpotRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHolidayChangeJackpotRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHolidayChangeJackpotRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHolidayChangeJackpotRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_activityHolidayChangeJackpotRequest_159(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.activityHolidayChangeJackpotRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_getAllYaoFuInfoRequest_160(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetAllYaoFuInfoRequest @value = (com.drarilia.xianxia.protocols.proto.GetAllYaoFuInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.GetAllYaoFuInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getAllYaoFuInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_getAllYaoFuInfoRequest_161(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.getAllYaoFuInfoRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_getAllHeroesRequest_162(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetAllHeroesRequest @value = (com.drarilia.xianxia.protocols.proto.GetAllHeroesRequest)typeof(com.drarilia.xianxia.protocols.proto.GetAllHeroesRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getAllHeroesRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_getAllHeroesRequest_163(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.getAllHeroesRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_getAllBagInfoRequest_164(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetAllBagInfoRequest @value = (com.drarilia.xianxia.protocols.proto.GetAllBagInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.GetAllBagInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getAllBagInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_getAllBagInfoRequest_165(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.getAllBagInfoRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_canTakeStaminaReqeust_166(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.CanTakeStaminaReqeust @value = (com.drarilia.xianxia.protocols.proto.CanTakeStaminaReqeust)typeof(com.drarilia.xianxia.protocols.proto.CanTakeStaminaReqeust).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.canTakeStaminaReqeust = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getTeamAwardInfoRequest_167(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetTeamAwardInfoRequest @value = (com.drarilia.xianxia.protocols.proto.GetTeamAwardInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.GetTeamAwardInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getTeamAwardInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getTeamAwardRequest_168(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetTeamAwardRequest @value = (com.drarilia.xianxia.protocols.proto.GetTeamAwardRequest)typeof(com.drarilia.xianxia.protocols.proto.GetTeamAwardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getTeamAwardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_missionFinishRequest_169(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MissionFinishRequest @value = (com.drarilia.xianxia.protocols.proto.MissionFinishRequest)typeof(com.drarilia.xianxia.protocols.proto.MissionFinishRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.missionFinishRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_missionTakeWeekRewardRequest_170(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MissionTakeWeekRewardRequest @value = (com.drarilia.xianxia.protocols.proto.MissionTakeWeekRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.MissionTakeWeekRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.missionTakeWeekRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_updateSelfSignatureRequest_171(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.UpdateSelfSignatureRequest @value = (com.drarilia.xianxia.protocols.proto.UpdateSelfSignatureRequest)typeof(com.drarilia.xianxia.protocols.proto.UpdateSelfSignatureRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.updateSelfSignatureRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_allHeadRequest_172(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.AllHeadRequest @value = (com.drarilia.xianxia.protocols.proto.AllHeadRequest)typeof(com.drarilia.xianxia.protocols.proto.AllHeadRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.allHeadRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_allHeadFrameRequest_173(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.AllHeadFrameRequest @value = (com.drarilia.xianxia.protocols.proto.AllHeadFrameRequest)typeof(com.drarilia.xianxia.protocols.proto.AllHeadFrameRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.allHeadFrameRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_changeHeadOrFrameRequest_174(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ChangeHeadOrFrameRequest @value = (com.drarilia.xianxia.protocols.proto.ChangeHeadOrFrameRequest)typeof(com.drarilia.xianxia.protocols.proto.ChangeHeadOrFrameRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.changeHeadOrFrameRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_heroRandGetRequest_175(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.HeroRandGetRequest @value = (com.drarilia.xianxia.protocols.proto.HeroRandGetRequest)typeof(com.drarilia.xianxia.protocols.proto.HeroRandGetRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.heroRandGetRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_saveSystemSetting_176(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.SaveSystemSetting @value = (com.drarilia.xianxia.protocols.proto.SaveSystemSetting)typeof(com.drarilia.xianxia.protocols.proto.SaveSystemSetting).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.saveSystemSetting = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_scratchcardRewardRequest_177(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ScratchcardRewardRequest @value = (com.drarilia.xianxia.protocols.proto.ScratchcardRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.ScratchcardRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.scratchcardRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_getAllShopInfoRequest_178(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetAllShopInfoRequest @value = (com.drarilia.xianxia.protocols.proto.GetAllShopInfoRequest)typeof(com.drarilia.xianxia.protocols.proto.GetAllShopInfoRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getAllShopInfoRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mysteryShopBuyItemRequest_179(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MysteryShopBuyItemRequest @value = (com.drarilia.xianxia.protocols.proto.MysteryShopBuyItemRequest)typeof(com.drarilia.xianxia.protocols.proto.MysteryShopBuyItemRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mysteryShopBuyItemRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_subShopRefreshRequest_180(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.SubShopRefreshRequest @value = (com.drarilia.xianxia.protocols.proto.SubShopRefreshRequest)typeof(com.drarilia.xianxia.protocols.proto.SubShopRefreshRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.subShopRefreshRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_shopRefreshRequest_181(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ShopRefreshRequest @value = (com.drarilia.xianxia.protocols.proto.ShopRefreshRequest)typeof(com.drarilia.xianxia.protocols.proto.ShopRefreshRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.shopRefreshRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindDressRequest_182(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindDressRequest @value = (com.drarilia.xianxia.protocols.proto.MindDressRequest)typeof(com.drarilia.xianxia.protocols.proto.MindDressRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindDressRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindStrengthenRequest_183(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindStrengthenRequest @value = (com.drarilia.xianxia.protocols.proto.MindStrengthenRequest)typeof(com.drarilia.xianxia.protocols.proto.MindStrengthenRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindStrengthenRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindUnloadRequest_184(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindUnloadRequest @value = (com.drarilia.xianxia.protocols.proto.MindUnloadRequest)typeof(com.drarilia.xianxia.protocols.proto.MindUnloadRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindUnloadRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_mindUnloadAllRequest_185(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.MindUnloadAllRequest @value = (com.drarilia.xianxia.protocols.proto.MindUnloadAllRequest)typeof(com.drarilia.xianxia.protocols.proto.MindUnloadAllRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.mindUnloadAllRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_endFightRequest_186(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EndFightRequest @value = (com.drarilia.xianxia.protocols.proto.EndFightRequest)typeof(com.drarilia.xianxia.protocols.proto.EndFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.endFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_endEmpowermentRequest_187(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.EndEmpowermentRequest @value = (com.drarilia.xianxia.protocols.proto.EndEmpowermentRequest)typeof(com.drarilia.xianxia.protocols.proto.EndEmpowermentRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.endEmpowermentRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_fiestaBossFightEndRequest_188(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.FiestaBossFightEndRequest @value = (com.drarilia.xianxia.protocols.proto.FiestaBossFightEndRequest)typeof(com.drarilia.xianxia.protocols.proto.FiestaBossFightEndRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.fiestaBossFightEndRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHolidayFightEndRequest_189(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHolidayFightEndRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHolidayFightEndRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHolidayFightEndRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHolidayFightEndRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityHeroCopyEndFightRequest_190(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityHeroCopyEndFightRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityHeroCopyEndFightRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityHeroCopyEndFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityHeroCopyEndFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_xinHaiCopyEndFightRequest_191(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.XinHaiCopyEndFightRequest @value = (com.drarilia.xianxia.protocols.proto.XinHaiCopyEndFightRequest)typeof(com.drarilia.xianxia.protocols.proto.XinHaiCopyEndFightRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.xinHaiCopyEndFightRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackGetSessonRankRequest_192(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackGetSessonRankRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackGetSessonRankRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackGetSessonRankRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackGetSessonRankRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackOptRequest_193(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackOptRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackOptRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackOptRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackOptRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackJoinOrOutRequest_194(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackJoinOrOutRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackJoinOrOutRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackJoinOrOutRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackJoinOrOutRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackKickOutRequest_195(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackKickOutRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackKickOutRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackKickOutRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackKickOutRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackCaptainChangeRequest_196(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackCaptainChangeRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackCaptainChangeRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackCaptainChangeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackCaptainChangeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackInviteOptRequest_197(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackInviteOptRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackInviteOptRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackInviteOptRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackInviteOptRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_teamAttackChallengeRequest_198(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TeamAttackChallengeRequest @value = (com.drarilia.xianxia.protocols.proto.TeamAttackChallengeRequest)typeof(com.drarilia.xianxia.protocols.proto.TeamAttackChallengeRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.teamAttackChallengeRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_temporaryRequest_199(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TemporaryRequest @value = (com.drarilia.xianxia.protocols.proto.TemporaryRequest)typeof(com.drarilia.xianxia.protocols.proto.TemporaryRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.temporaryRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_temporaryRequest_200(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.temporaryRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_getNewHandBookMissionRewardRequest_201(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.GetNewHandBookMissionRewardRequest @value = (com.drarilia.xianxia.protocols.proto.GetNewHandBookMissionRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.GetNewHandBookMissionRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.getNewHandBookMissionRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_recruitActivityRewardRequest_202(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RecruitActivityRewardRequest @value = (com.drarilia.xianxia.protocols.proto.RecruitActivityRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.RecruitActivityRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.recruitActivityRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_recruitActivityRewardRequest_203(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.recruitActivityRewardRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_recruitFriendRequest_204(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RecruitFriendRequest @value = (com.drarilia.xianxia.protocols.proto.RecruitFriendRequest)typeof(com.drarilia.xianxia.protocols.proto.RecruitFriendRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.recruitFriendRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_recruitFriendRequest_205(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.recruitFriendRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_recruitRewardRequest_206(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RecruitRewardRequest @value = (com.drarilia.xianxia.protocols.proto.RecruitRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.RecruitRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.recruitRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_recruitRewardRequest_207(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.recruitRewardRequest;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        static StackObject* set_takeOneChapterBoxRequest_208(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.TakeOneChapterBoxRequest @value = (com.drarilia.xianxia.protocols.proto.TakeOneChapterBoxRequest)typeof(com.drarilia.xianxia.protocols.proto.TakeOneChapterBoxRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.takeOneChapterBoxRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_rewardFightLevelRequest_209(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.RewardFightLevelRequest @value = (com.drarilia.xianxia.protocols.proto.RewardFightLevelRequest)typeof(com.drarilia.xianxia.protocols.proto.RewardFightLevelRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.rewardFightLevelRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_carnival2GetRewardRequest_210(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.Carnival2GetRewardRequest @value = (com.drarilia.xianxia.protocols.proto.Carnival2GetRewardRequest)typeof(com.drarilia.xianxia.protocols.proto.Carnival2GetRewardRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.carnival2GetRewardRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_activityTowerRankRequest_211(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.ActivityTowerRankRequest @value = (com.drarilia.xianxia.protocols.proto.ActivityTowerRankRequest)typeof(com.drarilia.xianxia.protocols.proto.ActivityTowerRankRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.activityTowerRankRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_yaofuStrengthenRequest_212(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.YaofuStrengthenRequest @value = (com.drarilia.xianxia.protocols.proto.YaofuStrengthenRequest)typeof(com.drarilia.xianxia.protocols.proto.YaofuStrengthenRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.yaofuStrengthenRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_yaofuLockOrUnLockRequest_213(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.YaofuLockOrUnLockRequest @value = (com.drarilia.xianxia.protocols.proto.YaofuLockOrUnLockRequest)typeof(com.drarilia.xianxia.protocols.proto.YaofuLockOrUnLockRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.yaofuLockOrUnLockRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* set_yaofuRebirthRequest_214(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            com.drarilia.xianxia.protocols.proto.YaofuRebirthRequest @value = (com.drarilia.xianxia.protocols.proto.YaofuRebirthRequest)typeof(com.drarilia.xianxia.protocols.proto.YaofuRebirthRequest).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            com.drarilia.xianxia.protocols.proto.Request instance_of_this_method = (com.drarilia.xianxia.protocols.proto.Request)typeof(com.drarilia.xianxia.protocols.proto.Request).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.yaofuRebirthRequest = @value;
+
+            return __ret;
+        }
+
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+            var result_of_this_method = new com.drarilia.xianxia.protocols.proto.Request();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
     }
 }

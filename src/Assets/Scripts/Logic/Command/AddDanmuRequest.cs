@@ -1,8 +1,5 @@
 using System;
-using Unity.Biodes;
 using UnityEngine;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using JalviNor;
 using com.drarilia.xianxia.protocols.proto;
 namespace Assets.Scripts.Logic.Command

@@ -1,6 +1,4 @@
 using System;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using com.drarilia.xianxia.protocols.proto;
 using JalviNor;
 using Assets.Scripts.Logic.UI;

@@ -1,8 +1,6 @@
 using System;
 using CinemaDirector;
 using UnityEngine;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using JalviNor;
 using com.drarilia.xianxia.protocols.proto;
 using Assets.Scripts.Logic.UI;

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 
 using fb;
 
-using Unity.Biodes;
 
 
 namespace Assets.Scripts.Logic.UI

@@ -154,7 +154,7 @@ namespace Assets.Scripts.Logic.UI
             return new int[] { 617 };
         }
 
-        protected override void HandleNoteFuction(PureMVC.Interfaces.INotification note)
+        protected override void HandleNoteFuction(INotification note)
         {
             base.HandleNoteFuction(note);
             switch (note.Type)

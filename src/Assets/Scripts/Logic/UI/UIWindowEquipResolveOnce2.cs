@@ -157,7 +157,7 @@ namespace Assets.Scripts.Logic.UI
             return new int[] { 620 };
         }
 
-        protected override void HandleNoteFuction(PureMVC.Interfaces.INotification note)
+        protected override void HandleNoteFuction(INotification note)
         {
             base.HandleNoteFuction(note);
 

@@ -40,7 +40,7 @@ namespace Assets.Scenes.Launcher.Scripts.Controller
     /// </summary>
     public class OpenEquipInlayWin : SimpleCommand
     {
-        public override void Excetue(PureMVC.Interfaces.INotification note)
+        public override void Excetue(INotification note)
         {
         }
     }

@@ -1,4 +1,3 @@
-using Assets.Scenes.Launcher.Scripts.Common;
 
 using com.drarilia.xianxia.protocols.proto;
 
@@ -6,7 +5,7 @@ namespace Assets.Scenes.Launcher.Scripts.Controller
 {
     public class OpenInlayGenWinCommand : SimpleCommand
     {
-        public override void Excetue(PureMVC.Interfaces.INotification note)
+        public override void Excetue(INotification note)
         {
         }
     }

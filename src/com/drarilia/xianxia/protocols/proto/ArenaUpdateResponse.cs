@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using com.drarilia.xianxia.protocols.util;
 using ProtoBuf;
 
 namespace com.drarilia.xianxia.protocols.proto

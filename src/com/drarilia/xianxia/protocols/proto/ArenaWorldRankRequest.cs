@@ -1,5 +1,4 @@
 using System;
-using com.drarilia.xianxia.protocols.util;
 using ProtoBuf;
 
 namespace com.drarilia.xianxia.protocols.proto

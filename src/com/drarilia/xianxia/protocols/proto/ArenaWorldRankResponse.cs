@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using com.drarilia.xianxia.protocols.util;
 using ProtoBuf;
 
 namespace com.drarilia.xianxia.protocols.proto

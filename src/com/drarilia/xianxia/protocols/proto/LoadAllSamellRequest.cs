@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using com.game.data;
 
 namespace com.drarilia.xianxia.protocols.proto
 {

@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using com.game.data;
 using System.ComponentModel;
 
 namespace com.drarilia.xianxia.protocols.proto

@@ -1,0 +1,62 @@
+// The start of the program: does the engine's part and no more. It builds the launcher scene that the code
+// looks up (the camera "UICam", the canvas tagged "UIRoot" with Canvas and CanvasScaler, the EventSystem and
+// the object carrying GameMain), then runs the player loop one frame at a time until Application.Quit is
+// called or the frame count given on the command line (default 300) has run.
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+namespace Host
+{
+    internal static class Program
+    {
+        private static int Main(string[] args)
+        {
+            int frames = 300;
+            if (args.Length > 0 && (!int.TryParse(args[0], out frames) || frames < 0))
+            {
+                Console.Error.WriteLine("usage: host [frames]");
+                return 2;
+            }
+            // the shipped data (GameData, copied beside the program) unless GAME_DATA_DIR names another folder
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GAME_DATA_DIR")))
+                Environment.SetEnvironmentVariable("GAME_DATA_DIR", Path.Combine(AppContext.BaseDirectory, "GameData"));
+            Console.WriteLine("host: data folder " + Application.DataRoot);
+            BuildLauncherScene();
+            int run = PlayerLoop.Run(frames);
+            Console.WriteLine("host: ran " + run + " frames" + (Application.QuitRequested ? ", the game quit" : ""));
+            if (!Application.QuitRequested) Application.Quit();
+            return 0;
+        }
+
+        // The launcher scene: the objects are made in the order the scene lists them, GameMain last, so its
+        // Awake finds the others.
+        private static void BuildLauncherScene()
+        {
+            int uiLayer = LayerMask.NameToLayer("UI");
+
+            // the background camera of the start (GameMain turns it off once started)
+            GameObject camGo = new GameObject("UICam");
+            camGo.AddComponent<Camera>();
+
+            GameObject uiRoot = new GameObject("UIRoot");
+            uiRoot.tag = "UIRoot";
+            uiRoot.layer = uiLayer;
+            uiRoot.AddComponent<RectTransform>();
+            uiRoot.AddComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;
+            CanvasScaler scaler = uiRoot.AddComponent<CanvasScaler>();
+            scaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
+            scaler.referenceResolution = new Vector2(1920f, 1080f);
+            uiRoot.AddComponent<GraphicRaycaster>();
+
+            GameObject eventSystem = new GameObject("EventSystem");
+            eventSystem.AddComponent<EventSystem>();
+            eventSystem.AddComponent<StandaloneInputModule>();
+
+            GameObject main = new GameObject("GameMain");
+            main.AddComponent<GameMain>();
+        }
+    }
+}

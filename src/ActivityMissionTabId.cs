@@ -1,0 +1,7 @@
+/// <summary>
+/// Tabs of the activity mission window.
+/// </summary>
+public enum ActivityMissionTabId
+{
+    EXCITING = 1,
+}

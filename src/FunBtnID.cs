@@ -1,0 +1,7 @@
+/// <summary>
+/// Main-city function button ids (FunctionButtonManager).
+/// </summary>
+public enum FunBtnID
+{
+    CAMP = 1,
+}

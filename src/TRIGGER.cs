@@ -1,0 +1,7 @@
+/// <summary>
+/// What a custom-model action triggers (trigger_pars).
+/// </summary>
+public enum TRIGGER
+{
+    TRIGGER_FIGHT = 1,
+}

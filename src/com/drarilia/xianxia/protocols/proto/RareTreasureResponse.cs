@@ -1,0 +1,15 @@
+namespace com.drarilia.xianxia.protocols.proto {
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RareTreasureResponse")]
+  public class RareTreasureResponse : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Reward")]
+    public class Reward : global::ProtoBuf.IExtensible {
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+  }
+}

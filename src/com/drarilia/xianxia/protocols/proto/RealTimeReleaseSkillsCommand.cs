@@ -1,0 +1,9 @@
+namespace com.drarilia.xianxia.protocols.proto {
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RealTimeReleaseSkillsCommand")]
+  public class RealTimeReleaseSkillsCommand : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,15 @@
+namespace com.drarilia.xianxia.protocols.proto {
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SevenRewardGetInfoResponse")]
+  public class SevenRewardGetInfoResponse : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SevenRewardInfo")]
+    public class SevenRewardInfo : global::ProtoBuf.IExtensible {
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+  }
+}

@@ -1,0 +1,15 @@
+namespace com.drarilia.xianxia.protocols.proto {
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamAttackGetSessonRankResponse")]
+  public class TeamAttackGetSessonRankResponse : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamAttackRankInfo")]
+    public class TeamAttackRankInfo : global::ProtoBuf.IExtensible {
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+  }
+}

@@ -1,0 +1,70 @@
+// Stand-in for DOTween (DG.Tweening): the enums and callback delegate the project uses, values in DOTween's order.
+namespace DG.Tweening
+{
+	public delegate void TweenCallback();
+
+	public enum Ease
+	{
+		Unset,
+		Linear,
+		InSine,
+		OutSine,
+		InOutSine,
+		InQuad,
+		OutQuad,
+		InOutQuad,
+		InCubic,
+		OutCubic,
+		InOutCubic,
+		InQuart,
+		OutQuart,
+		InOutQuart,
+		InQuint,
+		OutQuint,
+		InOutQuint,
+		InExpo,
+		OutExpo,
+		InOutExpo,
+		InCirc,
+		OutCirc,
+		InOutCirc,
+		InElastic,
+		OutElastic,
+		InOutElastic,
+		InBack,
+		OutBack,
+		InOutBack,
+		InBounce,
+		OutBounce,
+		InOutBounce,
+		Flash,
+		InFlash,
+		OutFlash,
+		InOutFlash,
+		INTERNAL_Zero,
+		INTERNAL_Custom
+	}
+
+	public enum LoopType
+	{
+		Restart,
+		Yoyo,
+		Incremental
+	}
+
+	public enum RotateMode
+	{
+		Fast,
+		FastBeyond360,
+		WorldAxisAdd,
+		LocalAxisAdd
+	}
+}
+
+namespace DG.Tweening.Plugins.Options
+{
+	public struct FloatOptions { }
+	public struct VectorOptions { }
+	public struct ColorOptions { }
+	public struct QuaternionOptions { }
+}

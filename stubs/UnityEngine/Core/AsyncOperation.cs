@@ -1,0 +1,73 @@
+// Stand-in for UnityEngine.AsyncOperation, ResourceRequest, AssetBundleRequest, AssetBundleCreateRequest
+// (Unity engine). An operation finishes on the next frame of UnityEngine.PlayerLoop (scene loads wait for
+// allowSceneActivation), then runs its work and the completed event.
+using System;
+
+namespace UnityEngine
+{
+    public class AsyncOperation : YieldInstruction
+    {
+        bool m_IsDone;
+        float m_Progress;
+        Action<AsyncOperation> m_Completed;
+        internal Action m_OnFinish;
+
+        public AsyncOperation()
+        {
+            PlayerLoop.s_Operations.Add(this);
+        }
+
+        public bool isDone { get { return m_IsDone; } }
+        public float progress { get { return m_IsDone ? 1f : m_Progress; } }
+        public int priority { get; set; }
+        public bool allowSceneActivation { get; set; } = true;
+
+        public event Action<AsyncOperation> completed
+        {
+            add
+            {
+                if (m_IsDone) value(this);
+                else m_Completed += value;
+            }
+            remove { m_Completed -= value; }
+        }
+
+        // called once a frame by the player loop
+        internal virtual void Tick()
+        {
+            if (m_IsDone) return;
+            if (!allowSceneActivation)
+            {
+                m_Progress = 0.9f;
+                return;
+            }
+            Finish();
+        }
+
+        // ends the operation now: its work, isDone, then the completed event
+        internal void Finish()
+        {
+            if (m_IsDone) return;
+            PlayerLoop.s_Operations.Remove(this);
+            if (m_OnFinish != null) m_OnFinish();
+            m_IsDone = true;
+            if (m_Completed != null) m_Completed(this);
+        }
+    }
+
+    public class ResourceRequest : AsyncOperation
+    {
+        internal Object m_Asset;
+        public Object asset { get { return m_Asset; } }
+    }
+
+    public class AssetBundleRequest : ResourceRequest
+    {
+        public Object[] allAssets { get; internal set; }
+    }
+
+    public class AssetBundleCreateRequest : AsyncOperation
+    {
+        public AssetBundle assetBundle { get; internal set; }
+    }
+}

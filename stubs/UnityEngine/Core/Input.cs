@@ -1,0 +1,94 @@
+// Stand-in for UnityEngine.Input, Touch, TouchPhase, KeyCode, TouchScreenKeyboard and
+// TouchScreenKeyboardType (Unity engine). Nobody touches the screen here: no key or button is down,
+// there is no touch, the pointer rests at (0,0) and no on-screen keyboard comes up.
+namespace UnityEngine
+{
+    public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
+
+    public struct Touch
+    {
+        public int fingerId { get; set; }
+        public Vector2 position { get; set; }
+        public Vector2 deltaPosition { get; set; }
+        public TouchPhase phase { get; set; }
+        public int tapCount { get; set; }
+    }
+
+    public static class Input
+    {
+        public static bool multiTouchEnabled { get; set; } = true;
+        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        public static int touchCount { get { return 0; } }
+
+        public static Touch GetTouch(int index) { throw new UnityException("Index out of bounds."); }
+        public static bool GetKey(KeyCode key) { return false; }
+        public static bool GetKeyDown(KeyCode key) { return false; }
+        public static bool GetKeyUp(KeyCode key) { return false; }
+        public static bool GetMouseButton(int button) { return false; }
+        public static bool GetMouseButtonDown(int button) { return false; }
+        public static bool GetMouseButtonUp(int button) { return false; }
+    }
+
+    public enum TouchScreenKeyboardType
+    {
+        Default = 0,
+        ASCIICapable = 1,
+        NumbersAndPunctuation = 2,
+        URL = 3,
+        NumberPad = 4,
+        PhonePad = 5,
+        NamePhonePad = 6,
+        EmailAddress = 7,
+        NintendoNetworkAccount = 8,
+        Social = 9,
+        Search = 10,
+        DecimalPad = 11
+    }
+
+    public class TouchScreenKeyboard
+    {
+        public enum Status { Visible = 0, Done = 1, Canceled = 2, LostFocus = 3 }
+
+        public static bool visible { get { return false; } }
+
+        public string text { get; set; }
+        public bool active { get; set; }
+        public Status status { get; private set; }
+        public bool done { get { return status == Status.Done; } }
+        public bool wasCanceled { get { return status == Status.Canceled; } }
+
+        TouchScreenKeyboard(string text)
+        {
+            this.text = text;
+            // no keyboard can come up here: it is cancelled at once
+            status = Status.Canceled;
+        }
+
+        public static TouchScreenKeyboard Open(string text, TouchScreenKeyboardType keyboardType, bool autocorrection, bool multiline, bool secure, bool alert)
+        {
+            return new TouchScreenKeyboard(text);
+        }
+    }
+
+    public enum KeyCode
+    {
+        None = 0,
+        Backspace = 8,
+        Tab = 9,
+        Clear = 12,
+        Return = 13,
+        Pause = 19,
+        Escape = 27,
+        Space = 32,
+        Alpha0 = 48, Alpha1 = 49, Alpha2 = 50, Alpha3 = 51, Alpha4 = 52,
+        Alpha5 = 53, Alpha6 = 54, Alpha7 = 55, Alpha8 = 56, Alpha9 = 57,
+        A = 97, B = 98, C = 99, D = 100, E = 101, F = 102, G = 103, H = 104, I = 105, J = 106, K = 107, L = 108, M = 109,
+        N = 110, O = 111, P = 112, Q = 113, R = 114, S = 115, T = 116, U = 117, V = 118, W = 119, X = 120, Y = 121, Z = 122,
+        Delete = 127,
+        UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276,
+        F1 = 282, F2 = 283, F3 = 284, F4 = 285, F5 = 286, F6 = 287, F7 = 288, F8 = 289, F9 = 290, F10 = 291, F11 = 292, F12 = 293,
+        RightShift = 303, LeftShift = 304, RightControl = 305, LeftControl = 306, RightAlt = 307, LeftAlt = 308,
+        Menu = 319,
+        Mouse0 = 323, Mouse1 = 324, Mouse2 = 325
+    }
+}

@@ -1,0 +1,106 @@
+// Stand-in for UnityEngine.Random (Unity engine): a seeded generator; Range(int,int) excludes max.
+using System;
+
+namespace UnityEngine
+{
+    public static class Random
+    {
+        [Serializable]
+        public struct State
+        {
+            internal int s0;
+            internal int s1;
+            internal int s2;
+            internal int s3;
+        }
+
+        static System.Random s_Rng = new System.Random();
+        static int s_Seed;
+        static int s_Draws;
+
+        public static void InitState(int seed)
+        {
+            s_Seed = seed;
+            s_Draws = 0;
+            s_Rng = new System.Random(seed);
+        }
+
+        [Obsolete("Deprecated. Use InitState() function or Random.state property instead.")]
+        public static int seed
+        {
+            get { return s_Seed; }
+            set { InitState(value); }
+        }
+
+        // the seed and how many numbers were drawn since
+        public static State state
+        {
+            get { return new State { s0 = s_Seed, s1 = s_Draws }; }
+            set
+            {
+                InitState(value.s0);
+                for (int i = 0; i < value.s1; i++) Next();
+            }
+        }
+
+        static double Next()
+        {
+            s_Draws++;
+            return s_Rng.NextDouble();
+        }
+
+        public static float value { get { return (float)Next(); } }
+
+        public static float Range(float min, float max) { return min + (float)Next() * (max - min); }
+
+        public static int Range(int min, int max)
+        {
+            if (min == max) return min;
+            if (min < max) return min + (int)Math.Floor(Next() * ((long)max - min));
+            return max + 1 + (int)Math.Floor(Next() * ((long)min - max));
+        }
+
+        public static Vector2 insideUnitCircle
+        {
+            get
+            {
+                float angle = value * 2f * Mathf.PI;
+                float r = Mathf.Sqrt(value);
+                return new Vector2(r * Mathf.Cos(angle), r * Mathf.Sin(angle));
+            }
+        }
+
+        public static Vector3 onUnitSphere
+        {
+            get
+            {
+                float z = Range(-1f, 1f);
+                float angle = value * 2f * Mathf.PI;
+                float r = Mathf.Sqrt(1f - z * z);
+                return new Vector3(r * Mathf.Cos(angle), r * Mathf.Sin(angle), z);
+            }
+        }
+
+        public static Vector3 insideUnitSphere { get { return onUnitSphere * Mathf.Pow(value, 1f / 3f); } }
+
+        public static Quaternion rotation { get { return rotationUniform; } }
+
+        public static Quaternion rotationUniform
+        {
+            get
+            {
+                float u1 = value, u2 = value * 2f * Mathf.PI, u3 = value * 2f * Mathf.PI;
+                float a = Mathf.Sqrt(1f - u1), b = Mathf.Sqrt(u1);
+                return new Quaternion(a * Mathf.Sin(u2), a * Mathf.Cos(u2), b * Mathf.Sin(u3), b * Mathf.Cos(u3));
+            }
+        }
+
+        public static Color ColorHSV() { return ColorHSV(0f, 1f, 0f, 1f, 0f, 1f, 1f, 1f); }
+        public static Color ColorHSV(float hueMin, float hueMax, float saturationMin, float saturationMax, float valueMin, float valueMax, float alphaMin, float alphaMax)
+        {
+            Color c = Color.HSVToRGB(Mathf.Lerp(hueMin, hueMax, value), Mathf.Lerp(saturationMin, saturationMax, value), Mathf.Lerp(valueMin, valueMax, value), true);
+            c.a = Mathf.Lerp(alphaMin, alphaMax, value);
+            return c;
+        }
+    }
+}

@@ -1,0 +1,191 @@
+// Stand-in for UnityEngine.SceneManagement (Unity engine): scenes hold no content of their own (there are no
+// scene files); loading a scene destroys the root objects not kept by DontDestroyOnLoad and raises the events.
+using System;
+using System.Collections.Generic;
+using UnityEngine.Events;
+
+namespace UnityEngine.SceneManagement
+{
+    public enum LoadSceneMode { Single = 0, Additive = 1 }
+
+    public enum UnloadSceneOptions { None = 0, UnloadAllEmbeddedSceneObjects = 1 }
+
+    public struct Scene
+    {
+        readonly int m_Handle;
+
+        internal Scene(int handle) { m_Handle = handle; }
+
+        public int handle { get { return m_Handle; } }
+        public string name { get { return SceneManager.NameOf(m_Handle); } }
+        public string path { get { return name.Length > 0 ? "Assets/Scenes/" + name + ".unity" : ""; } }
+        public int buildIndex { get { return SceneManager.BuildIndexOf(m_Handle); } }
+        public bool isLoaded { get { return SceneManager.IsLoadedHandle(m_Handle); } }
+        public bool isDirty { get { return false; } }
+        public int rootCount { get { return GetRootGameObjects().Length; } }
+        public bool IsValid() { return m_Handle != 0; }
+
+        public GameObject[] GetRootGameObjects()
+        {
+            var list = new List<GameObject>();
+            GetRootGameObjects(list);
+            return list.ToArray();
+        }
+
+        public void GetRootGameObjects(List<GameObject> rootGameObjects)
+        {
+            rootGameObjects.Clear();
+            foreach (GameObject go in GameObject.s_SceneObjects)
+            {
+                if (go.transform.parent == null && go.scene.m_Handle == m_Handle) rootGameObjects.Add(go);
+            }
+        }
+
+        public static bool operator ==(Scene lhs, Scene rhs) { return lhs.m_Handle == rhs.m_Handle; }
+        public static bool operator !=(Scene lhs, Scene rhs) { return lhs.m_Handle != rhs.m_Handle; }
+        public override bool Equals(object other) { return other is Scene && ((Scene)other).m_Handle == m_Handle; }
+        public override int GetHashCode() { return m_Handle; }
+    }
+
+    public static class SceneManager
+    {
+        internal const int DontDestroyOnLoadHandle = -1;
+        const string FirstSceneName = "Launcher";
+
+        internal static int s_ActiveHandle = 1;
+        static int s_NextHandle = 2;
+        static readonly Dictionary<int, string> s_Loaded = new Dictionary<int, string> { { 1, FirstSceneName } };
+
+        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
+        public static event UnityAction<Scene> sceneUnloaded;
+        public static event UnityAction<Scene, Scene> activeSceneChanged;
+
+        public static int sceneCount { get { return s_Loaded.Count; } }
+        public static int sceneCountInBuildSettings { get { return s_Loaded.Count; } }
+
+        internal static string NameOf(int handle)
+        {
+            if (handle == DontDestroyOnLoadHandle) return "DontDestroyOnLoad";
+            string n;
+            return s_Loaded.TryGetValue(handle, out n) ? n : "";
+        }
+
+        internal static int BuildIndexOf(int handle)
+        {
+            int n;
+            return s_Loaded.ContainsKey(handle) && int.TryParse(NameOf(handle).Replace("Scene", ""), out n) ? n : (handle == 1 ? 0 : -1);
+        }
+
+        internal static bool IsLoadedHandle(int handle) { return s_Loaded.ContainsKey(handle) || handle == DontDestroyOnLoadHandle; }
+
+        public static Scene GetActiveScene() { return new Scene(s_ActiveHandle); }
+
+        public static bool SetActiveScene(Scene scene)
+        {
+            if (!s_Loaded.ContainsKey(scene.handle)) return false;
+            Scene old = GetActiveScene();
+            s_ActiveHandle = scene.handle;
+            if (activeSceneChanged != null) activeSceneChanged(old, scene);
+            return true;
+        }
+
+        public static Scene GetSceneAt(int index)
+        {
+            int i = 0;
+            foreach (int h in s_Loaded.Keys)
+            {
+                if (i++ == index) return new Scene(h);
+            }
+            return new Scene(0);
+        }
+
+        public static Scene GetSceneByName(string name)
+        {
+            foreach (var pair in s_Loaded)
+            {
+                if (pair.Value == name) return new Scene(pair.Key);
+            }
+            return new Scene(0);
+        }
+
+        public static Scene GetSceneByBuildIndex(int buildIndex) { return GetSceneAt(buildIndex); }
+
+        public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
+        public static void LoadScene(int sceneBuildIndex) { LoadScene("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
+        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) { LoadScene("Scene" + sceneBuildIndex, mode); }
+
+        // like Unity, the load happens at the end of the frame
+        public static void LoadScene(string sceneName, LoadSceneMode mode)
+        {
+            PlayerLoop.AtEndOfFrame(() => DoLoad(sceneName, mode));
+        }
+
+        public static AsyncOperation LoadSceneAsync(string sceneName) { return LoadSceneAsync(sceneName, LoadSceneMode.Single); }
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) { return LoadSceneAsync("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) { return LoadSceneAsync("Scene" + sceneBuildIndex, mode); }
+        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
+        {
+            AsyncOperation op = new AsyncOperation();
+            op.m_OnFinish = () => DoLoad(sceneName, mode);
+            return op;
+        }
+
+        public static AsyncOperation UnloadSceneAsync(string sceneName) { return UnloadSceneAsync(GetSceneByName(sceneName)); }
+        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) { return UnloadSceneAsync(GetSceneAt(sceneBuildIndex)); }
+        public static AsyncOperation UnloadSceneAsync(Scene scene)
+        {
+            AsyncOperation op = new AsyncOperation();
+            op.m_OnFinish = () => Unload(scene.handle);
+            return op;
+        }
+
+        public static bool UnloadScene(string sceneName)
+        {
+            Scene s = GetSceneByName(sceneName);
+            if (!s.IsValid()) return false;
+            Unload(s.handle);
+            return true;
+        }
+
+        static void DoLoad(string sceneName, LoadSceneMode mode)
+        {
+            if (mode == LoadSceneMode.Single)
+            {
+                foreach (int h in new List<int>(s_Loaded.Keys)) Unload(h);
+            }
+            int handle = s_NextHandle++;
+            s_Loaded[handle] = sceneName;
+            Scene scene = new Scene(handle);
+            if (mode == LoadSceneMode.Single)
+            {
+                Scene old = GetActiveScene();
+                s_ActiveHandle = handle;
+                Time.LevelLoaded();
+                if (activeSceneChanged != null) activeSceneChanged(old, scene);
+            }
+            if (sceneLoaded != null) sceneLoaded(scene, mode);
+        }
+
+        static void Unload(int handle)
+        {
+            foreach (GameObject go in GameObject.s_SceneObjects.ToArray())
+            {
+                if (go.transform.parent == null && !go.m_DontDestroyOnLoad && go.m_SceneHandle == handle) go.DestroyNow();
+            }
+            string name;
+            if (s_Loaded.TryGetValue(handle, out name))
+            {
+                s_Loaded.Remove(handle);
+                if (sceneUnloaded != null) sceneUnloaded(new Scene(handle));
+            }
+        }
+
+        internal static void Reset()
+        {
+            s_Loaded.Clear();
+            s_Loaded[1] = FirstSceneName;
+            s_ActiveHandle = 1;
+            s_NextHandle = 2;
+        }
+    }
+}
