@@ -9,4 +9,9 @@ public enum LanguageType
 	korean,
 	thai,
 	chinese,
+	// the names UIWindowGacha switches on; after the four above so their values stay 0 to 3
+	zh_CH,
+	zh_HK,
+	EN,
+	Fr,
 }

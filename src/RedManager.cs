@@ -10,6 +10,15 @@ using EventCenter;
 public class RedManager : SimpleSingleton<RedManager>
 {
     /// <summary>
+    /// Red-point checker ids of systems; nothing in the code fixes the value (it must match an
+    /// SCMaincityFunctionTR id).
+    /// </summary>
+    public enum SystemMovement
+    {
+        Holiday = 301,
+    }
+
+    /// <summary>
     /// Created only by InitRedPointBySql; every lookup below assumes that call has already run,
     /// otherwise TryGetValue hits a null dictionary.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using fb;
+using SOLRAZO.Battle;
 
 /// <summary>
 /// Static helpers that turn config rows into effect ids and turn formation slots into battle

@@ -88,7 +88,7 @@ public class SOLRAZOBattlePersonalBossProxy : SOLRAZOBattleProxy
                 }
             }
             theRole.property = unitData.GetUnitProp();
-            theRole.InitHp = unitData.initHp;
+            theRole.InitHp = (long)unitData.initHp;
 
             // Extra effects and their levels are kept as parallel lists; every Add to one must be
             // matched by an Add to the other.

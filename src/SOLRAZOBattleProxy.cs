@@ -214,7 +214,7 @@ public class SOLRAZOBattleProxy : MonoBehaviour
             }
 
             data.property = unitData.GetUnitProp();
-            data.InitHp = unitData.initHp;
+            data.InitHp = (long)unitData.initHp;
 
             // extraEffects and extraEffLevels are parallel lists. Every Add below pushes one of
             // each so the lengths stay equal.

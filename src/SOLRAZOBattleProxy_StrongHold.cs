@@ -84,7 +84,7 @@ public class SOLRAZOBattleProxy_StrongHold : SOLRAZOBattleProxy
 			roleData.roleId = tempData.unitSId;
 			roleData.posIndex = selfPos[roleData.serverId];
 			// Starting HP and energy are carried over from the unit data.
-			roleData.InitHp = tempData.initHp;
+			roleData.InitHp = (long)tempData.initHp;
 			roleData.InitMp = tempData.init_energy;
 			roleData.isEnemy = false;
 			//装备已解锁的技能
@@ -263,7 +263,7 @@ public class SOLRAZOBattleProxy_StrongHold : SOLRAZOBattleProxy
 				roleData.roleId = tempData.unitSId;
 				roleData.posIndex = enemyPos[roleData.serverId];
 				roleData.isEnemy = true;
-				roleData.InitHp = tempData.initHp;
+				roleData.InitHp = (long)tempData.initHp;
 				
 				//装备已解锁的技能
 				if (tempData.have_skill != null && tempData.have_skill.Count > 0)

@@ -233,7 +233,7 @@ public class SOLRAZOBattleProxy_TeamPK : SOLRAZOBattleProxy
             data.roleId = item.unitSId;
             data.posIndex = enemeyWithPos[data.serverId];
             // Only enemies get InitHp from the unit data; player roles do not set it.
-            data.InitHp = item.initHp;
+            data.InitHp = (long)item.initHp;
             data.isEnemy = true;
 
             if (item.have_skill != null && item.have_skill.Count > 0)

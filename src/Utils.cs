@@ -25,6 +25,15 @@ using UnityEngine.EventSystems;
 // 通用方法
 public class Utils
 {
+    /// <summary>
+    /// Auto-fight settings by module, the keys of UserInfoManager.GetAutoFightState beside the
+    /// AutoFightMode values 1 to 4.
+    /// </summary>
+    public enum autoFightModuleType
+    {
+        XINHAI = 5, //心海
+    }
+
     public const int DAYSECOND = 24 * 60 * 60;
     public const int HOURSECOND = 60 * 60;
     public const int MINUTESECOND = 60;

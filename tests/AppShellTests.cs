@@ -87,6 +87,31 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EventPoolHandsBackAClearedEventAndStopsAtItsCeiling()
+        {
+            var mgr = EventCenter.CEventMgr.Instance;
+            EventCenter.CEvent first = mgr.CreateEvent();
+            first.AddParam("status", 3);
+            mgr.DestroyEvent(first);
+            EventCenter.CEvent again = mgr.CreateEvent();
+            Assert.Same(first, again);
+            Assert.False(again.ContainsParam("status"));
+            mgr.DestroyEvent(again);
+
+            var pool = new ObjectPool();
+            int usedUp = 0;
+            pool.MemoryUseOut += () => usedUp++;
+            Assert.True(pool.Initialize(typeof(EventCenter.CEvent), null, 1, 2));
+            object a = pool.RentObject();
+            object b = pool.RentObject();
+            Assert.Null(pool.RentObject());
+            Assert.Equal(1, usedUp);
+            pool.GiveBackObject(b.GetHashCode());
+            Assert.Same(b, pool.RentObject());
+            Assert.NotSame(a, b);
+        }
+
+        [Fact]
         public void PlayerPrefsDatabaseKeepsEachDatabaseApart()
         {
             var settings = new PlayerPrefsDatabase("settings");

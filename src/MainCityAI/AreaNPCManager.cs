@@ -1423,7 +1423,7 @@ namespace MainCityAI
                         continue;
 
                     // A group whose small map is not complete never qualifies.
-                    if (sd.Status == SmallMapData.EnumMapState.NotComplete)
+                    if (sd.Status == MapStatus.NOT_OPEN)
                         continue;
 
                     // The highest-condition group also needs a fight score above 0 on its map, not

@@ -328,6 +328,14 @@ namespace MainCityAI
             return npcBT.GetVariable(name);
         }
 
+        /// <summary>
+        /// Null when there is no tree, no such variable, or it is not a T.
+        /// </summary>
+        public T GetVariable<T>(string name) where T : SharedVariable
+        {
+            return GetVariable(name) as T;
+        }
+
         public object GetVariableValue(string name)
         {
             if (npcBT == null)

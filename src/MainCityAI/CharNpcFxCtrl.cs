@@ -41,7 +41,7 @@ namespace MainCityAI
             commonFxLogic = MTransFo.GetOrAddComponent<CommonFxLogic>();
             // On a scene change the controller removes itself from its owner's cache and destroys
             // its GameObject.
-            CEventMgr.Instance.AddObserver(OnSceneChanged, CEvent.EVENT_ON_SCENE_CHANGED);
+            CEventMgr.Instance.AddObserver(OnSceneChanged, CEventID.EVENT_ON_SCENE_CHANGED);
         }
 
         private void OnSceneChanged(CEvent cEvent)
@@ -145,7 +145,7 @@ namespace MainCityAI
         protected override void OnDestroy()
         {
             base.OnDestroy();
-            CEventMgr.Instance.RemoveObserver(OnSceneChanged, CEvent.EVENT_ON_SCENE_CHANGED);
+            CEventMgr.Instance.RemoveObserver(OnSceneChanged, CEventID.EVENT_ON_SCENE_CHANGED);
             CleanUp();
         }
 

@@ -23,7 +23,7 @@ public class SCFightManualTR : IFlatbufferObject
   public int fight_camera_id { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
   public int fight_dialog { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
   public string fight_model_ai { get { int o = __p.__offset(14); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
-  public string fight_model_size { get { int o = __p.__offset(16); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public int fight_model_size { get { int o = __p.__offset(16); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
   public string fight_name { get { int o = __p.__offset(18); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public int fight_type { get { int o = __p.__offset(20); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
   public int fight_win_times_per_day { get { int o = __p.__offset(22); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -44,7 +44,7 @@ public class SCFightManualTR : IFlatbufferObject
       int fight_camera_id = 0,
       int fight_dialog = 0,
       StringOffset fight_model_aiOffset = default(StringOffset),
-      StringOffset fight_model_sizeOffset = default(StringOffset),
+      int fight_model_size = 0,
       StringOffset fight_nameOffset = default(StringOffset),
       int fight_type = 0,
       int fight_win_times_per_day = 0,
@@ -70,7 +70,7 @@ public class SCFightManualTR : IFlatbufferObject
     SCFightManualTR.AddFightWinTimesPerDay(builder, fight_win_times_per_day);
     SCFightManualTR.AddFightType(builder, fight_type);
     SCFightManualTR.AddFightName(builder, fight_nameOffset);
-    SCFightManualTR.AddFightModelSize(builder, fight_model_sizeOffset);
+    SCFightManualTR.AddFightModelSize(builder, fight_model_size);
     SCFightManualTR.AddFightModelAi(builder, fight_model_aiOffset);
     SCFightManualTR.AddFightDialog(builder, fight_dialog);
     SCFightManualTR.AddFightCameraId(builder, fight_camera_id);
@@ -87,7 +87,7 @@ public class SCFightManualTR : IFlatbufferObject
   public static void AddFightCameraId(FlatBufferBuilder builder, int fightCameraId) { builder.AddInt(3, fightCameraId, 0); }
   public static void AddFightDialog(FlatBufferBuilder builder, int fightDialog) { builder.AddInt(4, fightDialog, 0); }
   public static void AddFightModelAi(FlatBufferBuilder builder, StringOffset fightModelAiOffset) { builder.AddOffset(5, fightModelAiOffset.Value, 0); }
-  public static void AddFightModelSize(FlatBufferBuilder builder, StringOffset fightModelSizeOffset) { builder.AddOffset(6, fightModelSizeOffset.Value, 0); }
+  public static void AddFightModelSize(FlatBufferBuilder builder, int fightModelSize) { builder.AddInt(6, fightModelSize, 0); }
   public static void AddFightName(FlatBufferBuilder builder, StringOffset fightNameOffset) { builder.AddOffset(7, fightNameOffset.Value, 0); }
   public static void AddFightType(FlatBufferBuilder builder, int fightType) { builder.AddInt(8, fightType, 0); }
   public static void AddFightWinTimesPerDay(FlatBufferBuilder builder, int fightWinTimesPerDay) { builder.AddInt(9, fightWinTimesPerDay, 0); }

@@ -62,6 +62,14 @@ namespace SOLRAZO.Battle
     }
 
     /// <summary>
+    /// Attack type compared with SOLRAZORoleData.roleAtkType: the normal (physical) attackers.
+    /// </summary>
+    public static class RoleAttackType
+    {
+        public const SOLRAZORoleAtkType Normal = SOLRAZORoleAtkType.PHYSICS;
+    }
+
+    /// <summary>
     /// Index of a hang point in HangPoints.GetPoint: 1 is the "damage" point in the body's middle.
     /// </summary>
     public enum RoleHangPointType

@@ -78,7 +78,7 @@ namespace SOLRAZO.Battle
                 || data.markType == SOLRAZOEffectMarkType.POISON;
 
             int Damage = (int)SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill
-            , out hitType, data.markType
+            , ref hitType, data.markType
             , data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct
             , ignoreHitpct);
             Damage += GetFinalDamageOrCureValue(Damage);

@@ -74,7 +74,7 @@ namespace SOLRAZO.Battle
 
             // Same pipeline as physical damage, but it uses the magic formula.
             int Damage = (int)SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill
-             , out hitType, data.markType
+             , ref hitType, data.markType
              , data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct
              , ignoreHitpct);
             Damage += GetFinalDamageOrCureValue(Damage);

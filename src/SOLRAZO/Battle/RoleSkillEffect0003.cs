@@ -86,7 +86,7 @@ namespace SOLRAZO.Battle
 
             // The two trailing zeros mean this cure gets no extra crit and no hit override.
             int Damage = SOLRAZOBattleAssistFunction.GetFinalCure(TheBattle.battleManager, sender, owner, finalCure, isNormalSkill
-             , out hitType, data.markType
+             , ref hitType, data.markType
              , data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, 0, 0);
             Damage += GetFinalDamageOrCureValue(Damage);
             // A positive HP change heals. The last argument, 3, selects the heal display.

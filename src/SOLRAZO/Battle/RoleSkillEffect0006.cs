@@ -121,14 +121,14 @@ namespace SOLRAZO.Battle
             int fx_type = 1;
             if (isMagic)
             {
-                baseDamage = (int)SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, out hitType, data.markType
+                baseDamage = (int)SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, data.markType
                     , data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct
                     , ignoreHitpct);
                 fx_type = 2;
             }
             else
             {
-                baseDamage = (int)SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, out hitType, data.markType
+                baseDamage = (int)SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, data.markType
                 , data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct
                 , ignoreHitpct);
             }

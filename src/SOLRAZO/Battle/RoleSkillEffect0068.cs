@@ -108,7 +108,7 @@ namespace SOLRAZO.Battle
                 case 1:
                     // The very large negative value is passed as the crit parameter where 0069
                     // passes -1, 0 or 1.
-                    curdamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, out hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
+                    curdamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
                     // The adjustment is added to the computed damage first and the cap is applied
                     // after, so the cap bounds the final amount.
                     curdamage += GetFinalDamageOrCureValue(curdamage);
@@ -117,13 +117,13 @@ namespace SOLRAZO.Battle
                     this.owner.OpreateHp(-curdamage, this.sender, this, hitType, (int)SOLRAZOSkillEffectDamageType.SEDT_PHYSICAL);
                     break;
                 case 2:
-                    curdamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, out hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
+                    curdamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
                     curdamage += GetFinalDamageOrCureValue(curdamage);
                     curdamage = GetLimitDamage(curdamage);
                     this.owner.OpreateHp(-curdamage, this.sender, this, hitType, (int)SOLRAZOSkillEffectDamageType.SEDT_MAGIC);
                     break;
                 default:
-                    curdamage = SOLRAZOBattleAssistFunction.GetFinalActualDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, out hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
+                    curdamage = SOLRAZOBattleAssistFunction.GetFinalActualDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
                     curdamage += GetFinalDamageOrCureValue(curdamage);
                     curdamage = GetLimitDamage(curdamage);
                     this.owner.OpreateHp(-curdamage, this.sender, this, hitType, (int)SOLRAZOSkillEffectDamageType.SEDT_ACTUALDAMAGE);

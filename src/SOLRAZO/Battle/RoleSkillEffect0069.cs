@@ -97,23 +97,23 @@ namespace SOLRAZO.Battle
             switch (this.damageType)
             {
                 case 1:                    
-                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(this.TheBattle.battleManager, this.sender, this.owner, damage,  isNormalSkill, out hitType,this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
+                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(this.TheBattle.battleManager, this.sender, this.owner, damage,  isNormalSkill, ref hitType,this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
                     this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_PHYSICAL;
                     break;
                 case 2:
-                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(this.TheBattle.battleManager, this.sender, this.owner, damage,  isNormalSkill, out hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
+                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(this.TheBattle.battleManager, this.sender, this.owner, damage,  isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
                     this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_MAGIC;
                     break;
                 case 3:
                     // Healing takes 0 instead of the hit-press flag.
-                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalCure(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill,out hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, 0);
+                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalCure(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill,ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, 0);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
                     this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_CURE;
                     break;
                 default:
-                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalActualDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, out hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
+                    this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalActualDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
                     this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_ACTUALDAMAGE;
                     break;

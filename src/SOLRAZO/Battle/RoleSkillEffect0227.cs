@@ -54,7 +54,7 @@ namespace SOLRAZO.Battle
 
             // These mark types are passed as isClass for the damage calculation.
             bool isClass = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
-            finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, originDamage, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isClass);
+            finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, originDamage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isClass);
 
             // E.g. 200 damage with effectPct 0.25 gives 250; never below 1.
             finalDamage = (int)(finalDamage * (1.0f + effectValuePct));

@@ -48,7 +48,7 @@ namespace SOLRAZO.Battle
 			// Only these mark types let the hit crit; the crit-percentage mark is passed in
 			// separately.
 			bool canCrit = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
-			finalDamage= SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager,sender,owner,_damage,false,out hitType,data.markType,data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, canCrit);
+			finalDamage= SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager,sender,owner,_damage,false,ref hitType,data.markType,data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, canCrit);
 			// _criPctNow is never set from data, so this multiplies by 1.
 			finalDamage = (int)(finalDamage * (1f + _criPctNow));
 			// Never less than 1, so a configured hit always removes some HP.

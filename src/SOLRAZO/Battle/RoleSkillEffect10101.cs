@@ -91,7 +91,7 @@ namespace SOLRAZO.Battle
                     }
                 }
 			}
-			int addValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, out hitType, data.markType, skip, fAddskillCritPct, false);
+			int addValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType, data.markType, skip, fAddskillCritPct, false);
 			addValue += GetFinalDamageOrCureValue(addValue);
 			// The final number is applied as an HP loss.
 			owner.OpreateHp(-addValue, sender, this, hitType, 1);

@@ -97,7 +97,7 @@ namespace SOLRAZO.Battle
             {
                 // hitType is refreshed by every release, and the final value gets the extra damage
                 // adjustment before being taken from HP.
-                finalHurt = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill,out hitType, data.markType, defEffMakeActive, fAddskillCritPct, false);
+                finalHurt = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill,ref hitType, data.markType, defEffMakeActive, fAddskillCritPct, false);
                 finalHurt += GetFinalDamageOrCureValue(finalHurt);
                 // The last argument is 1 for physical and 2 for magic, passed through to
                 // OpreateHp.
@@ -105,7 +105,7 @@ namespace SOLRAZO.Battle
             }
             else
             {
-                finalHurt = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, out hitType, data.markType, defEffMakeActive, fAddskillCritPct, false);
+                finalHurt = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType, data.markType, defEffMakeActive, fAddskillCritPct, false);
                 finalHurt += GetFinalDamageOrCureValue(finalHurt);
                 owner.OpreateHp(-finalHurt, sender, this, hitType, 1);
             }

@@ -47,7 +47,7 @@ namespace SOLRAZO.Battle
                 _extraCritPct = MathFormula.CalculateMathFormula1Value((string)value, belongSkill.level);
             if (belongSkill.localData.type == SkillCategoryType.NORMAL)
                 isNormalSkill = true;
-            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (PropType)propType)*propPct);
+            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType)*propPct);
             damage = Math.Max(1, damage);
         }
 
@@ -75,7 +75,7 @@ namespace SOLRAZO.Battle
             float _extraCritPct = 0;
             // The extra crit chance counts only while the owner carries a MORE_CRIT_SPELL effect.
             // Otherwise this local variable shadows the field with 0.
-            if (owner.GetNumEffectByType(SOLRAZOSkillEffectType.MORE_CRIT_SPELL) > 0)
+            if (owner.GetNumEffectByType((int)SOLRAZOSkillEffectType.MORE_CRIT_SPELL) > 0)
                 _extraCritPct = this._extraCritPct;
             bool isHitPercent = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
             int finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, _extraCritPct, isHitPercent);

@@ -113,7 +113,7 @@ namespace SOLRAZO.Battle
             }
             // Damage is computed here rather than in the constructor, so it uses the property
             // value at the moment of release.
-            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (PropType)propType) * propPct);
+            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType) * propPct);
             damage = Math.Max(1, damage);
 
             damage += GetFinalDamageOrCureValue(damage);

@@ -37,7 +37,7 @@ namespace SOLRAZO.Battle
                 addPct = MathFormula.CalculateMathFormula1Value((string)value, belongSkill.level);
             // Base damage is fixed at construction from the sender or owner property at that
             // moment. It is at least 1.
-            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (PropType)propType)*propPct);
+            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType)*propPct);
             damage = Math.Max(1, damage);
         }
 
@@ -75,7 +75,7 @@ namespace SOLRAZO.Battle
         {
             int atValue = 0;
             // 如果我攻击的对象拥有眩晕、禁锢、沉默Debuff，则额外增加伤害
-            if (owner.GetEffectByOutControlType(OutControlType.DIZZY).Count > 0 || owner.GetEffectByOutControlType(OutControlType.FROZEN).Count > 0 || owner.GetEffectByType(SOLRAZOSkillEffectType.SILENT).Count > 0)
+            if (owner.GetEffectByOutControlType(OutControlType.DIZZY).Count > 0 || owner.GetEffectByOutControlType(OutControlType.FROZEN).Count > 0 || owner.GetEffectByType((int)SOLRAZOSkillEffectType.SILENT).Count > 0)
             {
                 // For example, 300 damage with addPct 0.5 adds 150. The bonus applies if any one
                 // of dizzy, frozen or silent is present.

@@ -40,7 +40,7 @@ namespace SOLRAZO.Battle
                 isNormalSkill = true;
             // Base damage is fixed at construction and is at least 1. The heal fields below are
             // read after it and do not affect it.
-            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (PropType)propType) * propPct);
+            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType) * propPct);
             damage = Math.Max(1, damage);
 
             if (infos.TryGetValue("effectPct", out value))

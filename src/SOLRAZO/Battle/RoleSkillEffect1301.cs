@@ -63,7 +63,7 @@ namespace SOLRAZO.Battle
 
             if (belongSkill.localData.type == SkillCategoryType.NORMAL)
                 isNormalSkill = true;
-            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (PropType)propType) * propPct);
+            damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType) * propPct);
             finalDamage = Math.Max(1, damage);
         }
 

@@ -71,7 +71,7 @@ namespace SOLRAZO.Battle
                 // minus both radii) is compared against sqDis, not distance. The owner itself
                 // always passes, because its own gap is negative.
                 if (role_List[i].battleType == owner.battleType
-                        && StableMath.Vector3.Distance(owner.Position,role_List[i].Position) - (owner.localData.radius + role_List[i].localData.radius) < sqDis)
+                        && IXMENEX.StableMath.Vector3.Distance(owner.Position,role_List[i].Position) - (owner.localData.radius + role_List[i].localData.radius) < sqDis)
                 {
                     roles.Add(role_List[i]);
                 }

@@ -26,7 +26,7 @@ namespace SOLRAZO.Battle
             }
             // Created even when it is not JSON-driven. If jsonObject is null the early return
             // skips this, and Release then dereferences a null property.
-            property = new PropertySys.PropertyCompont();
+            property = new IXMENEX.PropertySys.PropertyCompont();
         }
         public override void AddEventListener()
         {

@@ -99,7 +99,7 @@ namespace SOLRAZO.Battle
             owner.OpreateHp(-finalDamage, sender, this, hitType, 1);
 
             // The heal needs the target to carry the status and the sender to own skill 1920.
-            if (owner.GetNumEffectByType(SOLRAZOSkillEffectType.TEMP_GABIGN_7) > 0 && loseHpPct > 0)
+            if (owner.GetNumEffectByType((int)SOLRAZOSkillEffectType.TEMP_GABIGN_7) > 0 && loseHpPct > 0)
             {
                 //目标有指定状态时，按使用者已损失生命比例为其回复生命
                 int treatValue = (int)((1 - sender.currentHpPersent) * sender.FinalProperty[IXMENEX.PropertySys.PropType.MaxHp] * loseHpPct * sender.FinalProperty.GetAsFloat(IXMENEX.PropertySys.PropType.TreatStrengthen));

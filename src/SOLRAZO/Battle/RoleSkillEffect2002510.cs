@@ -77,7 +77,7 @@ namespace SOLRAZO.Battle
 
                 // finalDamage is overwritten here, so a second Release would feed the already
                 // finished value back into the formula.
-                finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, out hitType,
+                finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
                 finalDamage += GetFinalDamageOrCureValue(finalDamage);
 

@@ -87,10 +87,10 @@ namespace SOLRAZO.Battle
             // even when the scaled value rounds to 0.
             damage = Math.Min(-1, damage);
 
-            TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.PLAY_ROLE_FX, trigger, 1, fxId);
+            TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.PLAY_ROLE_FX, new object[] { trigger, 1, fxId });
             for (int i = 0; i < targetList.Count; i++)
             {
-                TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.PLAY_ROLE_FX, targetList[i], 1, fxId1);
+                TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.PLAY_ROLE_FX, new object[] { targetList[i], 1, fxId1 });
                 targetList[i].OpreateHp(damage, sender, this, SOLRAZOSkillEffectHitType.NORMAL, refDamageType);
             }
 

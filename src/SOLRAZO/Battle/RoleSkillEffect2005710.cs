@@ -60,7 +60,7 @@ namespace SOLRAZO.Battle
 
             // Damage is computed before the owner dies, while its properties still apply to the
             // formula.
-            int temp = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, false, out hitType,
+            int temp = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, false, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
             temp += GetFinalDamageOrCureValue(temp);
 

@@ -108,7 +108,7 @@ namespace SOLRAZO.Battle
             bool isPnc = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
             // isPnc covers HITPERCENTAGE and the three damage-over-time marks. The crit flag is
             // set only for CRITPERCENTAGE.
-            int d = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isPnc);
+            int d = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isPnc);
             //最终伤害值
             //"checkEffectType": 20, 前置效果类型-影响当前技能伤害和吸血值
             if (checkEffectType > 0&&owner.GetNumEffectByType(checkEffectType)>0)

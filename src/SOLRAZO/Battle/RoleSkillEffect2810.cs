@@ -88,7 +88,7 @@ namespace SOLRAZO.Battle
                 || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
             // Magic damage here reads the data's own markType, while the consumed marks use the
             // configured markType field.
-            int finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, out hitType,
+            int finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isMarkRefHitPercentage);
             finalDamage += GetFinalDamageOrCureValue(finalDamage);
 

@@ -89,7 +89,7 @@ namespace SOLRAZO.Battle
 
             // Cure is computed without extra crit or the two zero adjustments, then a spill of
             // finalCure * effectPct is taken from it.
-            int finalCure = SOLRAZOBattleAssistFunction.GetFinalCure(TheBattle.battleManager, sender, owner, cure, isNormalSkill, out hitType,
+            int finalCure = SOLRAZOBattleAssistFunction.GetFinalCure(TheBattle.battleManager, sender, owner, cure, isNormalSkill, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, 0, 0);
             // The spill is based on the cure before adjustment; e.g. 1000 * 0.3 = 300, and each
             // value is then adjusted separately.

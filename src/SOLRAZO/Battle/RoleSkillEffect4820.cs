@@ -154,7 +154,7 @@ namespace SOLRAZO.Battle
                 }
                 // The effect is added before the hp loss is applied.
                 targets[i].AddEffect(belongSkill, effect, owner);
-                targets[i].OpreateHp(-effectHert, sender, this, hitType);
+                targets[i].OpreateHp(-effectHert, sender, this, hitType, 1);
             }
             trigger = null;
             // Triggered is set after all targets are handled and stays true until the public

@@ -91,7 +91,7 @@ namespace SOLRAZO.Battle
             }
             // The bonus is added after the skill 5230 increase, so it works on the raised value.
             ddd += GetFinalDamageOrCureValue(ddd);
-            owner.OpreateHp(-ddd, sender, this, hitType);
+            owner.OpreateHp(-ddd, sender, this, hitType, 1);
             return true;
         }
     }

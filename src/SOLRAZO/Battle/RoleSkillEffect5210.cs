@@ -97,7 +97,7 @@ namespace SOLRAZO.Battle
             {
                 ddd = (int)(ddd * (1 + skill3DmgPct));
             }
-            owner.OpreateHp(-ddd, sender, this, hitType);
+            owner.OpreateHp(-ddd, sender, this, hitType, 1);
 
             // The rage given passes through the same bonus as damage and cure.
             int refcureMe = GetFinalDamageOrCureValue(addAngerCount);

@@ -177,7 +177,7 @@ namespace SOLRAZO.Battle
             bool emitRealDamageEvent = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
 
             // 计算伤害数值
-            int realDamageValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, true, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, emitRealDamageEvent);
+            int realDamageValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, true, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, emitRealDamageEvent);
 
 			// Summoned targets take extra damage. Example: 200 with effectPct 0.25 gives 250.
 			if (effectPct > 0 && owner.roleType == SOLRAZORoleType.SUMMONED)

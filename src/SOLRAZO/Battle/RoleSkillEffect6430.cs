@@ -139,7 +139,7 @@ namespace SOLRAZO.Battle
             bool emitRealDamageEvent = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
 
             // 计算伤害数值
-            int realDamageValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, emitRealDamageEvent);
+            int realDamageValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, emitRealDamageEvent);
 
             realDamageValue += GetFinalDamageOrCureValue(realDamageValue);
 
@@ -149,7 +149,7 @@ namespace SOLRAZO.Battle
             // Extra effects need a non-zero hit and eff to be configured; eff1 alone never fires.
             if(eff != null && realDamageValue > 0)
             {
-                List<SOLRAZORoleSkillEffectBase> tempeffects = owner.GetEffectByType(SOLRAZOSkillEffectType.PHYDEFLOWER);
+                List<SOLRAZORoleSkillEffectBase> tempeffects = owner.GetEffectByType((int)SOLRAZOSkillEffectType.PHYDEFLOWER);
 
                 bool ispdefLower = false;
                 if (tempeffects != null && tempeffects.Count > 0)

@@ -125,7 +125,7 @@ namespace SOLRAZO.Battle
             bool emitRealDamageEvent = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
 
             // 计算伤害数值
-            int realDamageValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, finalEffectPct + fAddskillCritPct, emitRealDamageEvent);
+            int realDamageValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, finalEffectPct + fAddskillCritPct, emitRealDamageEvent);
 
             // The bonus from GetFinalDamageOrCureValue is added after the crit-based calculation.
             realDamageValue += GetFinalDamageOrCureValue(realDamageValue);

@@ -134,7 +134,7 @@ namespace SOLRAZO.Battle
             if (mark <= 0) return false;
 
 			// 计算治疗数值
-			int realValue = SOLRAZOBattleAssistFunction.GetFinalCure(TheBattle.battleManager, sender, owner, healHP, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, 0f, 0f);
+			int realValue = SOLRAZOBattleAssistFunction.GetFinalCure(TheBattle.battleManager, sender, owner, healHP, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, 0f, 0f);
 
 			realValue += GetFinalDamageOrCureValue(realValue);
 

@@ -99,7 +99,7 @@ namespace SOLRAZO.Battle
 
             // The damage is worked out at release time, so it uses the sender's and owner's stats
             // as they are then, while the base amount is fixed in the constructor.
-            int addHpValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
+            int addHpValue = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
     
             // The final modifier is added to the computed damage before hp is lowered.
             addHpValue += GetFinalDamageOrCureValue(addHpValue);
@@ -208,7 +208,7 @@ namespace SOLRAZO.Battle
             bool isDot = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
 
             // Magic counterpart of effect 0018, with the same life steal rule below.
-            int addHpValue = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, out hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
+            int addHpValue = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
 
             addHpValue += GetFinalDamageOrCureValue(addHpValue);
 
@@ -936,7 +936,7 @@ namespace SOLRAZO.Battle
                 if(hpPct > 0)
                 {
                     // With MaxHp 1000 and hpPct 0.3 the pending change becomes +300.
-                    target.hpChange = (int)(target.FinalProperty[PropertySys.PropType.MaxHp]*hpPct);
+                    target.hpChange = (int)(target.FinalProperty[IXMENEX.PropertySys.PropType.MaxHp]*hpPct);
                 }
 
                 if(effData != null)
@@ -1026,7 +1026,7 @@ namespace SOLRAZO.Battle
 
             // Only a manual skill cast by the owner on itself counts, and only while the owner
             // carries no PASSMANUAL effect.
-            if(target != null && target == sender && target == owner && sk.localData.type == SOLRAZOSkillType.MANUAL && owner.GetNumEffectByType(SOLRAZOEffectMarkType.PASSMANUAL) <= 0)
+            if(target != null && target == sender && target == owner && sk.localData.type == SOLRAZOSkillType.MANUAL && owner.GetNumEffectByType((int)SOLRAZOEffectMarkType.PASSMANUAL) <= 0)
             {
                 if(TheBattle.battleManager.random.Rnd() <= (probability + fAddprobability))
                 {
@@ -1231,7 +1231,7 @@ namespace SOLRAZO.Battle
                 {
                     // The target's radius is subtracted, so a role counts as in range when its
                     // edge lies within the distance, not only its centre.
-                    if(all[i] != trigger && StableMath.Vector3.Distance(trigger.Position, all[i].Position)- all[i].localData.radius < distance)
+                    if(all[i] != trigger && IXMENEX.StableMath.Vector3.Distance(trigger.Position, all[i].Position)- all[i].localData.radius < distance)
                     {
                         roles.Add(all[i]);
                     }

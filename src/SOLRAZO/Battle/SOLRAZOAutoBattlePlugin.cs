@@ -97,7 +97,7 @@ namespace SOLRAZO.Battle
 				{
 					// With no ENERGY_DONT_GROW effect a role needs a full bar; with one, only the
 					// first effect's state is checked and energy is ignored.
-					int numEffectByType = edcbattleRole.GetNumEffectByType(SOLRAZOSkillEffectType.ENERGY_DONT_GROW);
+					int numEffectByType = edcbattleRole.GetNumEffectByType((int)SOLRAZOSkillEffectType.ENERGY_DONT_GROW);
 					if (numEffectByType <= 0)
 					{
 						if (edcbattleRole.currentAngerPersent < 1f)
@@ -107,7 +107,7 @@ namespace SOLRAZO.Battle
 					}
 					else
 					{
-						List<SOLRAZORoleSkillEffectBase> effectByType = edcbattleRole.GetEffectByType(SOLRAZOSkillEffectType.ENERGY_DONT_GROW);
+						List<SOLRAZORoleSkillEffectBase> effectByType = edcbattleRole.GetEffectByType((int)SOLRAZOSkillEffectType.ENERGY_DONT_GROW);
 						if (effectByType[0].CurrentState == SOLRAZOSkillEffectState.DEAD)
 						{
 							continue;
@@ -154,7 +154,7 @@ namespace SOLRAZO.Battle
 				SOLRAZOBattleRole edcbattleRole = this.roles[i];
 				if (edcbattleRole != null && edcbattleRole.CurrentHp > 0L && (edcbattleRole.currentState == SOLRAZORoleState.IDLE || edcbattleRole.currentState == SOLRAZORoleState.MOVE || edcbattleRole.currentState == SOLRAZORoleState.USING_SKILL) && edcbattleRole.mainTarget != null && edcbattleRole.mainTarget.CurrentHp > 0L)
 				{
-					List<SOLRAZORoleSkillEffectBase> effectByType = edcbattleRole.GetEffectByType(SOLRAZOSkillEffectType.ENERGY_DONT_GROW);
+					List<SOLRAZORoleSkillEffectBase> effectByType = edcbattleRole.GetEffectByType((int)SOLRAZOSkillEffectType.ENERGY_DONT_GROW);
 					// With auto off, only roles under an active ENERGY_DONT_GROW effect fire on
 					// their own.
 					if (effectByType.Count <= 0)

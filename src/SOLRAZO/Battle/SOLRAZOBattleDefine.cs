@@ -222,7 +222,10 @@ namespace SOLRAZO.Battle
     }
 
     /// <summary>
-    /// Effect kind; 0 is neutral (counted as a buff for allies and a debuff for enemies).
+    /// Effect kind (effectType of the effect table); 0 is neutral (counted as a buff for allies and
+    /// a debuff for enemies). SILENT and the members from 101 on are also passed as an effect typeId
+    /// to GetNumEffectByType / GetEffectByType: SILENT is the silence effect 0203; no effect class of
+    /// the ids 101-105 is in the code, so those counts find nothing.
     /// </summary>
     public enum SOLRAZOSkillEffectType
     {
@@ -233,13 +236,13 @@ namespace SOLRAZO.Battle
         DAMAGE = 4,
         DOT = 5,
         APPEND_DAMAGE = 6,
-        SILENT,
-        FORCE_BRAKE,
-        ENERGY_DONT_GROW,
-        MORE_CRIT_SPELL,
-        PHYDEFLOWER,
-        KILL_GET_SOUL,
-        TEMP_GABIGN_7,
+        FORCE_BRAKE = 7,
+        ENERGY_DONT_GROW = 101,
+        MORE_CRIT_SPELL = 102,
+        PHYDEFLOWER = 103,
+        TEMP_GABIGN_7 = 104,
+        KILL_GET_SOUL = 105,
+        SILENT = 203,
     }
 
     /// <summary>
@@ -406,5 +409,15 @@ namespace SOLRAZO.Battle
             public const int FEARTYPEID = 217;
             public const int RECONVEYDAMAGEID = 239;
         }
+    }
+
+    /// <summary>
+    /// typeIds that SOLRAZORoleViewObject_UndeadOne looks up: UNDEAD is RoleSkillEffect10113 (dies after
+    /// a number of hits), FAKEDEAD the revive on death of RoleSkillEffect0004.
+    /// </summary>
+    public class RoleSkillEffectType
+    {
+        public const int FAKEDEAD = 4;
+        public const int UNDEAD = 10113;
     }
 }

@@ -142,7 +142,7 @@ namespace SOLRAZO.Battle
                 prefab = SOLRAZOBattleCharPreloadCash.Instance.GetCharGo(data.prefab_name);
                 if (prefab == null)
                 {
-                    prefab = Battle.AssetResourcesMgr.Instance.LoadEffectPrefab(data.prefab_name);
+                    prefab = AssetResourcesMgr.Instance.LoadEffectPrefab(data.prefab_name);
                     if (prefab == null)
                     {
                         return null;
@@ -361,7 +361,7 @@ namespace SOLRAZO.Battle
                 prefab = SOLRAZOBattleCharPreloadCash.Instance.GetCharGo(fx_data.prefab_name);
                 if (prefab == null)
                 {
-                    prefab = Battle.AssetResourcesMgr.Instance.LoadEffectPrefab(fx_data.prefab_name);
+                    prefab = AssetResourcesMgr.Instance.LoadEffectPrefab(fx_data.prefab_name);
                     if (prefab == null)
                     {
                         return;
@@ -461,7 +461,7 @@ namespace SOLRAZO.Battle
                     prefab = SOLRAZOBattleCharPreloadCash.Instance.GetCharGo(fx_data.prefab_name);
                     if (prefab == null)
                     {
-                        prefab = Battle.AssetResourcesMgr.Instance.LoadEffectPrefab(fx_data.prefab_name);
+                        prefab = AssetResourcesMgr.Instance.LoadEffectPrefab(fx_data.prefab_name);
                         if (prefab == null)
                         {
                             return;
@@ -578,7 +578,7 @@ namespace SOLRAZO.Battle
                         prefab = SOLRAZOBattleCharPreloadCash.Instance.GetCharGo(fx_data.prefab_name);
                         if (prefab == null)
                         {
-                            prefab = Battle.AssetResourcesMgr.Instance.LoadEffectPrefab(fx_data.prefab_name);
+                            prefab = AssetResourcesMgr.Instance.LoadEffectPrefab(fx_data.prefab_name);
                             if (prefab == null)
                             {
                                 return;

@@ -41,6 +41,12 @@ namespace UnityEngine
 		{
 			get { return m_Length; }
 		}
+
+		// The clips carry no wrap mode here, so no state loops.
+		public bool loop
+		{
+			get { return false; }
+		}
 	}
 
 	public sealed class AnimationClip : Object
@@ -192,6 +198,11 @@ namespace UnityEngine
 			Play(stateNameHash, -1, float.NegativeInfinity);
 		}
 
+		public void Play(int stateNameHash, int layer)
+		{
+			Play(stateNameHash, layer, float.NegativeInfinity);
+		}
+
 		public void Play(int stateNameHash, int layer, float normalizedTime)
 		{
 			Enter(null, stateNameHash, layer, normalizedTime);
@@ -206,6 +217,11 @@ namespace UnityEngine
 		public void CrossFade(string stateName, float normalizedTransitionDuration, int layer, float normalizedTimeOffset)
 		{
 			Enter(stateName, StringToHash(stateName), layer, normalizedTimeOffset);
+		}
+
+		public void CrossFade(int stateHashName, float normalizedTransitionDuration, int layer, float normalizedTimeOffset)
+		{
+			Enter(null, stateHashName, layer, normalizedTimeOffset);
 		}
 
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
@@ -253,6 +269,7 @@ namespace UnityEngine
 		public void SetBool(string name, bool value) { m_Parameters[StringToHash(name)] = value; }
 		public bool GetBool(string name) { return GetParameter<bool>(StringToHash(name)); }
 		public void SetTrigger(string name) { m_Parameters[StringToHash(name)] = true; }
+		public void SetTrigger(int id) { m_Parameters[id] = true; }
 
 		// The controller's state machine behaviours are not part of this build.
 		public T GetBehaviour<T>() where T : StateMachineBehaviour

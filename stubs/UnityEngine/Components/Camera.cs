@@ -1,7 +1,6 @@
-// Stand-in for UnityEngine.Camera and Light (Unity engine). A camera holds its settings and
+// Stand-in for UnityEngine.Camera (Unity engine). A camera holds its settings and
 // does the projection math (perspective or orthographic) between world, viewport and screen
 // points; it renders nothing. Camera.main is the first enabled camera tagged "MainCamera".
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -15,15 +14,6 @@ namespace UnityEngine
 		Nothing = 4
 	}
 
-	[Flags]
-	public enum DepthTextureMode
-	{
-		None = 0,
-		Depth = 1,
-		DepthNormals = 2,
-		MotionVectors = 4
-	}
-
 	public enum RenderingPath
 	{
 		UsePlayerSettings = -1,
@@ -33,47 +23,8 @@ namespace UnityEngine
 		DeferredShading = 3
 	}
 
-	public enum OpaqueSortMode
-	{
-		Default,
-		FrontToBack,
-		NoDistanceSort
-	}
-
-	public enum TransparencySortMode
-	{
-		Default,
-		Perspective,
-		Orthographic,
-		CustomAxis
-	}
-
-	public enum LightType
-	{
-		Spot,
-		Directional,
-		Point,
-		Area
-	}
-
-	public enum LightShadows
-	{
-		None,
-		Hard,
-		Soft
-	}
-
-	public enum LightRenderMode
-	{
-		Auto,
-		ForcePixel,
-		ForceVertex
-	}
-
 	public sealed class Camera : Behaviour
 	{
-		public delegate void CameraCallback(Camera cam);
-
 		private float m_Aspect = -1f;
 
 		public float fieldOfView { get; set; } = 60f;
@@ -83,16 +34,13 @@ namespace UnityEngine
 		public float orthographicSize { get; set; } = 5f;
 		public float depth { get; set; }
 		public int cullingMask { get; set; } = -1;
-		public int eventMask { get; set; } = -1;
 		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 		public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
 		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
 		public RenderTexture targetTexture { get; set; }
-		public int targetDisplay { get; set; }
 		public bool allowHDR { get; set; }
 		public bool allowMSAA { get; set; } = true;
 		public bool useOcclusionCulling { get; set; } = true;
-		public DepthTextureMode depthTextureMode { get; set; }
 		public RenderingPath renderingPath { get; set; } = RenderingPath.UsePlayerSettings;
 
 		public static Camera main
@@ -108,11 +56,6 @@ namespace UnityEngine
 				}
 				return null;
 			}
-		}
-
-		public static Camera current
-		{
-			get { return null; }
 		}
 
 		public static Camera[] allCameras
@@ -131,7 +74,7 @@ namespace UnityEngine
 			}
 		}
 
-		public Rect pixelRect
+		private Rect pixelRect
 		{
 			get
 			{
@@ -139,15 +82,6 @@ namespace UnityEngine
 				float h = targetTexture != null ? targetTexture.height : Screen.height;
 				Rect r = rect;
 				return new Rect(r.x * w, r.y * h, r.width * w, r.height * h);
-			}
-			set
-			{
-				float w = targetTexture != null ? targetTexture.width : Screen.width;
-				float h = targetTexture != null ? targetTexture.height : Screen.height;
-				if (w > 0f && h > 0f)
-				{
-					rect = new Rect(value.x / w, value.y / h, value.width / w, value.height / h);
-				}
 			}
 		}
 
@@ -165,23 +99,13 @@ namespace UnityEngine
 			set { m_Aspect = value; }
 		}
 
-		public Vector3 velocity
-		{
-			get { return Vector3.zero; }
-		}
-
 		// View space looks down -z, as OpenGL and Unity do.
-		public Matrix4x4 worldToCameraMatrix
+		private Matrix4x4 worldToCameraMatrix
 		{
 			get { return Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * Matrix4x4.TRS(transform.position, transform.rotation, Vector3.one).inverse; }
 		}
 
-		public Matrix4x4 cameraToWorldMatrix
-		{
-			get { return worldToCameraMatrix.inverse; }
-		}
-
-		public Matrix4x4 projectionMatrix
+		private Matrix4x4 projectionMatrix
 		{
 			get
 			{
@@ -208,19 +132,19 @@ namespace UnityEngine
 			return ViewportToScreenPoint(WorldToViewportPoint(position));
 		}
 
-		public Vector3 ViewportToScreenPoint(Vector3 position)
+		private Vector3 ViewportToScreenPoint(Vector3 position)
 		{
 			Rect r = pixelRect;
 			return new Vector3(r.x + position.x * r.width, r.y + position.y * r.height, position.z);
 		}
 
-		public Vector3 ScreenToViewportPoint(Vector3 position)
+		private Vector3 ScreenToViewportPoint(Vector3 position)
 		{
 			Rect r = pixelRect;
 			return new Vector3(r.width > 0f ? (position.x - r.x) / r.width : 0f, r.height > 0f ? (position.y - r.y) / r.height : 0f, position.z);
 		}
 
-		public Vector3 ViewportToWorldPoint(Vector3 position)
+		private Vector3 ViewportToWorldPoint(Vector3 position)
 		{
 			float ndcX = position.x * 2f - 1f;
 			float ndcY = position.y * 2f - 1f;
@@ -235,7 +159,7 @@ namespace UnityEngine
 				float tan = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
 				view = new Vector3(ndcX * distance * tan * aspect, ndcY * distance * tan, -distance);
 			}
-			return cameraToWorldMatrix.MultiplyPoint3x4(view);
+			return worldToCameraMatrix.inverse.MultiplyPoint3x4(view);
 		}
 
 		public Vector3 ScreenToWorldPoint(Vector3 position)
@@ -243,7 +167,7 @@ namespace UnityEngine
 			return ViewportToWorldPoint(ScreenToViewportPoint(position));
 		}
 
-		public Ray ViewportPointToRay(Vector3 position)
+		private Ray ViewportPointToRay(Vector3 position)
 		{
 			Vector3 near = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
 			if (orthographic)
@@ -276,7 +200,6 @@ namespace UnityEngine
 			orthographicSize = other.orthographicSize;
 			depth = other.depth;
 			cullingMask = other.cullingMask;
-			eventMask = other.eventMask;
 			clearFlags = other.clearFlags;
 			backgroundColor = other.backgroundColor;
 			rect = other.rect;
@@ -284,25 +207,9 @@ namespace UnityEngine
 			allowHDR = other.allowHDR;
 			allowMSAA = other.allowMSAA;
 			useOcclusionCulling = other.useOcclusionCulling;
-			depthTextureMode = other.depthTextureMode;
 			m_Aspect = other.m_Aspect;
 			transform.position = other.transform.position;
 			transform.rotation = other.transform.rotation;
 		}
-	}
-
-	public sealed class Light : Behaviour
-	{
-		public LightType type { get; set; } = LightType.Point;
-		public Color color { get; set; } = Color.white;
-		public float range { get; set; } = 10f;
-		public LightShadows shadows { get; set; }
-		public int cullingMask { get; set; } = -1;
-		public LightRenderMode renderMode { get; set; }
-		public Texture cookie { get; set; }
-	}
-
-	public sealed class Flare : Object
-	{
 	}
 }

@@ -41,6 +41,7 @@ namespace UnityEngine
 			public MinMaxCurve startSizeX { get { return s.startSizeX; } set { s.startSizeX = value; } }
 			public MinMaxCurve startSizeY { get { return s.startSizeY; } set { s.startSizeY = value; } }
 			public MinMaxCurve startSizeZ { get { return s.startSizeZ; } set { s.startSizeZ = value; } }
+			public float startSizeMultiplier { get { return s.startSizeX.constant; } set { s.startSizeX = value; } }
 			public ParticleSystemSimulationSpace simulationSpace { get { return s.simulationSpace; } set { s.simulationSpace = value; } }
 			public Transform customSimulationSpace { get { return s.customSimulationSpace; } set { s.customSimulationSpace = value; } }
 			public float simulationSpeed { get { return s.simulationSpeed; } set { s.simulationSpeed = value; } }

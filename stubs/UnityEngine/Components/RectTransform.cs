@@ -153,7 +153,6 @@ namespace UnityEngine
 			delta[i] = size - parentSize * (m_AnchorMax[i] - m_AnchorMin[i]);
 			m_SizeDelta = delta;
 		}
-
 	}
 
 	// Screen points go to the rect's plane along the camera's ray; with no camera (an overlay

@@ -122,6 +122,7 @@ namespace UnityEngine
 	{
 		public Color color { get; set; } = Color.white;
 		public Sprite sprite { get; set; }
+		public Vector2 size { get; set; }
 	}
 
 	public sealed class TrailRenderer : Renderer

@@ -1,7 +1,8 @@
 // Stand-in for the text and UI-mesh types of UnityEngine (TextRenderingModule, UIModule):
-// Font, TextGenerator and its settings, UIVertex, RectOffset and TextAnchor, HorizontalWrapMode. No glyphs are
-// rendered: TextGenerator measures text by a fixed advance per character (a full em for wide
-// characters, half an em for others) and wraps lines at the width it is given.
+// Font, TextMesh, TextGenerator and its settings, UIVertex, RectOffset, TextAnchor and
+// HorizontalWrapMode. No glyphs are rendered: TextGenerator measures text by a fixed advance per
+// character (a full em for wide characters, half an em for others) and wraps lines at the width
+// it is given.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -27,6 +28,11 @@ namespace UnityEngine
 
 	public sealed class Font : Object
 	{
+	}
+
+	public sealed class TextMesh : Component
+	{
+		public string text { get; set; }
 	}
 
 	public struct TextGenerationSettings

@@ -78,8 +78,12 @@ namespace UnityEngine
                 so.name = name;
                 return so;
             }
-            if (type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
-            Object o = (Object)Activator.CreateInstance(type);
+            Object o;
+            // blank art whose type has no parameterless constructor: a 1x1 texture, a material with no shader
+            if (type == EngineType("Texture2D")) o = (Object)Activator.CreateInstance(type, 1, 1);
+            else if (type == EngineType("Material")) o = (Object)type.GetConstructor(new[] { EngineType("Shader") }).Invoke(new object[] { null });
+            else if (type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
+            else o = (Object)Activator.CreateInstance(type);
             o.name = name;
             return o;
         }

@@ -8,8 +8,6 @@ namespace UnityEngine.Events
 	public delegate void UnityAction();
 	public delegate void UnityAction<T0>(T0 arg0);
 	public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
-	public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
-	public delegate void UnityAction<T0, T1, T2, T3>(T0 arg0, T1 arg1, T2 arg2, T3 arg3);
 
 	public abstract class UnityEventBase
 	{
@@ -44,7 +42,7 @@ namespace UnityEngine.Events
 			}
 		}
 
-		// A copy, so that a listener may add or remove listeners while the event runs.
+		// A copy, so that a listener may add listeners while the event runs.
 		protected Delegate[] Calls()
 		{
 			return m_Calls.ToArray();
@@ -81,40 +79,6 @@ namespace UnityEngine.Events
 			foreach (Delegate call in Calls())
 			{
 				((UnityAction<T0>)call)(arg0);
-			}
-		}
-	}
-
-	[Serializable]
-	public class UnityEvent<T0, T1> : UnityEventBase
-	{
-		public void AddListener(UnityAction<T0, T1> call)
-		{
-			AddCall(call);
-		}
-
-		public void Invoke(T0 arg0, T1 arg1)
-		{
-			foreach (Delegate call in Calls())
-			{
-				((UnityAction<T0, T1>)call)(arg0, arg1);
-			}
-		}
-	}
-
-	[Serializable]
-	public class UnityEvent<T0, T1, T2> : UnityEventBase
-	{
-		public void AddListener(UnityAction<T0, T1, T2> call)
-		{
-			AddCall(call);
-		}
-
-		public void Invoke(T0 arg0, T1 arg1, T2 arg2)
-		{
-			foreach (Delegate call in Calls())
-			{
-				((UnityAction<T0, T1, T2>)call)(arg0, arg1, arg2);
 			}
 		}
 	}

@@ -19,16 +19,9 @@ namespace UnityEngine.Networking
 
 	internal static class LocalHttp
 	{
-		public const string UnresolvedHost = "Cannot resolve destination host";
-
 		private static readonly HttpClient s_Client = new HttpClient();
 
-		public static bool IsLocal(Uri uri)
-		{
-			return uri.IsLoopback && (uri.Scheme == "http" || uri.Scheme == "https");
-		}
-
-		public static Task<LocalHttpResponse> Send(string url, string method, byte[] body, Dictionary<string, string> headers, int timeoutSeconds)
+		public static Task<LocalHttpResponse> Send(string url, string method, byte[] body, Dictionary<string, string> headers)
 		{
 			Uri uri;
 			if (string.IsNullOrEmpty(url) || !Uri.TryCreate(url, UriKind.Absolute, out uri))
@@ -37,30 +30,20 @@ namespace UnityEngine.Networking
 			}
 			if (uri.IsFile)
 			{
-				return Task.FromResult(ReadFile(uri));
+				if (!File.Exists(uri.LocalPath))
+				{
+					return Task.FromResult(new LocalHttpResponse { error = "Cannot connect to destination host" });
+				}
+				return Task.FromResult(new LocalHttpResponse { data = File.ReadAllBytes(uri.LocalPath) });
 			}
-			if (!IsLocal(uri))
+			if (!uri.IsLoopback || (uri.Scheme != "http" && uri.Scheme != "https"))
 			{
-				return Task.FromResult(new LocalHttpResponse { error = UnresolvedHost });
+				return Task.FromResult(new LocalHttpResponse { error = "Cannot resolve destination host" });
 			}
-			return SendLocal(uri, method, body, headers, timeoutSeconds);
+			return SendLocal(uri, method, body, headers);
 		}
 
-		private static LocalHttpResponse ReadFile(Uri uri)
-		{
-			LocalHttpResponse response = new LocalHttpResponse();
-			string path = uri.LocalPath;
-			if (!File.Exists(path))
-			{
-				response.error = "Cannot connect to destination host";
-				return response;
-			}
-			response.data = File.ReadAllBytes(path);
-			response.code = 0;
-			return response;
-		}
-
-		private static async Task<LocalHttpResponse> SendLocal(Uri uri, string method, byte[] body, Dictionary<string, string> headers, int timeoutSeconds)
+		private static async Task<LocalHttpResponse> SendLocal(Uri uri, string method, byte[] body, Dictionary<string, string> headers)
 		{
 			LocalHttpResponse response = new LocalHttpResponse();
 			try
@@ -87,8 +70,7 @@ namespace UnityEngine.Networking
 						request.Content = new ByteArrayContent(body);
 						request.Content.Headers.TryAddWithoutValidation("Content-Type", contentType ?? "application/x-www-form-urlencoded");
 					}
-					using (System.Threading.CancellationTokenSource cts = new System.Threading.CancellationTokenSource(timeoutSeconds > 0 ? TimeSpan.FromSeconds(timeoutSeconds) : System.Threading.Timeout.InfiniteTimeSpan))
-					using (HttpResponseMessage message = await s_Client.SendAsync(request, cts.Token).ConfigureAwait(false))
+					using (HttpResponseMessage message = await s_Client.SendAsync(request).ConfigureAwait(false))
 					{
 						response.code = (long)message.StatusCode;
 						response.data = await message.Content.ReadAsByteArrayAsync().ConfigureAwait(false);

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.UI.VertexHelper (com.unity.ugui): the list of UI vertices that
-// Graphic.OnPopulateMesh fills and mesh effects edit.
+// Stand-in for UnityEngine.UI.VertexHelper (com.unity.ugui): the list of UI vertices that a
+// Graphic's OnPopulateMesh fills and mesh effects edit (no mesh is built in this stand-in).
 using System;
 using System.Collections.Generic;
 

@@ -21,10 +21,10 @@ namespace com.drarilia.xianxia.protocols.proto {
       get { return _teamPosId; }
       set { _teamPosId = value; }
     }
-    private string _pokemonId = "";
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pokemonId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
-    public string pokemonId {
+    private int _pokemonId = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pokemonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int pokemonId {
       get { return _pokemonId; }
       set { _pokemonId = value; }
     }

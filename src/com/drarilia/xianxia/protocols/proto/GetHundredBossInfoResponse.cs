@@ -12,25 +12,25 @@ namespace com.drarilia.xianxia.protocols.proto {
     public global::System.Collections.Generic.List<string> passHeroIds {
       get { return _passHeroIds; }
     }
-    private int _bossId = default(int);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"bossId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int bossId {
-      get { return _bossId; }
-      set { _bossId = value; }
-    }
-    private int _bossStatus = default(int);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"bossStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int bossStatus {
-      get { return _bossStatus; }
-      set { _bossStatus = value; }
-    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HundredBossInfo")]
     public class HundredBossInfo : global::ProtoBuf.IExtensible {
+      private int _bossId = default(int);
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"bossId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      public int bossId {
+        get { return _bossId; }
+        set { _bossId = value; }
+      }
+      private int _bossStatus = default(int);
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"bossStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      public int bossStatus {
+        get { return _bossStatus; }
+        set { _bossStatus = value; }
+      }
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,0 +1,145 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using IXMENEX.PropertySys;
+using IXMENEX.StableMath;
+using SOLRAZO.Battle;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class BattleTests
+    {
+        const int HeroId = 91001;
+        const int EnemyId = 91002;
+
+        // Role rows go where SOLRAZOLocalDataManager.InitAsync would put them from the json tables.
+        static void PutRoleData(SOLRAZORoleData data)
+        {
+            FieldInfo f = typeof(SOLRAZOLocalDataManager).GetField("allDatasDic", BindingFlags.NonPublic | BindingFlags.Instance);
+            Hashtable all = (Hashtable)f.GetValue(SOLRAZOLocalDataManager.Instance);
+            if (!all.ContainsKey(typeof(SOLRAZORoleData)))
+            {
+                all.Add(typeof(SOLRAZORoleData), new Hashtable());
+            }
+            ((Hashtable)all[typeof(SOLRAZORoleData)])[data.id] = data;
+        }
+
+        static SOLRAZORoleData RoleRow(int id, SOLRAZORoleType type)
+        {
+            // preCD keeps the normal attack cooling down for the whole test.
+            SOLRAZORoleSkillData attack = new SOLRAZORoleSkillData { id = id * 10, type = SOLRAZOSkillType.NORMAL, preCD = 100f };
+            return new SOLRAZORoleData { id = id, roleType = type, _skillDatas = new List<SOLRAZORoleSkillData> { attack } };
+        }
+
+        static PropertyCompont Props(long maxHp)
+        {
+            PropertyCompont p = new PropertyCompont();
+            p.Set(PropType.MaxHpBase, maxHp, true);
+            p.Set(PropType.MaxMpBase, 1000L, true);
+            p.Set(PropType.MpBeHitBase, 0.5f, true);
+            return p;
+        }
+
+        // A hero and one enemy of wave 1 joined by the battle field (OneBattle.GameStart -> battleManager.Ready).
+        static OneBattle JoinTwoRoles()
+        {
+            SOLRAZOLocalDataManager.GlobalData = new SOLRAZOBattleGlobalData
+            {
+                rowRoleNum = 3,
+                battleWaveDis = 10f,
+                battleWaveTimeInterval = 1f,
+                posRects = new Vector3[] { new Vector3(-2f, 0f, 0f), new Vector3(-2f, 0f, 2f), new Vector3(-2f, 0f, -2f) },
+            };
+            PutRoleData(RoleRow(HeroId, SOLRAZORoleType.HERO));
+            PutRoleData(RoleRow(EnemyId, SOLRAZORoleType.ENEMY));
+
+            Dictionary<string, SOLRAZORoleAllData> roles = new Dictionary<string, SOLRAZORoleAllData>();
+            roles.Add("h1", new SOLRAZORoleAllData { serverId = "h1", roleId = HeroId, posIndex = 1, property = Props(1000) });
+            roles.Add("e1", new SOLRAZORoleAllData { serverId = "e1", roleId = EnemyId, posIndex = 1, isEnemy = true, property = Props(1000) });
+            SOLRAZOBattleFieldData field = new SOLRAZOBattleFieldData { id = 1, origin = Vector3.zero };
+            field.waves = new SOLRAZORolePosData[][] { new SOLRAZORolePosData[] { new SOLRAZORolePosData { serverId = "e1", roleId = EnemyId, posIndex = 1 } } };
+
+            OneBattle battle = new OneBattle();
+            battle.SetData(roles, field, 7);
+            battle.Init();
+            battle.GameStart(false);
+            return battle;
+        }
+
+        static SOLRAZOBattleRole Role(OneBattle battle, SOLRAZORoleBattleType side)
+        {
+            return battle.battleManager.Roles.Find(r => r.battleType == side);
+        }
+
+        [Fact]
+        public void DizzyControlFromTheHeroHoldsTheEnemyUntilItsLifeTimeEnds()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            Assert.Equal(-2f, hero.Position.x);
+            // The enemy of wave 1 stands mirrored across the field's origin, one battleWaveDis further back.
+            Assert.Equal(12f, enemy.Position.x);
+
+            // typeId 200 is the control effect; its kind is named in the config json (an array of one object, as
+            // in the tables). Probability 0,0,0,1 always lands.
+            SOLRAZORoleSkillEffectData dizzy = new SOLRAZORoleSkillEffectData
+            {
+                id = 9200, typeId = 200, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 1f, interval = 1f, awakeTrigger = true, overlyingNum = 1,
+                jsonString = "[{\"outControlType\":\"DIZZY\"}]",
+            };
+            enemy.AddEffect(hero.GetAllSkill()[0], dizzy, hero);
+
+            Assert.Equal(SOLRAZORoleState.OUTCONTROL, enemy.currentState);
+            Assert.Equal(1, enemy.GetNumEffectByType(SOLRAZOConstData.RoleSkillEffect.IRONSHACKLETYPEID));
+            Assert.Equal(0, enemy.GetNumEffectByType(SOLRAZOConstData.RoleSkillEffect.FREEZETYPEID));
+            Assert.True(enemy.IsHaveDontHitEffect());
+
+            // A hit while controlled: 300 of 1000 HP, and MpBeHit 0.5 of a 30% loss of MaxMp 1000 gives 150 energy.
+            enemy.OpreateHp(-300, hero, enemy.AllEffects[0], SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(700, enemy.CurrentHp);
+            Assert.Equal(150, enemy.currentAnger);
+
+            enemy.Update(0.5f);
+            Assert.Equal(SOLRAZORoleState.OUTCONTROL, enemy.currentState);
+            enemy.Update(0.6f);
+            Assert.Equal(0, enemy.GetNumEffectByType(SOLRAZOConstData.RoleSkillEffect.IRONSHACKLETYPEID));
+            Assert.Equal(SOLRAZORoleState.IDLE, enemy.currentState);
+        }
+
+        // Replays depend on the seed alone giving the same rolls.
+        [Fact]
+        public void RandomWithTheSameSeedRepeatsItsRollsAndShufflesAPermutation()
+        {
+            SOLRAZORandom a = new SOLRAZORandom { Seed = 1234 };
+            SOLRAZORandom b = new SOLRAZORandom { Seed = 1234 };
+            for (int i = 0; i < 100; i++)
+            {
+                float r = a.Rnd();
+                Assert.Equal(r, b.Rnd());
+                Assert.InRange(r, 0f, 0.99999995f);
+                int k = a.Range(3, 7);
+                Assert.Equal(k, b.Range(3, 7));
+                Assert.InRange(k, 3, 6);
+            }
+            int[] order = a.RandomSortNumber(10);
+            Assert.Equal(order, b.RandomSortNumber(10));
+            List<int> sorted = new List<int>(order);
+            sorted.Sort();
+            Assert.Equal(new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 }, sorted.ToArray());
+        }
+
+        [Fact]
+        public void StableMathKeepsValuesOnTheFixedPointGrid()
+        {
+            Assert.Equal(0.2998046875f, 0.3f.Trim());
+            Assert.Equal(0.5f, PropMath.I2F(512));
+            Vector3 d = new Vector3(3f, 0f, 4f) - Vector3.zero;
+            Assert.Equal(5f, Vector3.Distance(d, Vector3.zero));
+            Assert.Equal(0.599609375f, d.normalized.x);
+            Assert.Equal(Vector3.zero.x, Vector3.zero.normalized.x);
+        }
+    }
+}
