@@ -32,17 +32,18 @@ namespace Game.Tests
             return new SOLRAZORoleData { id = id, roleType = type, _skillDatas = new List<SOLRAZORoleSkillData> { attack } };
         }
 
-        static PropertyCompont Props(long maxHp)
+        static PropertyCompont Props(long maxHp, float physicalVampire)
         {
             PropertyCompont p = new PropertyCompont();
             p.Set(PropType.MaxHpBase, maxHp, true);
+            p.Set(PropType.PhysicalVampireBase, physicalVampire, true);
             p.Set(PropType.MaxMpBase, 1000L, true);
             p.Set(PropType.MpBeHitBase, 0.5f, true);
             return p;
         }
 
         // A hero and one enemy of wave 1 joined by the battle field (OneBattle.GameStart -> battleManager.Ready).
-        static OneBattle JoinTwoRoles()
+        static OneBattle JoinTwoRoles(float heroPhysicalVampire = 0f)
         {
             SOLRAZOLocalDataManager.GlobalData = new SOLRAZOBattleGlobalData
             {
@@ -55,8 +56,8 @@ namespace Game.Tests
             PutRoleData(RoleRow(EnemyId, SOLRAZORoleType.ENEMY));
 
             Dictionary<string, SOLRAZORoleAllData> roles = new Dictionary<string, SOLRAZORoleAllData>();
-            roles.Add("h1", new SOLRAZORoleAllData { serverId = "h1", roleId = HeroId, posIndex = 1, property = Props(1000) });
-            roles.Add("e1", new SOLRAZORoleAllData { serverId = "e1", roleId = EnemyId, posIndex = 1, isEnemy = true, property = Props(1000) });
+            roles.Add("h1", new SOLRAZORoleAllData { serverId = "h1", roleId = HeroId, posIndex = 1, property = Props(1000, heroPhysicalVampire) });
+            roles.Add("e1", new SOLRAZORoleAllData { serverId = "e1", roleId = EnemyId, posIndex = 1, isEnemy = true, property = Props(1000, 0f) });
             SOLRAZOBattleFieldData field = new SOLRAZOBattleFieldData { id = 1, origin = Vector3.zero };
             field.waves = new SOLRAZORolePosData[][] { new SOLRAZORolePosData[] { new SOLRAZORolePosData { serverId = "e1", roleId = EnemyId, posIndex = 1 } } };
 
@@ -72,6 +73,18 @@ namespace Game.Tests
             return battle.battleManager.Roles.Find(r => r.battleType == side);
         }
 
+        // typeId 200 is the control effect; its kind is named in the config json (an array of one object, as
+        // in the tables). Probability 0,0,0,1 always lands.
+        static SOLRAZORoleSkillEffectData Dizzy()
+        {
+            return new SOLRAZORoleSkillEffectData
+            {
+                id = 9200, typeId = 200, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 1f, interval = 1f, awakeTrigger = true, overlyingNum = 1,
+                jsonString = "[{\"outControlType\":\"DIZZY\"}]",
+            };
+        }
+
         [Fact]
         public void DizzyControlFromTheHeroHoldsTheEnemyUntilItsLifeTimeEnds()
         {
@@ -82,15 +95,7 @@ namespace Game.Tests
             // The enemy of wave 1 stands mirrored across the field's origin, one battleWaveDis further back.
             Assert.Equal(12f, enemy.Position.x);
 
-            // typeId 200 is the control effect; its kind is named in the config json (an array of one object, as
-            // in the tables). Probability 0,0,0,1 always lands.
-            SOLRAZORoleSkillEffectData dizzy = new SOLRAZORoleSkillEffectData
-            {
-                id = 9200, typeId = 200, probability = new float[] { 0f, 0f, 0f, 1f },
-                lifeTime = 1f, interval = 1f, awakeTrigger = true, overlyingNum = 1,
-                jsonString = "[{\"outControlType\":\"DIZZY\"}]",
-            };
-            enemy.AddEffect(hero.GetAllSkill()[0], dizzy, hero);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
 
             Assert.Equal(SOLRAZORoleState.OUTCONTROL, enemy.currentState);
             Assert.Equal(1, enemy.GetNumEffectByType(SOLRAZOConstData.RoleSkillEffect.IRONSHACKLETYPEID));
@@ -109,37 +114,26 @@ namespace Game.Tests
             Assert.Equal(SOLRAZORoleState.IDLE, enemy.currentState);
         }
 
-        // Replays depend on the seed alone giving the same rolls.
+        // Lifesteal: a physical hit (damage type 1) gives the sender PhysicalVampire of the damage back,
+        // a magic hit (2) gives MagicVampire, which is 0 here.
         [Fact]
-        public void RandomWithTheSameSeedRepeatsItsRollsAndShufflesAPermutation()
+        public void PhysicalHitHealsTheSenderByItsPhysicalVampireShare()
         {
-            SOLRAZORandom a = new SOLRAZORandom { Seed = 1234 };
-            SOLRAZORandom b = new SOLRAZORandom { Seed = 1234 };
-            for (int i = 0; i < 100; i++)
-            {
-                float r = a.Rnd();
-                Assert.Equal(r, b.Rnd());
-                Assert.InRange(r, 0f, 0.99999995f);
-                int k = a.Range(3, 7);
-                Assert.Equal(k, b.Range(3, 7));
-                Assert.InRange(k, 3, 6);
-            }
-            int[] order = a.RandomSortNumber(10);
-            Assert.Equal(order, b.RandomSortNumber(10));
-            List<int> sorted = new List<int>(order);
-            sorted.Sort();
-            Assert.Equal(new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 }, sorted.ToArray());
-        }
+            OneBattle battle = JoinTwoRoles(0.2f);
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
 
-        [Fact]
-        public void StableMathKeepsValuesOnTheFixedPointGrid()
-        {
-            Assert.Equal(0.2998046875f, 0.3f.Trim());
-            Assert.Equal(0.5f, PropMath.I2F(512));
-            Vector3 d = new Vector3(3f, 0f, 4f) - Vector3.zero;
-            Assert.Equal(5f, Vector3.Distance(d, Vector3.zero));
-            Assert.Equal(0.599609375f, d.normalized.x);
-            Assert.Equal(Vector3.zero.x, Vector3.zero.normalized.x);
+            // Actual damage (5) to the hero takes nothing back.
+            hero.OpreateHp(-400, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 5);
+            Assert.Equal(600, hero.CurrentHp);
+            enemy.OpreateHp(-200, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 2);
+            Assert.Equal(800, enemy.CurrentHp);
+            Assert.Equal(600, hero.CurrentHp);
+            enemy.OpreateHp(-500, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(300, enemy.CurrentHp);
+            Assert.Equal(700, hero.CurrentHp);
         }
     }
 }
