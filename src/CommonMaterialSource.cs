@@ -170,7 +170,7 @@ public class CommonMaterialSource : BaseMediator
         materialSourceParent.GetComponent<ScrollViewSize>().setScrollViewTotalHeightByGrid(_height, len);
         for (int i = 0; i < len; i++)	//生成下面的一列
         {
-            var _obj = materialSourceParent.AddChild(materialSourcePrefab);
+            var _obj = Utils.AddChild(materialSourceParent, materialSourcePrefab);
             if (_obj != null)
             {
                 _obj.SetActive(true);

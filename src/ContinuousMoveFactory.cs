@@ -151,7 +151,7 @@ public class ContinuousMoveFactory {
         {
             case "mainCityWarningPrb":
                 {
-                    var oldUI = cloneObj.GetComponentIfNotExist<MainCityGuideNPCFuncation>();
+                    var oldUI = Utils.GetComponentIfNotExist<MainCityGuideNPCFuncation>(cloneObj);
                     npcBase = oldUI;
                     oldUI.Init(owner, path, name, param,scale, moveDuration);
                     // The extra billboard notification is sent only while a guide is running, so
@@ -164,21 +164,21 @@ public class ContinuousMoveFactory {
                 break;
             case "mainCityTipPrb":
                 {
-                    var oldUI = cloneObj.GetComponentIfNotExist<MainCityNPCTipFuncation>();
+                    var oldUI = Utils.GetComponentIfNotExist<MainCityNPCTipFuncation>(cloneObj);
                     npcBase = oldUI;
                     oldUI.Init(owner, path, name, param, scale, moveDuration);
                 }
                 break;
             case "onlinestam"://在线有礼
                 {
-                    var oldUI = cloneObj.GetComponentIfNotExist<OnlineAwardGet>();
+                    var oldUI = Utils.GetComponentIfNotExist<OnlineAwardGet>(cloneObj);
                     npcBase = oldUI;
                     oldUI.Init(owner, path, name, param, scale, moveDuration);
                 }
                 break;
                 
             case "mainCityDrawPrb":
-                {    var oldUI = cloneObj.GetComponentIfNotExist<MainCityDrawTipFuncation>();
+                {    var oldUI = Utils.GetComponentIfNotExist<MainCityDrawTipFuncation>(cloneObj);
                      npcBase = oldUI;
                      oldUI.Init(owner, path, name, param, scale, moveDuration);
                 }
@@ -186,7 +186,7 @@ public class ContinuousMoveFactory {
 
 			case "holidayOpen":
 					{
-						var oldUI = cloneObj.GetComponentIfNotExist<MainCityHolidayOpenHint>();
+						var oldUI = Utils.GetComponentIfNotExist<MainCityHolidayOpenHint>(cloneObj);
 						npcBase = oldUI;
 						oldUI.Init(owner, path, name, param, scale, moveDuration);
 					}
@@ -197,7 +197,7 @@ public class ContinuousMoveFactory {
         }
 
         // 挂载 NPC 头顶提示 UI 更新类
-        NpcUIPosUpdater posUpdater = npcBase.transform.GetComponentIfNotExist<NpcUIPosUpdater>();
+        NpcUIPosUpdater posUpdater = Utils.GetComponentIfNotExist<NpcUIPosUpdater>(npcBase.transform);
         // The updater follows the owner's transform, using the offset and the person height (2 by
         // default).
         posUpdater.Init(npcBase, owner.MTran, offset,personHeight);

@@ -92,8 +92,8 @@ public class UITabGroupCtrl : MonoBehaviorBase
 		base.Awake();
 		allTabs = new List<UITabItemCtrl>();
 
-		backBtnGroupTran = this.MTransFo.FindChildByPath("back btn group");
-		topBtnGroupTran  = this.MTransFo.FindChildByPath("top btn group");
+		backBtnGroupTran = Utils.FindChildByPath(this.MTransFo, "back btn group");
+		topBtnGroupTran  = Utils.FindChildByPath(this.MTransFo, "top btn group");
 
 		// Null children are skipped, so a tab's index follows its place in allTabs rather than its
 		// child position.

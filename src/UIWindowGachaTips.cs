@@ -111,7 +111,7 @@ public class UIWindowGachaTips : BaseMediator
 				// add a title
 				txtProbability[i].text = pagedata[i].strProbability;
 
-				new SingleTitle(transSV.gameObject.AddChild(objTitleTpl), pagedata[i].strScore, height);
+				new SingleTitle(Utils.AddChild(transSV.gameObject, objTitleTpl), pagedata[i].strScore, height);
 				// Title rows take 57 units and hero rows 54.3, so a rarity with 2 heroes adds 57 +
 				// 2*54.3 = 165.6.
 				height += 57;
@@ -119,7 +119,7 @@ public class UIWindowGachaTips : BaseMediator
 				int len = pagedata[i].heroes.Length;
 				for (int ii = 0; ii < len; ii++)
 				{
-					new SingleHero(transSV.gameObject.AddChild(objContentTpl), pagedata[i].heroes[ii], height);
+					new SingleHero(Utils.AddChild(transSV.gameObject, objContentTpl), pagedata[i].heroes[ii], height);
 					height += 54.3f;
 				}
 

@@ -140,7 +140,7 @@ public class UIWindowHandbookDetail : BaseMediator
 
     private void OnClickBtnHero()
     {
-        SimpleSingleton<AudioManager>.Instance.PlayVoice(Constant.VoiceName.s_paper_click);
+        SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Button_Click);
         // Only exactly 0 or 90 degrees trigger an animation; any in-between angle, such as
         // mid-rotation, ignores the tap.
         float rotateAngle = transHero.localEulerAngles.z;

@@ -30,7 +30,7 @@ public class UIWindowQingyuanMissionFailed : BaseMediator
 
     private void OnClickBtnClose()
     {
-        SimpleSingleton<AudioManager>.Instance.PlayVoice(Constant.VoiceName.s_paper_click);
+        SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Button_Click);
         objTips1.SetActive(false);
         objTips2.SetActive(true);
         // The coroutine runs on this window, so the one-second delay lets the second tip stay

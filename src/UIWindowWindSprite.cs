@@ -47,7 +47,7 @@ public class UIWindowWindSprite : BaseMediator
 
     protected override void CloseWindow()
     {
-		SimpleSingleton<AudioManager>.Instance.PlayVoice(Constant.VoiceName.s_close_banner);
+		SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Close_Window);
         // Followers are stopped before the base close so the buttons stop tracking the NPC while
         // hidden.
         FacadeManager.Instance.SendNotification(336, null);

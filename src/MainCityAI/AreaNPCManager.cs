@@ -820,7 +820,7 @@ namespace MainCityAI
                 case (int)NPCFunctionType.FUNCTION_SHOP:
                     if (SimpleSingleton<FunctionButtonManager>.Instance.GetFuncBtnDisplay((int)BottonFuncIndex.BTN_FUNC_SHOP))
                     {
-                        SimpleSingleton<AudioManager>.Instance.PlayVoice(GA.VOICE.s_move);
+                        SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Click_Ground);
                         FacadeManager.Instance.SendNotification((int)ShopCommandEnum.OpenShopWindow,(int)MShopWindowTypeEnum.Shop_Vip_Mall);
                     }
                     else
@@ -831,7 +831,7 @@ namespace MainCityAI
                 case (int)NPCFunctionType.FUNCTION_MEMOIR:
                     if (SimpleSingleton<FunctionButtonManager>.Instance.GetFuncBtnDisplay((int)BottonFuncIndex.BTN_FUNC_MEMOIR))
                     {
-                        SimpleSingleton<AudioManager>.Instance.PlayVoice(GA.VOICE.s_move);
+                        SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Click_Ground);
                         FacadeManager.Instance.SendNotification(NoticeEnum.NOTICE_PLOT_OPEN, "plot_chapter");
                     }
                     else
@@ -848,7 +848,7 @@ namespace MainCityAI
                     }
                     break;
                 case (int)NPCFunctionType.FUNCTION_ROLE_PANEL:
-                    SimpleSingleton<AudioManager>.Instance.PlayVoice(GA.VOICE.s_move);
+                    SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Click_Ground);
                     if (SimpleSingleton<FunctionButtonManager>.Instance.GetFuncBtnDisplay((int)BottonFuncIndex.BTN_FUNC_ROLE_PANEL))
                     {
                         FacadeManager.Instance.SendNotification(NoticeEnum.NOTICE_UI_ROLE_PLAYER_INFO_MAIN, null);

@@ -25,7 +25,7 @@ namespace MainCityAI
             base.NPCDataInit(selfNpcSetting);
             // The agent exists only after NPCDataInit, so callers must check nma for null before
             // that.
-            nma = gameObject.GetComponentIfNotExist<UnityEngine.AI.NavMeshAgent>();
+            nma = Utils.GetComponentIfNotExist<UnityEngine.AI.NavMeshAgent>(gameObject);
 
             nma.avoidancePriority = selfNpcSetting.avoidancePriority;
             nma.speed = selfNpcSetting.moveSpeed;

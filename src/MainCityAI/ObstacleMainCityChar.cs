@@ -17,7 +17,7 @@ namespace MainCityAI
         public override void NPCDataInit(SOLRAZO.SOLRAZONpcSettingEntity selfNpcSetting)
         {
             base.NPCDataInit(selfNpcSetting);
-            nao = gameObject.GetComponentIfNotExist<UnityEngine.AI.NavMeshObstacle>();
+            nao = Utils.GetComponentIfNotExist<UnityEngine.AI.NavMeshObstacle>(gameObject);
         }
 
         public override void Awake()

@@ -75,12 +75,10 @@ namespace BehaviorDesigner.Runtime
 	[Serializable]
 	public class SharedGameObject : SharedVariable<GameObject>
 	{
-		public static implicit operator SharedGameObject(GameObject value) { return new SharedGameObject { mValue = value }; }
 	}
 
 	[Serializable]
 	public class SharedGameObjectList : SharedVariable<List<GameObject>>
 	{
-		public static implicit operator SharedGameObjectList(List<GameObject> value) { return new SharedGameObjectList { mValue = value }; }
 	}
 }

@@ -129,33 +129,25 @@ namespace BehaviorDesigner.Runtime.Tasks
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
 	public class TaskCategoryAttribute : Attribute
 	{
-		public readonly string mCategory;
-		public TaskCategoryAttribute(string category) { mCategory = category; }
-		public string Category { get { return mCategory; } }
+		public TaskCategoryAttribute(string category) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
 	public class TaskIconAttribute : Attribute
 	{
-		public readonly string mIconPath;
-		public TaskIconAttribute(string iconPath) { mIconPath = iconPath; }
-		public string IconPath { get { return mIconPath; } }
+		public TaskIconAttribute(string iconPath) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
 	public class TaskDescriptionAttribute : Attribute
 	{
-		public readonly string mDescription;
-		public TaskDescriptionAttribute(string description) { mDescription = description; }
-		public string Description { get { return mDescription; } }
+		public TaskDescriptionAttribute(string description) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
 	public class TooltipAttribute : Attribute
 	{
-		public readonly string mTooltip;
-		public TooltipAttribute(string tooltip) { mTooltip = tooltip; }
-		public string Tooltip { get { return mTooltip; } }
+		public TooltipAttribute(string tooltip) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]

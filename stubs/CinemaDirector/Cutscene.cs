@@ -33,17 +33,8 @@ namespace CinemaDirector
 
 	public class RevertInfo
 	{
-		public readonly MonoBehaviour MonoBehaviour;
-		public readonly object Instance;
-		public readonly string MemberName;
-		public readonly object Value;
-
 		public RevertInfo(MonoBehaviour monoBehaviour, object obj, string memberName, object value)
 		{
-			MonoBehaviour = monoBehaviour;
-			Instance = obj;
-			MemberName = memberName;
-			Value = value;
 		}
 	}
 
@@ -53,8 +44,6 @@ namespace CinemaDirector
 		{
 			Inactive,
 			Playing,
-			PreviewPlaying,
-			Scrubbing,
 			Paused
 		}
 
@@ -66,7 +55,6 @@ namespace CinemaDirector
 
 		public event CutsceneHandler CutsceneFinished;
 
-		public float Duration { get { return duration; } set { duration = value; } }
 		public float RunningTime { get { return runningTime; } }
 		public CutsceneState State { get { return state; } }
 

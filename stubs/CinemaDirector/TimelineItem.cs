@@ -10,15 +10,8 @@ namespace CinemaDirector
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
 	public class CutsceneItemAttribute : Attribute
 	{
-		public readonly string Category;
-		public readonly string Label;
-		public readonly CutsceneItemGenre[] Genres;
-
 		public CutsceneItemAttribute(string category, string label, params CutsceneItemGenre[] genres)
 		{
-			Category = category;
-			Label = label;
-			Genres = genres;
 		}
 	}
 
@@ -26,8 +19,6 @@ namespace CinemaDirector
 	{
 		[SerializeField]
 		protected float firetime;
-
-		public float Firetime { get { return firetime; } set { firetime = value; } }
 
 		public Cutscene Cutscene { get { return GetComponentInParent<Cutscene>(); } }
 

@@ -37,19 +37,13 @@ namespace DG.Tweening
 		InBounce,
 		OutBounce,
 		InOutBounce,
-		Flash,
-		InFlash,
-		OutFlash,
-		InOutFlash,
-		INTERNAL_Zero,
-		INTERNAL_Custom
+		INTERNAL_Zero
 	}
 
 	public enum LoopType
 	{
 		Restart,
-		Yoyo,
-		Incremental
+		Yoyo
 	}
 
 	public enum RotateMode

@@ -184,7 +184,6 @@ namespace DG.Tweening.Core
 	{
 		public T1 startValue;
 		public T2 endValue;
-		public TPlugOptions plugOptions;
 		public DOGetter<T1> getter;
 		public DOSetter<T1> setter;
 		internal System.Func<T1, T2, float, T1> interpolate;

@@ -5,8 +5,6 @@ namespace FlatBuffers
 {
 	public interface IFlatbufferObject
 	{
-		void __init(int _i, ByteBuffer _bb);
-		ByteBuffer ByteBuffer { get; }
 	}
 
 	public struct Table

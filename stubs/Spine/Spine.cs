@@ -31,14 +31,11 @@ namespace Spine
 
 	public class TrackEntry
 	{
-		internal Animation animation;
-		internal bool loop;
 	}
 
 	public class AnimationState
 	{
 		private readonly SkeletonData data;
-		private TrackEntry[] tracks = new TrackEntry[0];
 
 		public AnimationState(SkeletonData data)
 		{
@@ -53,13 +50,7 @@ namespace Spine
 			{
 				throw new ArgumentException("Animation not found: " + animationName, "animationName");
 			}
-			if (tracks.Length <= trackIndex)
-			{
-				Array.Resize(ref tracks, trackIndex + 1);
-			}
-			var entry = new TrackEntry { animation = animation, loop = loop };
-			tracks[trackIndex] = entry;
-			return entry;
+			return new TrackEntry();
 		}
 	}
 }

@@ -51,11 +51,8 @@ namespace Xft
 
 	public class EffectLayer : MonoBehaviour
 	{
-		public Vector2 ScaleOffset = Vector2.one;
-
 		public void SetScale(Vector2 scale)
 		{
-			ScaleOffset = scale;
 		}
 
 		// Stops this layer after fadeTime seconds (at once when 0).

@@ -30,7 +30,7 @@ namespace SOLRAZO.Battle
                 return false;
             }
             // Only the left side broadcasts the energy event; anger is granted on both sides.
-            if(owner.Direction == BattleSide.Left)
+            if(owner.Direction == SOLRAZORoleDirection.LEFT)
             {
                 object[] evtArgs = new object[] { SOLRAZOBattleEvent.KILL_SOMEONE_ADD_ENERGY, owner, addAngerCount };
                 TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.KILL_SOMEONE_ADD_ENERGY, evtArgs);

@@ -44,7 +44,7 @@ namespace SOLRAZO.Battle
             {
                 propPct = MathFormula.CalculateMathFormula1Value((string)jd, this.belongSkill.level);
             }
-            if (this.belongSkill.localData.type == SOLRAZOBattleSkillType.BST_Normal)
+            if (this.belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 this.isNormalSkill = true;
             }
@@ -114,19 +114,19 @@ namespace SOLRAZO.Battle
                     curdamage += GetFinalDamageOrCureValue(curdamage);
                     curdamage = GetLimitDamage(curdamage);
                     // Damage is sent as a negative HP change.
-                    this.owner.OpreateHp(-curdamage, this.sender, this, hitType, (int)SOLRAZOSkillEffectDamageType.SEDT_PHYSICAL);
+                    this.owner.OpreateHp(-curdamage, this.sender, this, hitType, BattleDamageType.Physcis);
                     break;
                 case 2:
                     curdamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
                     curdamage += GetFinalDamageOrCureValue(curdamage);
                     curdamage = GetLimitDamage(curdamage);
-                    this.owner.OpreateHp(-curdamage, this.sender, this, hitType, (int)SOLRAZOSkillEffectDamageType.SEDT_MAGIC);
+                    this.owner.OpreateHp(-curdamage, this.sender, this, hitType, BattleDamageType.Magic);
                     break;
                 default:
                     curdamage = SOLRAZOBattleAssistFunction.GetFinalActualDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, -3.4028235e+37f, isHitPress);
                     curdamage += GetFinalDamageOrCureValue(curdamage);
                     curdamage = GetLimitDamage(curdamage);
-                    this.owner.OpreateHp(-curdamage, this.sender, this, hitType, (int)SOLRAZOSkillEffectDamageType.SEDT_ACTUALDAMAGE);
+                    this.owner.OpreateHp(-curdamage, this.sender, this, hitType, BattleDamageType.actual);
                     break;
             }
          

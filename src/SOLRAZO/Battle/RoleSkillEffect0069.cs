@@ -22,7 +22,7 @@ namespace SOLRAZO.Battle
             int prop = 0;//基值引用的基础属性
             int propFrom = 0;//属性来源
             float propPct = 0;//属性系数
-            battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_ACTUALDAMAGE;
+            battleDamageType = BattleDamageType.actual;
             JsonData jsonData = data.jsonObject;
             if (jsonData == null)
                 return;
@@ -43,7 +43,7 @@ namespace SOLRAZO.Battle
             {
                 propPct = MathFormula.CalculateMathFormula1Value((string)jd, this.belongSkill.level);
             }
-            if (this.belongSkill.localData.type == SOLRAZOBattleSkillType.BST_Normal)
+            if (this.belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 this.isNormalSkill = true;
             }
@@ -99,23 +99,23 @@ namespace SOLRAZO.Battle
                 case 1:                    
                     this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(this.TheBattle.battleManager, this.sender, this.owner, damage,  isNormalSkill, ref hitType,this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
-                    this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_PHYSICAL;
+                    this.battleDamageType = BattleDamageType.Physcis;
                     break;
                 case 2:
                     this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(this.TheBattle.battleManager, this.sender, this.owner, damage,  isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
-                    this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_MAGIC;
+                    this.battleDamageType = BattleDamageType.Magic;
                     break;
                 case 3:
                     // Healing takes 0 instead of the hit-press flag.
                     this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalCure(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill,ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, 0);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
-                    this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_CURE;
+                    this.battleDamageType = BattleDamageType.Cure;
                     break;
                 default:
                     this.finalDamage = SOLRAZOBattleAssistFunction.GetFinalActualDamage(this.TheBattle.battleManager, this.sender, this.owner, damage, isNormalSkill, ref hitType, this.data.markType, this.data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, forceCrit, isHitPress);
                     this.finalDamage += GetFinalDamageOrCureValue(finalDamage);
-                    this.battleDamageType = (int)SOLRAZOSkillEffectDamageType.SEDT_ACTUALDAMAGE;
+                    this.battleDamageType = BattleDamageType.actual;
                     break;
             }
             

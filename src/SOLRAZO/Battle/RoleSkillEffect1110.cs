@@ -45,7 +45,7 @@ namespace SOLRAZO.Battle
                 width = MathFormula.CalculateMathFormula1Value((string)value, belongSkill.level);
             if (infos.TryGetValue("extraCritPct", out value))
                 _extraCritPct = MathFormula.CalculateMathFormula1Value((string)value, belongSkill.level);
-            if (belongSkill.localData.type == SkillCategoryType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
                 isNormalSkill = true;
             damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType)*propPct);
             damage = Math.Max(1, damage);

@@ -62,7 +62,7 @@ namespace SOLRAZO.Battle
                 effect1121 = SOLRAZOLocalDataManager.Instance.GetSkillEffectData(effect1121Id);
             }
 
-            if (belongSkill.localData.type == SkillCategoryType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
                 isNormalSkill = true;
         }
         

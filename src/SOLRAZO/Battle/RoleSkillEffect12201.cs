@@ -36,7 +36,7 @@ namespace SOLRAZO.Battle
             if (infos.TryGetValue("propPct", out value))
                 propPct = MathFormula.CalculateMathFormula1Value((string)value, belongSkill.level);
 
-            if (belongSkill.localData.type == SkillCategoryType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
                 isNormalSkill = true;
             // Base damage is fixed at construction and is at least 1. The heal fields below are
             // read after it and do not affect it.

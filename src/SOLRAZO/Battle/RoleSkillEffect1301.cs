@@ -61,7 +61,7 @@ namespace SOLRAZO.Battle
                 }
             }
 
-            if (belongSkill.localData.type == SkillCategoryType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
                 isNormalSkill = true;
             damage = (int)(effectNum + SOLRAZOBattleAssistFunction.GetPropByPropType((propFrom == 0 ? sender : owner), (int)(PropType)propType) * propPct);
             finalDamage = Math.Max(1, damage);

@@ -11,7 +11,7 @@ namespace SOLRAZO.Battle
         private float effectPct;
         private bool isNormalSkill;
         private int mark;
-        private SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.Normal;
+        private SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.NORMAL;
         public RoleSkillEffect1310(int id, SOLRAZOBattleRole _sender, SOLRAZOBattleRole _owner, SOLRAZORoleSkill _belongSkill, OneBattle battle, SOLRAZORoleSkillEffectData _data) : 
             base(id, _sender, _owner, _belongSkill, battle, _data)
         {

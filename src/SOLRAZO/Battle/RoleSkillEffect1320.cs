@@ -15,7 +15,7 @@ namespace SOLRAZO.Battle
         private float probability = 1.0f;
         private bool isNormalSkill;
         private int effectId;
-        private SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.Normal;
+        private SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.NORMAL;
 
         public RoleSkillEffect1320(int id, SOLRAZOBattleRole _sender, SOLRAZOBattleRole _owner, SOLRAZORoleSkill _belongSkill, OneBattle battle, SOLRAZORoleSkillEffectData _data) : 
             base(id, _sender, _owner, _belongSkill, battle, _data)

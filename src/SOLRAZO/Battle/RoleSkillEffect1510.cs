@@ -12,7 +12,7 @@ namespace SOLRAZO.Battle
         float effectPct;
         bool isNormalSkill;
 
-        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.Normal;
+        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.NORMAL;
         public RoleSkillEffect1510(int id, SOLRAZOBattleRole _sender, SOLRAZOBattleRole _owner, SOLRAZORoleSkill _belongSkill, OneBattle battle, SOLRAZORoleSkillEffectData _data) : 
             base(id, _sender, _owner, _belongSkill, battle, _data)
         {

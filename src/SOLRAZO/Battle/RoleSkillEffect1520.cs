@@ -13,7 +13,7 @@ namespace SOLRAZO.Battle
         float probability;
         bool isNormalSkill;
         SOLRAZO.Battle.SOLRAZORoleSkillEffectData effectData;
-        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.Normal;
+        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.NORMAL;
         private float theoryProbability;
 
         public RoleSkillEffect1520(int id, SOLRAZOBattleRole _sender, SOLRAZOBattleRole _owner, SOLRAZORoleSkill _belongSkill, OneBattle battle, SOLRAZORoleSkillEffectData _data) : 

@@ -15,7 +15,7 @@ namespace SOLRAZO.Battle
 
         long refDamage = 0L;    //受到伤害的临时缓存
         bool isNormalSkill;
-        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.Normal;
+        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.NORMAL;
         private float extraProbability = 0.0f;
         private float theoryProbability;
 

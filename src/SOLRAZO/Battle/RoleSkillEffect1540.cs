@@ -15,7 +15,7 @@ namespace SOLRAZO.Battle
         /// 225 is the default effect type required on the attacker when the JSON does not give one.
         /// </summary>
         private int effectType = 225;
-        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.Normal;
+        SOLRAZOSkillEffectHitType hitType = SOLRAZOSkillEffectHitType.NORMAL;
         public RoleSkillEffect1540(int id, SOLRAZOBattleRole _sender, SOLRAZOBattleRole _owner, SOLRAZORoleSkill _belongSkill, OneBattle battle, SOLRAZORoleSkillEffectData _data) : 
             base(id, _sender, _owner, _belongSkill, battle, _data)
         {

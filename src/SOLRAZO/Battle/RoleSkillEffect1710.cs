@@ -59,7 +59,7 @@ namespace SOLRAZO.Battle
                     propPctAdd = MathFormula.CalculateMathFormula1Value((string)temp, skill.level);
                 }
             }
-            if (belongSkill.localData.type == ConfigGameSkill.SkillType.NORMAL_SKILL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

@@ -45,7 +45,7 @@ namespace SOLRAZO.Battle
             SOLRAZOBattleRole beCauser = (SOLRAZOBattleRole)args[2];
             SOLRAZORoleSkillEffectBase s = (SOLRAZORoleSkillEffectBase)args[3];
             // Only normal attacks that hit this effect's owner count.
-            if (s != null && s.belongSkill != null && beCauser == owner && s.belongSkill.localData.type == ConfigGameSkill.SkillType.NORMAL_SKILL)
+            if (s != null && s.belongSkill != null && beCauser == owner && s.belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 trigger = args[1] as SOLRAZOBattleRole;
                 Release();

@@ -61,7 +61,7 @@ namespace SOLRAZO.Battle
                     effectId = (int)temp;        
                 }         
             }
-            if (belongSkill.localData.type == ConfigGameSkill.SkillType.NORMAL_SKILL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }
@@ -149,7 +149,7 @@ namespace SOLRAZO.Battle
             }
             // Dispel runs before the heal lands.
             realCure += GetFinalDamageOrCureValue(realCure);
-            owner.OpreateHp(realCure, sender, this, hitType, HP_SETTLE_STATUS.CURE);
+            owner.OpreateHp(realCure, sender, this, hitType, BattleDamageType.Cure);
             return true;
         }
     }

@@ -80,7 +80,7 @@ namespace SOLRAZO.Battle
                 // The role that made the crit gets no share.
                 if (trigger == allLiveTargets[i])//本身不再接受
                     continue;
-                allLiveTargets[i].OpreateHp((long)(repairPct * allLiveTargets[i].FinalProperty.GetAsFloat(IXMENEX.PropertySys.PropType.TreatStrengthen)), sender, this, SOLRAZOSkillEffectHitType.NORMAL, HP_SETTLE_STATUS.CURE);
+                allLiveTargets[i].OpreateHp((long)(repairPct * allLiveTargets[i].FinalProperty.GetAsFloat(IXMENEX.PropertySys.PropType.TreatStrengthen)), sender, this, SOLRAZOSkillEffectHitType.NORMAL, BattleDamageType.Cure);
             }
 
             trigger = null;

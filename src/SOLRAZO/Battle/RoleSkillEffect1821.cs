@@ -19,7 +19,7 @@ namespace SOLRAZO.Battle
             {
                 finalCure = Math.Max(1, pureCure);
             }
-            if (belongSkill.localData.type == ConfigGameSkill.SkillType.NORMAL_SKILL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
                 // Only normal skills run the cure formula here, once at creation; otherwise the
@@ -38,7 +38,7 @@ namespace SOLRAZO.Battle
             if (!base.Release())
                 return false;
             int finalCureValue = finalCure + GetFinalDamageOrCureValue(finalCure);
-            owner.OpreateHp(finalCureValue, sender, this, SOLRAZOSkillEffectHitType.NORMAL, HP_SETTLE_STATUS.CURE);
+            owner.OpreateHp(finalCureValue, sender, this, SOLRAZOSkillEffectHitType.NORMAL, BattleDamageType.Cure);
             return true;
         }
     }

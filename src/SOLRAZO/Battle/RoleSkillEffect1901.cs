@@ -73,7 +73,7 @@ namespace SOLRAZO.Battle
                     loseHpPct = MathFormula.CalculateMathFormula1Value((string)temp, sss.level);
                 }
             }
-            if (belongSkill.localData.type == ConfigGameSkill.SkillType.NORMAL_SKILL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }
@@ -105,7 +105,7 @@ namespace SOLRAZO.Battle
                 int treatValue = (int)((1 - sender.currentHpPersent) * sender.FinalProperty[IXMENEX.PropertySys.PropType.MaxHp] * loseHpPct * sender.FinalProperty.GetAsFloat(IXMENEX.PropertySys.PropType.TreatStrengthen));
                 if (treatValue > 0)
                 {
-                    sender.OpreateHp(treatValue, sender, this, SOLRAZOSkillEffectHitType.NORMAL, HP_SETTLE_STATUS.CURE);
+                    sender.OpreateHp(treatValue, sender, this, SOLRAZOSkillEffectHitType.NORMAL, BattleDamageType.Cure);
                 }
             }
 

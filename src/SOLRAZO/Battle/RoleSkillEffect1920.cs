@@ -110,7 +110,7 @@ namespace SOLRAZO.Battle
             // Every qualifying hit heals at least 1 point, even when the ratio rounds the heal
             // down to 0.
             value = Math.Max(1, value);
-            sender.OpreateHp(value, sender,this, SOLRAZOSkillEffectHitType.NORMAL, (int)SOLRAZOOperateHpType.RETURNHP);
+            sender.OpreateHp(value, sender,this, SOLRAZOSkillEffectHitType.NORMAL, BattleDamageType.vampire);
 
             return true;
         }

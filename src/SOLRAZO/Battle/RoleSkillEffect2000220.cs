@@ -154,7 +154,7 @@ namespace SOLRAZO.Battle
             int finalDamage = 0;
             switch (damageType)
             {
-                case (int)SOLRAZODamageType.PHYSICAL:
+                case BattleDamageType.Physcis:
                     finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, 
                         data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isSpeDamageMark);
                     // The extra from GetFinalDamageOrCureValue is added before the cap, so the cap
@@ -169,9 +169,9 @@ namespace SOLRAZO.Battle
                         sender.AddEffect(belongSkill, effectData, sender);
                     }
 
-                    owner.OpreateHp(-finalDamage, sender, this, hitType, (int)SOLRAZOOperateHpType.PHYSICAL);
+                    owner.OpreateHp(-finalDamage, sender, this, hitType, BattleDamageType.Physcis);
                     break;
-                case (int)SOLRAZODamageType.METIC:
+                case BattleDamageType.Magic:
                     finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, damage, isNormalSkill, ref hitType, 
                         data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isSpeDamageMark);
                     finalDamage += GetFinalDamageOrCureValue(finalDamage);
@@ -182,7 +182,7 @@ namespace SOLRAZO.Battle
                         sender.AddEffect(belongSkill, effectData, sender);
                     }
 
-                    owner.OpreateHp(-finalDamage, sender, this, hitType, (int)SOLRAZOOperateHpType.METIC);
+                    owner.OpreateHp(-finalDamage, sender, this, hitType, BattleDamageType.Magic);
                     break;
                 // True damage never grants the crit buff.
                 default:
@@ -191,7 +191,7 @@ namespace SOLRAZO.Battle
                     finalDamage += GetFinalDamageOrCureValue(finalDamage);
                     finalDamage = GetLimitDamage(finalDamage);
 
-                    owner.OpreateHp(-finalDamage, sender, this, hitType, (int)SOLRAZOOperateHpType.REALITY);
+                    owner.OpreateHp(-finalDamage, sender, this, hitType, BattleDamageType.actual);
                     break;
             }
             

@@ -177,7 +177,7 @@ namespace SOLRAZO.Battle
                 // becomes 1600.
                 finalDamage += (int)(finalDamage * addPct * num);
                 // Damage is always magic here, whatever the skill's type.
-                list[i].OpreateHp(-finalDamage, sender, this, hitType, (int)SOLRAZOOperateHpType.METIC);
+                list[i].OpreateHp(-finalDamage, sender, this, hitType, BattleDamageType.Magic);
             }
 
             //增加能量豆

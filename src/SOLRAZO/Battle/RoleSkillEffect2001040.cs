@@ -89,7 +89,7 @@ namespace SOLRAZO.Battle
                 return;
 
             //伤害类型不是反伤
-            if (hpType == (int)SOLRAZOOperateHpType.TRANSDAMAGE)
+            if (hpType == BattleDamageType.DarkChain)
                 return;
 
             //有概率吸收，不再触发
@@ -137,7 +137,7 @@ namespace SOLRAZO.Battle
 
                     // The damage passes through unchanged. It is negative as received, so the
                     // enemies lose the same amount.
-                    battleRole.OpreateHp(damage, owner, this, SOLRAZOSkillEffectHitType.NORMAL, (int)SOLRAZOOperateHpType.TRANSDAMAGE);
+                    battleRole.OpreateHp(damage, owner, this, SOLRAZOSkillEffectHitType.NORMAL, BattleDamageType.DarkChain);
 
                     if (effectData2 != null)
                         battleRole.AddEffect(belongSkill, effectData2, owner);

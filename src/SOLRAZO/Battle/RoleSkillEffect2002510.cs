@@ -81,7 +81,7 @@ namespace SOLRAZO.Battle
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
                 finalDamage += GetFinalDamageOrCureValue(finalDamage);
 
-                owner.OpreateHp(-finalDamage, sender, this, hitType, (int)DamageReferType.SKILL_DAMAGE);
+                owner.OpreateHp(-finalDamage, sender, this, hitType, BattleDamageType.Magic);
             }
             catch (Exception e)
             {

@@ -118,7 +118,7 @@ namespace SOLRAZO.Battle
 
 
             for(int i=0; i<targetList.Count; i++){
-                targetList[i].OpreateHp(-temp, sender, this, hitType, (int)DamageReferType.SKILL_DAMAGE);
+                targetList[i].OpreateHp(-temp, sender, this, hitType, BattleDamageType.Magic);
             }
 
             return true;

@@ -47,7 +47,7 @@ namespace SOLRAZO.Battle
             {
                 // effectNum and propPct are formula strings evaluated at the skill level;
                 // effectNum is then truncated to int.
-                num1 = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
+                num1 = (int)MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
             }
             if (jd.TryGetValue("prop", out idt))
             {
@@ -59,11 +59,11 @@ namespace SOLRAZO.Battle
             }
             if (jd.TryGetValue("propPct", out idt))
             {
-                num4 = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                num4 = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
             if (jd.TryGetValue("effectPct", out idt))
             {
-                effectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                effectPct = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
             if (jd.TryGetValue("checkEffectType", out idt))
             {
@@ -72,7 +72,7 @@ namespace SOLRAZO.Battle
                 
             // isNormalSkill is true only for active skills and is passed on to the damage
             // calculation.
-            if ((EDCEOneSkillType)belongSkill.localData.type == EDCEOneSkillType.SKILL_ACTIVE)
+            if (belongSkill.localData.type == SOLRAZOSkillType.ACTIVE)
             {
                 isNormalSkill = true;
             }

@@ -29,7 +29,7 @@ namespace SOLRAZO.Battle
             }
             if (jd.TryGetValue("probability", out idt))
             {
-                probability = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                probability = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
         }
 
@@ -54,7 +54,7 @@ namespace SOLRAZO.Battle
             SOLRAZORoleSkillEffectBase tmpEffect = (SOLRAZORoleSkillEffectBase)args[3];
             // Fires only when the role at args[2] is this sender and the effect at args[3] belongs
             // to an active skill.
-            if (tmpMan != null && tmpMan == sender && (EDCEOneSkillType)tmpEffect.belongSkill.localData.type == EDCEOneSkillType.SKILL_ACTIVE)
+            if (tmpMan != null && tmpMan == sender && tmpEffect.belongSkill.localData.type == SOLRAZOSkillType.ACTIVE)
             {
                 Release();
             }

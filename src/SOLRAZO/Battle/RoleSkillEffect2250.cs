@@ -44,11 +44,11 @@ namespace SOLRAZO.Battle
             lowEffectIds = new List<int>();
             if (jd.TryGetValue("highHpPct", out idt))
             {
-                highTriggerPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                highTriggerPct = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
             if (jd.TryGetValue("lowHpPct", out idt))
             {
-                lowTriggerPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                lowTriggerPct = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
             if (jd.TryGetValue("highEffectId", out idt))
             {

@@ -56,7 +56,7 @@ namespace SOLRAZO.Battle
             if (jd.TryGetValue("effectNum", out idt))
             {
                 // effectNum is a formula evaluated at this skill's level and truncated.
-                num1 = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
+                num1 = (int)MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
             }
             if (jd.TryGetValue("prop", out idt))
             {
@@ -68,9 +68,9 @@ namespace SOLRAZO.Battle
             }
             if (jd.TryGetValue("propPct", out idt))
             {
-                num4 = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                num4 = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
-            if ((EDCEOneSkillType)belongSkill.localData.type == EDCEOneSkillType.SKILL_ACTIVE)
+            if (belongSkill.localData.type == SOLRAZOSkillType.ACTIVE)
             {
                 isNormalSkill = true; 
             }
@@ -99,7 +99,7 @@ namespace SOLRAZO.Battle
                     if (jd.TryGetValue("probability", out idt))
                     {
                         // probability uses the level of that skill, not of belongSkill.
-                        probability = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, skill.level);
+                        probability = MathFormula.CalculateMathFormula1Value((string)idt, skill.level);
                     }
                     if (jd.TryGetValue("effectId", out idt))
                     {
@@ -122,7 +122,7 @@ namespace SOLRAZO.Battle
                 {
                     if (jd.TryGetValue("effectPct", out idt))
                     {
-                        effectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, tmpSkill.level);
+                        effectPct = MathFormula.CalculateMathFormula1Value((string)idt, tmpSkill.level);
                     }
                     if (jd.TryGetValue("checkEffectType", out idt))
                     {

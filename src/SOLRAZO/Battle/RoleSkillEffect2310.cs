@@ -51,7 +51,7 @@ namespace SOLRAZO.Battle
             if (jd.TryGetValue("effectNum", out idt))
             {
                 // effectNum is evaluated at the skill level and truncated to int.
-                num1 = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
+                num1 = (int)MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
             }
             if (jd.TryGetValue("prop", out idt))
             {
@@ -63,9 +63,9 @@ namespace SOLRAZO.Battle
             }
             if (jd.TryGetValue("propPct", out idt))
             {
-                num4 = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                num4 = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
-            if ((EDCEOneSkillType)belongSkill.localData.type == EDCEOneSkillType.SKILL_ACTIVE)
+            if (belongSkill.localData.type == SOLRAZOSkillType.ACTIVE)
             {
                 isNormalSkill = true;
             }
@@ -87,7 +87,7 @@ namespace SOLRAZO.Battle
                 {
                     if (jd.TryGetValue("effectPct", out idt))
                     {
-                        effectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, tmpSkill.level);
+                        effectPct = MathFormula.CalculateMathFormula1Value((string)idt, tmpSkill.level);
                     }
                     if (jd.TryGetValue("checkEffectType", out idt))
                     {

@@ -54,7 +54,7 @@ namespace SOLRAZO.Battle
             if (jd.TryGetValue("effectNum", out idt))
             {
                 // effectNum is evaluated at the skill level and truncated to int.
-                num1 = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
+                num1 = (int)MathFormula.CalculateMathFormula1Value((string)idt,belongSkill.level);
             }
             if (jd.TryGetValue("prop", out idt))
             {
@@ -66,7 +66,7 @@ namespace SOLRAZO.Battle
             }
             if (jd.TryGetValue("propPct", out idt))
             {
-                num4 = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                num4 = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
             if (jd.TryGetValue("effectId", out idt))
             {
@@ -84,7 +84,7 @@ namespace SOLRAZO.Battle
                 }
             }
 
-            if ((EDCEOneSkillType)belongSkill.localData.type == EDCEOneSkillType.SKILL_ACTIVE)
+            if (belongSkill.localData.type == SOLRAZOSkillType.ACTIVE)
             {
                 isNormalSkill = true;
             }

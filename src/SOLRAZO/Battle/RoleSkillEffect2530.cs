@@ -33,7 +33,7 @@ namespace SOLRAZO.Battle
 
             if (jd.TryGetValue("probability", out idt))
             {
-                probability = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                probability = MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
             }
             if (jd.TryGetValue("effectId", out idt))
             {

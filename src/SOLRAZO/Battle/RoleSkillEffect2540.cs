@@ -32,7 +32,7 @@ namespace SOLRAZO.Battle
             if (jd.TryGetValue("effectId", out idt))
             {
                 // Unlike other effects, effectId is evaluated as a formula at the skill level.
-                num1 = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
+                num1 = (int)MathFormula.CalculateMathFormula1Value((string)idt, belongSkill.level);
                 effectData = SOLRAZOLocalDataManager.Instance.GetSkillEffectData(num1);
             }
         }

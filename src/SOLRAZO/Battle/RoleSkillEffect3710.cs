@@ -35,7 +35,7 @@ namespace SOLRAZO.Battle
             LitJson.JsonData valueJson = null;
             if (effectJson.TryGetValue("effectNum", out valueJson))
             {
-                effectNum = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("prop", out valueJson))
@@ -50,12 +50,12 @@ namespace SOLRAZO.Battle
 
             if (effectJson.TryGetValue("propPct", out valueJson))
             {
-                propPct = (float)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                propPct = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("probability", out valueJson))
             {
-                probability = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                probability = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             // The extra chance only counts when the sender also has skill 3740, and it is scaled
@@ -63,7 +63,7 @@ namespace SOLRAZO.Battle
             var eSkill = sender.GetSkillById(3740);
             if (eSkill != null && effectJson.TryGetValue("extraProbability", out valueJson))
             {
-                extraProbability = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, eSkill.level);
+                extraProbability = MathFormula.CalculateMathFormula1Value((string)valueJson, eSkill.level);
             }
 
             // The hit chance is computed once here, so changes to the sender's Effect_hit after

@@ -26,7 +26,7 @@ namespace SOLRAZO.Battle
             LitJson.JsonData valueJson = null;
             if (effectJson.TryGetValue("effectPct", out valueJson))
             {
-                effectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectPct = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
         }
 

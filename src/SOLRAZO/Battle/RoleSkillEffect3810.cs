@@ -33,7 +33,7 @@ namespace SOLRAZO.Battle
             LitJson.JsonData valueJson = null;
             if (effectJson.TryGetValue("effectNum", out valueJson))
             {
-                effectNum = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("prop", out valueJson))
@@ -48,12 +48,12 @@ namespace SOLRAZO.Battle
 
             if (effectJson.TryGetValue("propPct", out valueJson))
             {
-                propPct = (float)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                propPct = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("effectPct", out valueJson))
             {
-                effectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectPct = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("markType", out valueJson))

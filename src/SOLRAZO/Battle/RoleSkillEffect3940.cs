@@ -49,12 +49,12 @@ namespace SOLRAZO.Battle
 
             if (effectJson.TryGetValue("probability", out valueJson))
             {
-                probability = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                probability = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("delayTime", out valueJson))
             {
-                delayTime = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                delayTime = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
         }
 

@@ -34,7 +34,7 @@ namespace SOLRAZO.Battle
             LitJson.JsonData valueJson = null;
             if (effectJson.TryGetValue("effectNum", out valueJson))
             {
-                effectNum = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("prop", out valueJson))
@@ -49,12 +49,12 @@ namespace SOLRAZO.Battle
 
             if (effectJson.TryGetValue("propPct", out valueJson))
             {
-                propPct = (float)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                propPct = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("probability", out valueJson))
             {
-                probability = (float)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                probability = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             // The follow-up status is looked up by id 0 and does not come from the json.

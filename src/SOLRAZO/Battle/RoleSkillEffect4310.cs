@@ -30,12 +30,12 @@ namespace SOLRAZO.Battle
             LitJson.JsonData valueJson = null;
             if (effectJson.TryGetValue("effectPct", out valueJson))
             {
-                effectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectPct = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("hpLimit", out valueJson))
             {
-                hpLimit = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                hpLimit = MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             // checkSkillId is read as a string and parsed. The bonus percentage is counted only if
@@ -47,7 +47,7 @@ namespace SOLRAZO.Battle
                 {
                     if (effectJson.TryGetValue("addEffectPct", out valueJson))
                     {
-                        addEffectPct = SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, skill.level);
+                        addEffectPct = MathFormula.CalculateMathFormula1Value((string)valueJson, skill.level);
                     }
                 }
             }

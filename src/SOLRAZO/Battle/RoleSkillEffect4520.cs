@@ -32,7 +32,7 @@ namespace SOLRAZO.Battle
             LitJson.JsonData valueJson = null;
             if (effectJson.TryGetValue("effectNum", out valueJson))
             {
-                effectNum = (int)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("prop", out valueJson))
@@ -47,7 +47,7 @@ namespace SOLRAZO.Battle
 
             if (effectJson.TryGetValue("propPct", out valueJson))
             {
-                propPct = (float)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                propPct = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if (effectJson.TryGetValue("effectType", out valueJson))
@@ -57,7 +57,7 @@ namespace SOLRAZO.Battle
 
             if (effectJson.TryGetValue("ignoreDefence", out valueJson))
             {
-                ignoreDefence = (float)SOLRAZO.MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
+                ignoreDefence = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
             if ((int)belongSkill.localData.type == (int)SOLRAZOSkillType.Normal)

@@ -55,7 +55,7 @@ namespace SOLRAZO.Battle
             SOLRAZOBattleRole attacker = (SOLRAZOBattleRole)args[2];
             SOLRAZORoleSkill skill = ((SOLRAZORoleSkillEffectBase)args[3]).belongSkill;
             // Fires only when the sender hits a role of the other side with a NORMAL skill.
-            if (trigger.battleType != sender.battleType && attacker == sender && skill.localData.type == BattleSkillType.NORMAL)
+            if (trigger.battleType != sender.battleType && attacker == sender && skill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 Release();
             }

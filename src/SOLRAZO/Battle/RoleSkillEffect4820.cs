@@ -78,7 +78,7 @@ namespace SOLRAZO.Battle
                 effectId = (int)value;
             }
      
-            if (belongSkill.localData.type == BattleSkillType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

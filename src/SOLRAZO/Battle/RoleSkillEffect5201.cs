@@ -50,7 +50,7 @@ namespace SOLRAZO.Battle
             {
                 skill3DmgPct = MathFormula.CalculateMathFormula1Value((string)value, lvl5Skill.level);
             }
-            if (belongSkill.localData.type == BattleSkillType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

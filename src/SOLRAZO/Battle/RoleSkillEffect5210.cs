@@ -57,7 +57,7 @@ namespace SOLRAZO.Battle
                 skill3DmgPct = MathFormula.CalculateMathFormula1Value((string)value, belongSkill.level);
             }
 
-            if (belongSkill.localData.type == BattleSkillType.NORMAL)
+            if (belongSkill.localData.type == SOLRAZOSkillType.NORMAL)
             {
                 isNormalSkill = true;
             }

@@ -155,7 +155,7 @@ namespace SOLRAZO.Battle
                 List<SOLRAZOBattleRole> liveRoles = TheBattle.battleManager.LiveInBattleNowRoles;
                 for (int i = 0; i < liveRoles.Count; i++)
                 {
-                   if (liveRoles[i].battleType == sender.battleType && liveRoles[i].localData.roleAtkType==RoleAttackType.Normal)
+                   if (liveRoles[i].battleType == sender.battleType && liveRoles[i].localData.roleAtkType==SOLRAZORoleAtkType.PHYSICS)
                     {
                         targets.Add(liveRoles[i]); 
                     }

@@ -64,7 +64,7 @@ namespace SOLRAZO.Battle
             {
                 // effectNum and propPct are formulas evaluated at this skill's level, then
                 // truncated to int for effectNum.
-                effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)temp, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)temp, belongSkill.level);
             }
 
             if (jsonData.TryGetValue("prop", out temp))
@@ -79,7 +79,7 @@ namespace SOLRAZO.Battle
 
             if (jsonData.TryGetValue("propPct", out temp))
             {
-                propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)temp, belongSkill.level);
+                propPct = MathFormula.CalculateMathFormula1Value((string)temp, belongSkill.level);
             }
 
             if (jsonData.TryGetValue("distance", out temp))
@@ -119,12 +119,12 @@ namespace SOLRAZO.Battle
             {
                 if (jsonData.TryGetValue("probability", out temp))
                 {
-                    probability = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)temp, aoeSkill.level);
+                    probability = MathFormula.CalculateMathFormula1Value((string)temp, aoeSkill.level);
                 }
 
                 if (jsonData.TryGetValue("effectPct1", out temp))
                 {
-                    effectPct1 = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)temp, aoeSkill.level);
+                    effectPct1 = MathFormula.CalculateMathFormula1Value((string)temp, aoeSkill.level);
                 }
             }
 
@@ -134,7 +134,7 @@ namespace SOLRAZO.Battle
             {
                 if (jsonData.TryGetValue("probabilityAdd", out temp))
                 {
-                    probabilityAdd = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)temp, tempbelongSkill.level);
+                    probabilityAdd = MathFormula.CalculateMathFormula1Value((string)temp, tempbelongSkill.level);
                 }
             }
 
@@ -149,7 +149,7 @@ namespace SOLRAZO.Battle
             {
                 if (jsonData.TryGetValue("effectPct", out temp))
                 {
-                    effectPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)temp, tempbelongSkill.level);
+                    effectPct = MathFormula.CalculateMathFormula1Value((string)temp, tempbelongSkill.level);
                 }
             }
         }

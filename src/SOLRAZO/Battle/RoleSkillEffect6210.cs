@@ -46,7 +46,7 @@ namespace SOLRAZO.Battle
 
 			if (jsonDataResult.TryGetValue("effectNum", out tempjd))
 			{
-				effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+				effectNum = (int)MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
 			}
 
 			if (jsonDataResult.TryGetValue("prop", out tempjd))
@@ -61,7 +61,7 @@ namespace SOLRAZO.Battle
 
 			if (jsonDataResult.TryGetValue("propPct", out tempjd))
 			{
-				propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+				propPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
 			}
 			
 			// Flat part plus a stat share. Example: 30 + 500 * 0.2 = 130. propFrom 0 reads the
@@ -79,7 +79,7 @@ namespace SOLRAZO.Battle
 			{
 				if (jsonDataResult.TryGetValue("effectPct", out tempjd))
 				{
-					effectPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, tempbelongSkill.level);
+					effectPct = MathFormula.CalculateMathFormula1Value((string)tempjd, tempbelongSkill.level);
 				}
 			}
 		}

@@ -52,7 +52,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("effectNum", out tempjd))
             {
-                effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("prop", out tempjd))
@@ -67,12 +67,12 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("propPct", out tempjd))
             {
-                propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                propPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("heroHurtAddPct", out tempjd))
             {
-                heroHurtAddPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                heroHurtAddPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
 

@@ -63,7 +63,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("effectNum", out tempjd))
             {
-                effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("prop", out tempjd))
@@ -78,7 +78,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("propPct", out tempjd))
             {
-                propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                propPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             // Both extra effects and the probability depend on the sender having checkSkillId.
@@ -93,7 +93,7 @@ namespace SOLRAZO.Battle
                     if (jsonDataResult.TryGetValue("probability", out tempjd))
                     {
                         // probability is scaled by the checked skill's level, not this skill's.
-                        probability = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, tempskill.level);
+                        probability = MathFormula.CalculateMathFormula1Value((string)tempjd, tempskill.level);
                     }
 
                     if (jsonDataResult.TryGetValue("effectId", out tempjd))

@@ -56,7 +56,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("effectNum", out tempjd))
             {
-                effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("prop", out tempjd))
@@ -71,12 +71,12 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("propPct", out tempjd))
             {
-                propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                propPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("effectPct", out tempjd))
             {
-                effectPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                effectPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("mark", out tempjd))

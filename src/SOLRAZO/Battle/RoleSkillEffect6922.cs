@@ -52,7 +52,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("effectNum", out tempjd))
             {
-                effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("prop", out tempjd))
@@ -67,7 +67,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("propPct", out tempjd))
             {
-                propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                propPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             // Example: 15 + 200 * 0.1 = 35. propFrom 0 reads the sender's stat, any other value

@@ -61,7 +61,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("effectNum", out tempjd))
             {
-                effectNum = (int)IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                effectNum = (int)MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (jsonDataResult.TryGetValue("prop", out tempjd))
@@ -76,7 +76,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("propPct", out tempjd))
             {
-                propPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                propPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
 
             if (belongSkill.localData.type == SOLRAZOSkillType.NormalAttact)

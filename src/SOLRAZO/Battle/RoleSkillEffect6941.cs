@@ -24,7 +24,7 @@ namespace SOLRAZO.Battle
 
             if (jsonDataResult.TryGetValue("propPct", out tempjd))
             {
-                finalPct = IXMENEX.MathUtil.MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
+                finalPct = MathFormula.CalculateMathFormula1Value((string)tempjd, belongSkill.level);
             }
         }
 

@@ -83,7 +83,6 @@ namespace SOLRAZO.Battle
     public enum SOLRAZOSkillEffectHitType
     {
         NORMAL = 0,
-        Normal = NORMAL,
         CRIT,
         DODGE,
         ABSORB,
@@ -203,7 +202,6 @@ namespace SOLRAZO.Battle
     {
         READY = 0,
         RELEASING,
-        RELEASEING = RELEASING,
         RELEASING_OVER_WAIT_COOL_DOWN,
     }
 
@@ -243,41 +241,6 @@ namespace SOLRAZO.Battle
         TEMP_GABIGN_7 = 104,
         KILL_GET_SOUL = 105,
         SILENT = 203,
-    }
-
-    /// <summary>
-    /// Damage kind passed to OpreateHp (same numbers as BattleDamageType).
-    /// </summary>
-    public enum SOLRAZOSkillEffectDamageType
-    {
-        SEDT_PHYSICAL = 1,
-        SEDT_MAGIC = 2,
-        SEDT_CURE = 3,
-        SEDT_ACTUALDAMAGE = 5,
-    }
-
-    public enum SOLRAZOOperateHpType
-    {
-        PHYSICAL = 1,
-        METIC = 2,
-        REALITY = 5,
-        TRANSDAMAGE = 6,
-        RETURNHP = 9,
-    }
-
-    public enum SOLRAZODamageType
-    {
-        PHYSICAL = 1,
-        METIC = 2,
-    }
-
-    /// <summary>
-    /// Damage kinds that lifesteal reads in OpreateHp.
-    /// </summary>
-    public enum SOLRAZOSkillEffectPropType
-    {
-        PHYSICAL_DAMAGE = 1,
-        MAGIC_DAMAGE = 2,
     }
 
     /// <summary>

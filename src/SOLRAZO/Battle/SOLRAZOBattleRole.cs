@@ -575,7 +575,7 @@ namespace SOLRAZO.Battle
                         // Effect points collected by the skill's update are handled once and then
                         // cleared so they don't fire again next frame. If the skill rolls
                         // probability and the roll failed, the points are dropped.
-                        if (currentSkill.CurrentState == SOLRAZOSkillState.RELEASEING && currentSkill.activeEffectPoints.Count > 0)
+                        if (currentSkill.CurrentState == SOLRAZOSkillState.RELEASING && currentSkill.activeEffectPoints.Count > 0)
                         {
                             //默认情况下，检查当途循环使用技能效果是否成功
                             //通过随机数进行概率运算
@@ -1418,11 +1418,11 @@ namespace SOLRAZO.Battle
                 // Lifesteal comes from the sender's vampire rate for the damage kind. For example,
                 // 500 damage at rate 0.2 gives 100 back. The heal goes through OpreateHp with
                 // damage type 9.
-                if (damageType == (int)SOLRAZOSkillEffectPropType.MAGIC_DAMAGE)
+                if (damageType == BattleDamageType.Magic)
                 {
                     backDamage = -(long)Math.Round(hpchange * effectSender.FinalProperty.GetAsFloat(PropType.MagicVampire));
                 }
-                else if (damageType == (int)SOLRAZOSkillEffectPropType.PHYSICAL_DAMAGE)
+                else if (damageType == BattleDamageType.Physcis)
                 {
                     backDamage = -(long)Math.Round(hpchange * effectSender.FinalProperty.GetAsFloat(PropType.PhysicalVampire));
                 }

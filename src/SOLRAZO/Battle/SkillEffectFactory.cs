@@ -170,28 +170,28 @@ namespace SOLRAZO.Battle
                     instance = new RoleSkillEffect0041(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 42:
-                    instance = new RoleSkillEffect0042(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 43:
-                    instance = new RoleSkillEffect0043(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 44:
-                    instance = new RoleSkillEffect0044(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 45:
-                    instance = new RoleSkillEffect0045(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 46:
-                    instance = new RoleSkillEffect0046(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 47:
-                    instance = new RoleSkillEffect0047(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 48:
-                    instance = new RoleSkillEffect0048(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 49:
-                    instance = new RoleSkillEffect0049(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 50:
                     instance = new RoleSkillEffect0050(id, sender, owner, belongSkill, battle, data);
@@ -590,31 +590,31 @@ namespace SOLRAZO.Battle
                     instance = new RoleSkillEffect3020(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3110:
-                    instance = new RoleSkillEffect3110(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3120:
-                    instance = new RoleSkillEffect3120(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3101:
-                    instance = new RoleSkillEffect3101(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3250:
-                    instance = new RoleSkillEffect3250(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3310:
-                    instance = new RoleSkillEffect3310(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3350:
-                    instance = new RoleSkillEffect3350(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3440:
-                    instance = new RoleSkillEffect3440(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3610:
-                    instance = new RoleSkillEffect3610(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3630:
-                    instance = new RoleSkillEffect3630(id, sender, owner, belongSkill, battle, data);
+                    instance = new RoleSkillEffect_Default(id, sender, owner, belongSkill, battle, data);
                     break;
                 case 3710:
                     instance = new RoleSkillEffect3710(id, sender, owner, belongSkill, battle, data);

@@ -37,11 +37,6 @@ namespace UnityEngine
 			get { return m_NormalizedTime; }
 		}
 
-		public float length
-		{
-			get { return m_Length; }
-		}
-
 		// The clips carry no wrap mode here, so no state loops.
 		public bool loop
 		{
@@ -183,19 +178,9 @@ namespace UnityEngine
 			Play(stateName, -1, float.NegativeInfinity);
 		}
 
-		public void Play(string stateName, int layer)
-		{
-			Play(stateName, layer, float.NegativeInfinity);
-		}
-
 		public void Play(string stateName, int layer, float normalizedTime)
 		{
 			Enter(stateName, StringToHash(stateName), layer, normalizedTime);
-		}
-
-		public void Play(int stateNameHash)
-		{
-			Play(stateNameHash, -1, float.NegativeInfinity);
 		}
 
 		public void Play(int stateNameHash, int layer)
@@ -258,16 +243,7 @@ namespace UnityEngine
 			return false;
 		}
 
-		private T GetParameter<T>(int id)
-		{
-			object value;
-			return m_Parameters.TryGetValue(id, out value) && value is T ? (T)value : default(T);
-		}
-
-		public void SetFloat(string name, float value) { m_Parameters[StringToHash(name)] = value; }
-		public float GetFloat(string name) { return GetParameter<float>(StringToHash(name)); }
 		public void SetBool(string name, bool value) { m_Parameters[StringToHash(name)] = value; }
-		public bool GetBool(string name) { return GetParameter<bool>(StringToHash(name)); }
 		public void SetTrigger(string name) { m_Parameters[StringToHash(name)] = true; }
 		public void SetTrigger(int id) { m_Parameters[id] = true; }
 

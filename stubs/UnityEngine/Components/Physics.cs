@@ -238,10 +238,6 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class Rigidbody : Component
-	{
-	}
-
 	public static class Physics
 	{
 		private const int DefaultRaycastLayers = -5;

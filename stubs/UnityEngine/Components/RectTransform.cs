@@ -15,8 +15,6 @@ namespace UnityEngine
 			Vertical
 		}
 
-		public delegate void ReapplyDrivenProperties(RectTransform driven);
-
 		private Vector2 m_AnchorMin = new Vector2(0.5f, 0.5f);
 		private Vector2 m_AnchorMax = new Vector2(0.5f, 0.5f);
 		private Vector2 m_SizeDelta = new Vector2(100f, 100f);

@@ -16,8 +16,6 @@ namespace UnityEngine
 			set { m_Enabled = value; }
 		}
 
-		public int sortingOrder { get; set; }
-
 		// Without meshes the box is the point where the renderer stands.
 		public Bounds bounds
 		{

@@ -144,7 +144,6 @@ namespace UnityEngine
 		internal PropertyStore m_Store = new PropertyStore();
 
 		public void SetFloat(int nameID, float value) { m_Store.values[nameID] = value; }
-		public float GetFloat(int nameID) { return m_Store.Get(nameID, 0f); }
 		public void SetVector(int nameID, Vector4 value) { m_Store.values[nameID] = value; }
 	}
 

@@ -26,10 +26,6 @@ namespace UnityEngine
 		Overflow
 	}
 
-	public sealed class Font : Object
-	{
-	}
-
 	public sealed class TextMesh : Component
 	{
 		public string text { get; set; }

@@ -51,40 +51,6 @@ namespace UnityEngine
         }
 
         public int length { get { return m_Keys.Count; } }
-        public Keyframe this[int index] { get { return m_Keys[index]; } }
-
-        public int AddKey(float time, float value) { return AddKey(new Keyframe(time, value)); }
-        public int AddKey(Keyframe key)
-        {
-            for (int i = 0; i < m_Keys.Count; i++)
-            {
-                if (m_Keys[i].time == key.time) return -1;
-                if (m_Keys[i].time > key.time)
-                {
-                    m_Keys.Insert(i, key);
-                    return i;
-                }
-            }
-            m_Keys.Add(key);
-            return m_Keys.Count - 1;
-        }
-
-        public int MoveKey(int index, Keyframe key)
-        {
-            m_Keys.RemoveAt(index);
-            return AddKey(key);
-        }
-
-        public void RemoveKey(int index) { m_Keys.RemoveAt(index); }
-
-        public void SmoothTangents(int index, float weight)
-        {
-            if (index <= 0 || index >= m_Keys.Count - 1) return;
-            Keyframe p = m_Keys[index - 1], k = m_Keys[index], n = m_Keys[index + 1];
-            float t = (n.value - p.value) / (n.time - p.time);
-            k.inTangent = k.outTangent = t;
-            m_Keys[index] = k;
-        }
 
         public float Evaluate(float time)
         {
@@ -119,21 +85,6 @@ namespace UnityEngine
                 default:
                     return time;
             }
-        }
-
-        public static AnimationCurve Constant(float timeStart, float timeEnd, float value) { return Linear(timeStart, value, timeEnd, value); }
-
-        public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
-            float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
-        }
-
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
         }
     }
 }

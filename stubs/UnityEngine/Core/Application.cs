@@ -35,21 +35,14 @@ namespace UnityEngine
         public static string dataPath { get { return Dir("Data"); } }
         public static string streamingAssetsPath { get { return Dir("Data/StreamingAssets"); } }
         public static string persistentDataPath { get { return Dir("Persistent"); } }
-        public static string temporaryCachePath { get { return Dir("Cache"); } }
 
         // a desktop Linux player: the Android and iOS plugin branches of the code stay off
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
         public static bool isEditor { get { return false; } }
-        public static bool isMobilePlatform { get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer; } }
         public static bool isPlaying { get { return true; } }
-        public static bool runInBackground { get; set; }
         public static int targetFrameRate { get; set; } = -1;
         public static string version { get; set; } = "1.0.0";
-        public static string identifier { get; set; } = "com.game.client";
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
-
-        // nothing is opened: the URL is logged
-        public static void OpenURL(string url) { Debug.Log("Application.OpenURL: " + url); }
 
         public static void Quit() { Quit(0); }
         public static void Quit(int exitCode)
@@ -61,13 +54,6 @@ namespace UnityEngine
 
         // set by Quit, read by the host
         public static bool QuitRequested { get { return s_QuitRequested; } }
-
-        // sends OnApplicationPause and OnApplicationFocus to every script, as a phone going to the background does
-        public static void SimulatePause(bool paused)
-        {
-            PlayerLoop.Broadcast("OnApplicationPause", paused);
-            PlayerLoop.Broadcast("OnApplicationFocus", !paused);
-        }
 
         internal static void RaiseLog(string condition, string stackTrace, LogType type)
         {

@@ -62,7 +62,6 @@ namespace UnityEngine
         public Transform transform { get { return m_Transform; } }
         public GameObject gameObject { get { return this; } }
         public int layer { get; set; }
-        public bool isStatic { get; set; }
         public Scene scene { get { return new Scene(m_DontDestroyOnLoad && m_Transform.parent == null ? SceneManager.DontDestroyOnLoadHandle : m_SceneHandle); } }
 
         public string tag
@@ -74,7 +73,6 @@ namespace UnityEngine
         public bool CompareTag(string tag) { return m_Tag == tag; }
 
         public bool activeSelf { get { return m_ActiveSelf; } }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
 
         public bool activeInHierarchy
         {
@@ -232,12 +230,6 @@ namespace UnityEngine
             return null;
         }
 
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
         public T[] GetComponents<T>()
         {
             var list = new List<T>();
@@ -252,16 +244,6 @@ namespace UnityEngine
             {
                 if (!c.m_Destroyed && c is T) results.Add((T)(object)c);
             }
-        }
-
-        public Component[] GetComponents(Type type)
-        {
-            var list = new List<Component>();
-            foreach (Component c in m_Components)
-            {
-                if (Matches(c, type)) list.Add(c);
-            }
-            return list.ToArray();
         }
 
         void CollectInChildren(Type type, bool includeInactive, List<Component> into, bool firstOnly)
@@ -313,25 +295,12 @@ namespace UnityEngine
             CollectInChildren(typeof(T), includeInactive, list, true);
             return list.Count > 0 ? (T)(object)list[0] : default(T);
         }
-        public Component GetComponentInChildren(Type type) { return GetComponentInChildren(type, false); }
-        public Component GetComponentInChildren(Type type, bool includeInactive)
-        {
-            var list = new List<Component>();
-            CollectInChildren(type, includeInactive, list, true);
-            return list.Count > 0 ? list[0] : null;
-        }
         public T GetComponentInParent<T>() { return GetComponentInParent<T>(false); }
         public T GetComponentInParent<T>(bool includeInactive)
         {
             var list = new List<Component>();
             CollectInParent(typeof(T), includeInactive, list, true);
             return list.Count > 0 ? (T)(object)list[0] : default(T);
-        }
-        public Component GetComponentInParent(Type type)
-        {
-            var list = new List<Component>();
-            CollectInParent(type, false, list, true);
-            return list.Count > 0 ? list[0] : null;
         }
         public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive)
@@ -340,43 +309,9 @@ namespace UnityEngine
             CollectInChildren(typeof(T), includeInactive, list, false);
             return Cast<T>(list);
         }
-        public void GetComponentsInChildren<T>(List<T> results) { GetComponentsInChildren(false, results); }
-        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponentsInChildren<T>(includeInactive));
-        }
-        public Component[] GetComponentsInChildren(Type type) { return GetComponentsInChildren(type, false); }
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive)
-        {
-            var list = new List<Component>();
-            CollectInChildren(type, includeInactive, list, false);
-            return list.ToArray();
-        }
-        public T[] GetComponentsInParent<T>() { return GetComponentsInParent<T>(false); }
-        public T[] GetComponentsInParent<T>(bool includeInactive)
-        {
-            var list = new List<Component>();
-            CollectInParent(typeof(T), includeInactive, list, false);
-            return Cast<T>(list);
-        }
-        public void GetComponentsInParent<T>(bool includeInactive, List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponentsInParent<T>(includeInactive));
-        }
-        public Component[] GetComponentsInParent(Type type) { return GetComponentsInParent(type, false); }
-        public Component[] GetComponentsInParent(Type type, bool includeInactive)
-        {
-            var list = new List<Component>();
-            CollectInParent(type, includeInactive, list, false);
-            return list.ToArray();
-        }
 
         // ---- messages ----
 
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
@@ -384,41 +319,6 @@ namespace UnityEngine
             {
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
             }
-        }
-
-        public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { SendMessageUpwards(methodName, null, options); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-        {
-            bool any = false;
-            for (Transform t = m_Transform; t != null; t = t.m_Parent)
-            {
-                if (t.gameObject.Deliver(methodName, value)) any = true;
-            }
-            if (!any && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
-        {
-            if (!Broadcast(methodName, parameter) && options == SendMessageOptions.RequireReceiver)
-            {
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-            }
-        }
-
-        bool Broadcast(string methodName, object parameter)
-        {
-            if (!activeInHierarchy) return false;
-            bool any = Deliver(methodName, parameter);
-            foreach (Transform child in m_Transform.m_Children.ToArray())
-            {
-                if (child.gameObject.Broadcast(methodName, parameter)) any = true;
-            }
-            return any;
         }
 
         // like Unity, inactive objects get no message
@@ -458,8 +358,6 @@ namespace UnityEngine
             return null;
         }
 
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-
         public static GameObject FindGameObjectWithTag(string tag)
         {
             foreach (GameObject go in s_SceneObjects)
@@ -467,16 +365,6 @@ namespace UnityEngine
                 if (!go.m_Destroyed && go.activeInHierarchy && go.m_Tag == tag) return go;
             }
             return null;
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            var list = new List<GameObject>();
-            foreach (GameObject go in s_SceneObjects)
-            {
-                if (!go.m_Destroyed && go.activeInHierarchy && go.m_Tag == tag) list.Add(go);
-            }
-            return list.ToArray();
         }
 
         // ---- destroy ----

@@ -9,9 +9,7 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 deltaPosition { get; set; }
         public TouchPhase phase { get; set; }
-        public int tapCount { get; set; }
     }
 
     public static class Input
@@ -21,7 +19,6 @@ namespace UnityEngine
         public static int touchCount { get { return 0; } }
 
         public static Touch GetTouch(int index) { throw new UnityException("Index out of bounds."); }
-        public static bool GetKey(KeyCode key) { return false; }
         public static bool GetKeyDown(KeyCode key) { return false; }
         public static bool GetKeyUp(KeyCode key) { return false; }
         public static bool GetMouseButton(int button) { return false; }
@@ -52,10 +49,8 @@ namespace UnityEngine
         public static bool visible { get { return false; } }
 
         public string text { get; set; }
-        public bool active { get; set; }
         public Status status { get; private set; }
         public bool done { get { return status == Status.Done; } }
-        public bool wasCanceled { get { return status == Status.Canceled; } }
 
         TouchScreenKeyboard(string text)
         {

@@ -16,20 +16,6 @@ namespace UnityEngine
 {
     public static class JsonUtility
     {
-        public static string ToJson(object obj) { return ToJson(obj, false); }
-
-        public static string ToJson(object obj, bool prettyPrint)
-        {
-            if (obj == null) return "";
-            var ms = new MemoryStream();
-            var options = new JsonWriterOptions { Indented = prettyPrint, IndentSize = 4, Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
-            using (var w = new Utf8JsonWriter(ms, options))
-            {
-                WriteObject(w, obj, 0);
-            }
-            return Encoding.UTF8.GetString(ms.ToArray());
-        }
-
         public static T FromJson<T>(string json) { return (T)FromJson(json, typeof(T)); }
 
         public static object FromJson(string json, Type type)
@@ -40,13 +26,6 @@ namespace UnityEngine
             object obj = Activator.CreateInstance(type, true);
             Overwrite(json, ref obj);
             return obj;
-        }
-
-        public static void FromJsonOverwrite(string json, object objectToOverwrite)
-        {
-            if (string.IsNullOrEmpty(json)) return;
-            if (objectToOverwrite == null) throw new ArgumentNullException("objectToOverwrite");
-            Overwrite(json, ref objectToOverwrite);
         }
 
         static void Overwrite(string json, ref object obj)
@@ -243,92 +222,6 @@ namespace UnityEngine
             {
                 return false;
             }
-        }
-
-        static void WriteObject(Utf8JsonWriter w, object obj, int depth)
-        {
-            w.WriteStartObject();
-            foreach (FieldInfo f in Fields(obj.GetType()))
-            {
-                w.WritePropertyName(f.Name);
-                WriteValue(w, f.GetValue(obj), f.FieldType, depth + 1);
-            }
-            w.WriteEndObject();
-        }
-
-        static void WriteValue(Utf8JsonWriter w, object v, Type t, int depth)
-        {
-            if (typeof(Object).IsAssignableFrom(t))
-            {
-                w.WriteStartObject();
-                w.WriteNumber("instanceID", v is Object && (Object)v != null ? ((Object)v).GetInstanceID() : 0);
-                w.WriteEndObject();
-                return;
-            }
-            if (t == typeof(string))
-            {
-                w.WriteStringValue((string)v ?? "");
-                return;
-            }
-            if (t.IsEnum)
-            {
-                w.WriteNumberValue(Convert.ToInt64(v, CultureInfo.InvariantCulture));
-                return;
-            }
-            if (t == typeof(bool))
-            {
-                w.WriteBooleanValue((bool)v);
-                return;
-            }
-            if (t == typeof(char))
-            {
-                w.WriteNumberValue((char)v);
-                return;
-            }
-            if (t == typeof(float))
-            {
-                w.WriteNumberValue((float)v);
-                return;
-            }
-            if (t == typeof(double))
-            {
-                w.WriteNumberValue((double)v);
-                return;
-            }
-            if (t == typeof(decimal))
-            {
-                w.WriteNumberValue((decimal)v);
-                return;
-            }
-            if (t == typeof(ulong))
-            {
-                w.WriteNumberValue((ulong)v);
-                return;
-            }
-            if (t.IsPrimitive)
-            {
-                w.WriteNumberValue(Convert.ToInt64(v, CultureInfo.InvariantCulture));
-                return;
-            }
-            if (t.IsArray || IsList(t))
-            {
-                Type et = t.IsArray ? t.GetElementType() : t.GetGenericArguments()[0];
-                w.WriteStartArray();
-                if (v != null && depth < MaxDepth)
-                {
-                    foreach (object item in (IEnumerable)v) WriteValue(w, item, et, depth + 1);
-                }
-                w.WriteEndArray();
-                return;
-            }
-            if (v == null || depth >= MaxDepth) v = t.IsValueType ? Activator.CreateInstance(t) : Blank(t);
-            if (v == null)
-            {
-                w.WriteStartObject();
-                w.WriteEndObject();
-                return;
-            }
-            WriteObject(w, v, depth);
         }
     }
 }

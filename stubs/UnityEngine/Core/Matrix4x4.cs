@@ -59,20 +59,7 @@ namespace UnityEngine
         }
 
         public Vector4 GetColumn(int index) { return new Vector4(this[0, index], this[1, index], this[2, index], this[3, index]); }
-        public Vector4 GetRow(int index) { return new Vector4(this[index, 0], this[index, 1], this[index, 2], this[index, 3]); }
-        public void SetColumn(int index, Vector4 column) { this[0, index] = column.x; this[1, index] = column.y; this[2, index] = column.z; this[3, index] = column.w; }
-        public void SetRow(int index, Vector4 row) { this[index, 0] = row.x; this[index, 1] = row.y; this[index, 2] = row.z; this[index, 3] = row.w; }
 
-        public Vector3 MultiplyPoint(Vector3 point)
-        {
-            Vector3 res;
-            res.x = m00 * point.x + m01 * point.y + m02 * point.z + m03;
-            res.y = m10 * point.x + m11 * point.y + m12 * point.z + m13;
-            res.z = m20 * point.x + m21 * point.y + m22 * point.z + m23;
-            float w = m30 * point.x + m31 * point.y + m32 * point.z + m33;
-            w = 1f / w;
-            return res * w;
-        }
         public Vector3 MultiplyPoint3x4(Vector3 point)
         {
             return new Vector3(
@@ -109,12 +96,6 @@ namespace UnityEngine
                 lhs.m30 * vector.x + lhs.m31 * vector.y + lhs.m32 * vector.z + lhs.m33 * vector.w);
         }
 
-        public static Matrix4x4 Translate(Vector3 vector)
-        {
-            Matrix4x4 m = identity;
-            m.m03 = vector.x; m.m13 = vector.y; m.m23 = vector.z;
-            return m;
-        }
         public static Matrix4x4 Scale(Vector3 vector)
         {
             Matrix4x4 m = identity;
@@ -142,7 +123,6 @@ namespace UnityEngine
             m.m03 = pos.x; m.m13 = pos.y; m.m23 = pos.z;
             return m;
         }
-        public void SetTRS(Vector3 pos, Quaternion q, Vector3 s) { this = TRS(pos, q, s); }
 
         public static Matrix4x4 Ortho(float left, float right, float bottom, float top, float zNear, float zFar)
         {
@@ -177,15 +157,6 @@ namespace UnityEngine
             }
         }
 
-        public float determinant
-        {
-            get
-            {
-                float[] inv;
-                return Invert(this, out inv);
-            }
-        }
-
         public Matrix4x4 inverse
         {
             get
@@ -198,24 +169,6 @@ namespace UnityEngine
                 return res;
             }
         }
-        public static Matrix4x4 Inverse(Matrix4x4 m) { return m.inverse; }
-        public static Matrix4x4 Transpose(Matrix4x4 m) { return m.transpose; }
-
-        public Quaternion rotation
-        {
-            get
-            {
-                Vector3 r = new Vector3(m00, m10, m20).normalized;
-                Vector3 u = new Vector3(m01, m11, m21).normalized;
-                Vector3 f = new Vector3(m02, m12, m22).normalized;
-                return Quaternion.FromBasis(r, u, f);
-            }
-        }
-        public Vector3 lossyScale
-        {
-            get { return new Vector3(new Vector3(m00, m10, m20).magnitude, new Vector3(m01, m11, m21).magnitude, new Vector3(m02, m12, m22).magnitude); }
-        }
-        public bool isIdentity { get { return this == identity; } }
 
         // cofactor inverse; the array is indexed column-major like this[index]; returns the determinant
         static float Invert(Matrix4x4 mat, out float[] inv)

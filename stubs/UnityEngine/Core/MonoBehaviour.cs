@@ -16,9 +16,6 @@ namespace UnityEngine
 
         public MonoBehaviour() { }
 
-        public bool useGUILayout { get; set; }
-        public bool runInEditMode { get; set; }
-
         internal override void RefreshState(bool live)
         {
             if (m_Destroyed) return;
@@ -149,40 +146,6 @@ namespace UnityEngine
             return co;
         }
 
-        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
-
-        public Coroutine StartCoroutine(string methodName, object value)
-        {
-            MethodInfo m = value != null ? FindMethod(methodName, true) : null;
-            if (m == null) m = FindMethod(methodName, false);
-            if (m == null)
-            {
-                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
-                return null;
-            }
-            IEnumerator routine = m.Invoke(this, m.GetParameters().Length == 1 ? new object[] { value } : null) as IEnumerator;
-            if (routine == null) return null;
-            Coroutine co = StartCoroutine(routine);
-            if (co != null) co.m_MethodName = methodName;
-            return co;
-        }
-
-        public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
-
-        public void StopCoroutine(IEnumerator routine)
-        {
-            if (routine == null) return;
-            foreach (Coroutine co in PlayerLoop.s_Coroutines.ToArray())
-            {
-                if (co.m_Owner == this && co.m_Routine == routine) co.Stop();
-            }
-        }
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine != null && routine.m_Owner == this) routine.Stop();
-        }
-
         public void StopCoroutine(string methodName)
         {
             foreach (Coroutine co in PlayerLoop.s_Coroutines.ToArray())
@@ -203,17 +166,7 @@ namespace UnityEngine
 
         public void Invoke(string methodName, float time) { PlayerLoop.AddInvoke(this, methodName, time, -1f); }
 
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
-        {
-            if (repeatRate <= 0.00001f && repeatRate != 0f) throw new UnityException("Invoke repeat rate has to be larger than 0.00001F)");
-            PlayerLoop.AddInvoke(this, methodName, time, repeatRate);
-        }
-
         public void CancelInvoke() { PlayerLoop.CancelInvoke(this, null); }
         public void CancelInvoke(string methodName) { PlayerLoop.CancelInvoke(this, methodName); }
-        public bool IsInvoking() { return PlayerLoop.IsInvoking(this, null); }
-        public bool IsInvoking(string methodName) { return PlayerLoop.IsInvoking(this, methodName); }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 }

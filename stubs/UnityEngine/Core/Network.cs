@@ -29,7 +29,6 @@ namespace UnityEngine
             }
         }
 
-        public int port { get { return 0; } }
         public override string ToString() { return "0"; }
     }
 

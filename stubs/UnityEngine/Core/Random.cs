@@ -25,13 +25,6 @@ namespace UnityEngine
             s_Rng = new System.Random(seed);
         }
 
-        [Obsolete("Deprecated. Use InitState() function or Random.state property instead.")]
-        public static int seed
-        {
-            get { return s_Seed; }
-            set { InitState(value); }
-        }
-
         // the seed and how many numbers were drawn since
         public static State state
         {
@@ -60,16 +53,6 @@ namespace UnityEngine
             return max + 1 + (int)Math.Floor(Next() * ((long)min - max));
         }
 
-        public static Vector2 insideUnitCircle
-        {
-            get
-            {
-                float angle = value * 2f * Mathf.PI;
-                float r = Mathf.Sqrt(value);
-                return new Vector2(r * Mathf.Cos(angle), r * Mathf.Sin(angle));
-            }
-        }
-
         public static Vector3 onUnitSphere
         {
             get
@@ -82,25 +65,5 @@ namespace UnityEngine
         }
 
         public static Vector3 insideUnitSphere { get { return onUnitSphere * Mathf.Pow(value, 1f / 3f); } }
-
-        public static Quaternion rotation { get { return rotationUniform; } }
-
-        public static Quaternion rotationUniform
-        {
-            get
-            {
-                float u1 = value, u2 = value * 2f * Mathf.PI, u3 = value * 2f * Mathf.PI;
-                float a = Mathf.Sqrt(1f - u1), b = Mathf.Sqrt(u1);
-                return new Quaternion(a * Mathf.Sin(u2), a * Mathf.Cos(u2), b * Mathf.Sin(u3), b * Mathf.Cos(u3));
-            }
-        }
-
-        public static Color ColorHSV() { return ColorHSV(0f, 1f, 0f, 1f, 0f, 1f, 1f, 1f); }
-        public static Color ColorHSV(float hueMin, float hueMax, float saturationMin, float saturationMax, float valueMin, float valueMax, float alphaMin, float alphaMax)
-        {
-            Color c = Color.HSVToRGB(Mathf.Lerp(hueMin, hueMax, value), Mathf.Lerp(saturationMin, saturationMax, value), Mathf.Lerp(valueMin, valueMax, value), true);
-            c.a = Mathf.Lerp(alphaMin, alphaMax, value);
-            return c;
-        }
     }
 }

@@ -138,44 +138,12 @@ namespace UnityEngine
         }
 
         public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object { return LoadAsync(path, typeof(T)); }
         public static ResourceRequest LoadAsync(string path, Type type)
         {
             ResourceRequest req = new ResourceRequest();
             req.m_OnFinish = () => req.m_Asset = Load(path, type);
             return req;
         }
-
-        public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
-
-        public static T[] LoadAll<T>(string path) where T : Object
-        {
-            var list = new List<T>();
-            foreach (Object o in LoadAll(path, typeof(T)))
-            {
-                T t = o as T;
-                if (t != null) list.Add(t);
-            }
-            return list.ToArray();
-        }
-
-        public static Object[] LoadAll(string path, Type systemTypeInstance)
-        {
-            var list = new List<Object>();
-            string dir = Path.Combine(Root, path ?? "");
-            if (!Directory.Exists(dir)) return list.ToArray();
-            foreach (string f in Directory.GetFiles(dir, "*", SearchOption.AllDirectories))
-            {
-                string rel = Path.GetRelativePath(Root, f).Replace('\\', '/');
-                string noExt = rel.Substring(0, rel.Length - Path.GetExtension(rel).Length);
-                Object o = Load(noExt, systemTypeInstance);
-                if (o != null && systemTypeInstance.IsInstanceOfType(o)) list.Add(o);
-            }
-            return list.ToArray();
-        }
-
-        public static Object GetBuiltinResource(Type type, string path) { return AssetFactory.Create(path, null, null, type); }
-        public static T GetBuiltinResource<T>(string path) where T : Object { return (T)GetBuiltinResource(typeof(T), path); }
 
         public static void UnloadAsset(Object assetToUnload)
         {
@@ -191,9 +159,6 @@ namespace UnityEngine
             op.m_OnFinish = () => s_Cache.Clear();
             return op;
         }
-
-        public static Object[] FindObjectsOfTypeAll(Type type) { return Object.FindObjectsOfType(type); }
-        public static T[] FindObjectsOfTypeAll<T>() where T : Object { return Object.FindObjectsOfType<T>(); }
     }
 
     // Read from Unity's text manifest: "Name: <bundle>" lines, each followed by its "Dependency_<n>: <bundle>" lines.
@@ -221,7 +186,6 @@ namespace UnityEngine
         }
 
         public string[] GetAllAssetBundles() { return new List<string>(m_Deps.Keys).ToArray(); }
-        public string[] GetAllAssetBundlesWithVariant() { return new string[0]; }
 
         public string[] GetDirectDependencies(string assetBundleName)
         {
@@ -257,10 +221,7 @@ namespace UnityEngine
 
         AssetBundle() { }
 
-        public bool isStreamedSceneAssetBundle { get { return false; } }
-
         public static AssetBundle LoadFromFile(string path) { return LoadFromFile(path, 0, 0); }
-        public static AssetBundle LoadFromFile(string path, uint crc) { return LoadFromFile(path, crc, 0); }
         public static AssetBundle LoadFromFile(string path, uint crc, ulong offset)
         {
             if (string.IsNullOrEmpty(path)) return null;
@@ -300,25 +261,6 @@ namespace UnityEngine
             return bundle;
         }
 
-        public static AssetBundle LoadFromMemory(byte[] binary) { return LoadFromMemory(binary, 0); }
-        public static AssetBundle LoadFromMemory(byte[] binary, uint crc)
-        {
-            AssetBundle bundle = new AssetBundle();
-            if (binary == null || !bundle.ReadZip(binary))
-            {
-                Debug.LogError("Failed to decompress data for the AssetBundle 'Memory'.");
-                return null;
-            }
-            return bundle;
-        }
-
-        public static AssetBundle LoadFromStream(Stream stream)
-        {
-            var ms = new MemoryStream();
-            stream.CopyTo(ms);
-            return LoadFromMemory(ms.ToArray());
-        }
-
         bool ReadZip(byte[] data)
         {
             try
@@ -343,25 +285,6 @@ namespace UnityEngine
                 return false;
             }
         }
-
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path) { return LoadFromFileAsync(path, 0, 0); }
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc) { return LoadFromFileAsync(path, crc, 0); }
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset)
-        {
-            AssetBundleCreateRequest req = new AssetBundleCreateRequest();
-            req.m_OnFinish = () => req.assetBundle = LoadFromFile(path, crc, offset);
-            return req;
-        }
-
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) { return LoadFromMemoryAsync(binary, 0); }
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary, uint crc)
-        {
-            AssetBundleCreateRequest req = new AssetBundleCreateRequest();
-            req.m_OnFinish = () => req.assetBundle = LoadFromMemory(binary, crc);
-            return req;
-        }
-
-        public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles() { return new List<AssetBundle>(s_Loaded.Values); }
 
         public static void UnloadAllAssetBundles(bool unloadAllObjects)
         {
@@ -390,11 +313,7 @@ namespace UnityEngine
 
         public bool Contains(string name) { return Resolve(name) != null; }
 
-        public string[] GetAllAssetNames() { return new List<string>(m_Entries.Keys).ToArray(); }
-        public string[] GetAllScenePaths() { return new string[0]; }
-
         public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
-        public T LoadAsset<T>(string name) where T : Object { return LoadAsset(name, typeof(T)) as T; }
 
         public Object LoadAsset(string name, Type type)
         {
@@ -413,7 +332,6 @@ namespace UnityEngine
         }
 
         public AssetBundleRequest LoadAssetAsync(string name) { return LoadAssetAsync(name, typeof(Object)); }
-        public AssetBundleRequest LoadAssetAsync<T>(string name) { return LoadAssetAsync(name, typeof(T)); }
         public AssetBundleRequest LoadAssetAsync(string name, Type type)
         {
             AssetBundleRequest req = new AssetBundleRequest();
@@ -425,25 +343,7 @@ namespace UnityEngine
             return req;
         }
 
-        public Object[] LoadAssetWithSubAssets(string name) { return LoadAssetWithSubAssets(name, typeof(Object)); }
-        public T[] LoadAssetWithSubAssets<T>(string name) where T : Object
-        {
-            T a = LoadAsset<T>(name);
-            return a != null ? new[] { a } : new T[0];
-        }
-        public Object[] LoadAssetWithSubAssets(string name, Type type)
-        {
-            Object a = LoadAsset(name, type);
-            return a != null ? new[] { a } : new Object[0];
-        }
-
         public Object[] LoadAllAssets() { return LoadAllAssets(typeof(Object)); }
-        public T[] LoadAllAssets<T>() where T : Object
-        {
-            var list = new List<T>();
-            foreach (Object o in LoadAllAssets(typeof(T))) list.Add((T)o);
-            return list.ToArray();
-        }
         public Object[] LoadAllAssets(Type type)
         {
             var list = new List<Object>();
@@ -453,19 +353,6 @@ namespace UnityEngine
                 if (o != null) list.Add(o);
             }
             return list.ToArray();
-        }
-
-        public AssetBundleRequest LoadAllAssetsAsync() { return LoadAllAssetsAsync(typeof(Object)); }
-        public AssetBundleRequest LoadAllAssetsAsync<T>() { return LoadAllAssetsAsync(typeof(T)); }
-        public AssetBundleRequest LoadAllAssetsAsync(Type type)
-        {
-            AssetBundleRequest req = new AssetBundleRequest();
-            req.m_OnFinish = () =>
-            {
-                req.allAssets = LoadAllAssets(type);
-                req.m_Asset = req.allAssets.Length > 0 ? req.allAssets[0] : null;
-            };
-            return req;
         }
 
         public void Unload(bool unloadAllLoadedObjects)

@@ -8,8 +8,6 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single = 0, Additive = 1 }
 
-    public enum UnloadSceneOptions { None = 0, UnloadAllEmbeddedSceneObjects = 1 }
-
     public struct Scene
     {
         readonly int m_Handle;
@@ -18,11 +16,6 @@ namespace UnityEngine.SceneManagement
 
         public int handle { get { return m_Handle; } }
         public string name { get { return SceneManager.NameOf(m_Handle); } }
-        public string path { get { return name.Length > 0 ? "Assets/Scenes/" + name + ".unity" : ""; } }
-        public int buildIndex { get { return SceneManager.BuildIndexOf(m_Handle); } }
-        public bool isLoaded { get { return SceneManager.IsLoadedHandle(m_Handle); } }
-        public bool isDirty { get { return false; } }
-        public int rootCount { get { return GetRootGameObjects().Length; } }
         public bool IsValid() { return m_Handle != 0; }
 
         public GameObject[] GetRootGameObjects()
@@ -60,23 +53,12 @@ namespace UnityEngine.SceneManagement
         public static event UnityAction<Scene> sceneUnloaded;
         public static event UnityAction<Scene, Scene> activeSceneChanged;
 
-        public static int sceneCount { get { return s_Loaded.Count; } }
-        public static int sceneCountInBuildSettings { get { return s_Loaded.Count; } }
-
         internal static string NameOf(int handle)
         {
             if (handle == DontDestroyOnLoadHandle) return "DontDestroyOnLoad";
             string n;
             return s_Loaded.TryGetValue(handle, out n) ? n : "";
         }
-
-        internal static int BuildIndexOf(int handle)
-        {
-            int n;
-            return s_Loaded.ContainsKey(handle) && int.TryParse(NameOf(handle).Replace("Scene", ""), out n) ? n : (handle == 1 ? 0 : -1);
-        }
-
-        internal static bool IsLoadedHandle(int handle) { return s_Loaded.ContainsKey(handle) || handle == DontDestroyOnLoadHandle; }
 
         public static Scene GetActiveScene() { return new Scene(s_ActiveHandle); }
 
@@ -89,16 +71,6 @@ namespace UnityEngine.SceneManagement
             return true;
         }
 
-        public static Scene GetSceneAt(int index)
-        {
-            int i = 0;
-            foreach (int h in s_Loaded.Keys)
-            {
-                if (i++ == index) return new Scene(h);
-            }
-            return new Scene(0);
-        }
-
         public static Scene GetSceneByName(string name)
         {
             foreach (var pair in s_Loaded)
@@ -108,11 +80,7 @@ namespace UnityEngine.SceneManagement
             return new Scene(0);
         }
 
-        public static Scene GetSceneByBuildIndex(int buildIndex) { return GetSceneAt(buildIndex); }
-
         public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
-        public static void LoadScene(int sceneBuildIndex) { LoadScene("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
-        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) { LoadScene("Scene" + sceneBuildIndex, mode); }
 
         // like Unity, the load happens at the end of the frame
         public static void LoadScene(string sceneName, LoadSceneMode mode)
@@ -120,9 +88,6 @@ namespace UnityEngine.SceneManagement
             PlayerLoop.AtEndOfFrame(() => DoLoad(sceneName, mode));
         }
 
-        public static AsyncOperation LoadSceneAsync(string sceneName) { return LoadSceneAsync(sceneName, LoadSceneMode.Single); }
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) { return LoadSceneAsync("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) { return LoadSceneAsync("Scene" + sceneBuildIndex, mode); }
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
             AsyncOperation op = new AsyncOperation();
@@ -130,21 +95,11 @@ namespace UnityEngine.SceneManagement
             return op;
         }
 
-        public static AsyncOperation UnloadSceneAsync(string sceneName) { return UnloadSceneAsync(GetSceneByName(sceneName)); }
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) { return UnloadSceneAsync(GetSceneAt(sceneBuildIndex)); }
         public static AsyncOperation UnloadSceneAsync(Scene scene)
         {
             AsyncOperation op = new AsyncOperation();
             op.m_OnFinish = () => Unload(scene.handle);
             return op;
-        }
-
-        public static bool UnloadScene(string sceneName)
-        {
-            Scene s = GetSceneByName(sceneName);
-            if (!s.IsValid()) return false;
-            Unload(s.handle);
-            return true;
         }
 
         static void DoLoad(string sceneName, LoadSceneMode mode)

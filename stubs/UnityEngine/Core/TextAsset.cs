@@ -18,7 +18,6 @@ namespace UnityEngine
         }
 
         public byte[] bytes { get { return m_Bytes; } }
-        public long dataSize { get { return m_Bytes.Length; } }
 
         public string text
         {
@@ -36,26 +35,6 @@ namespace UnityEngine
     public class ScriptableObject : Object
     {
         public ScriptableObject() { }
-
-        public static ScriptableObject CreateInstance(string className)
-        {
-            Type t = null;
-            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                foreach (Type c in SafeTypes(a))
-                {
-                    if (c != null && (c.Name == className || c.FullName == className) && typeof(ScriptableObject).IsAssignableFrom(c)) t = c;
-                }
-                if (t != null) break;
-            }
-            return t != null ? CreateInstance(t) : null;
-        }
-
-        static Type[] SafeTypes(Assembly a)
-        {
-            try { return a.GetTypes(); }
-            catch (ReflectionTypeLoadException e) { return e.Types; }
-        }
 
         public static ScriptableObject CreateInstance(Type type)
         {
@@ -86,7 +65,5 @@ namespace UnityEngine
                 return;
             }
         }
-
-        public void SetDirty() { }
     }
 }

@@ -13,16 +13,9 @@ namespace UnityEngine
         public static float fixedTime { get; private set; }
         public static float fixedUnscaledTime { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float fixedUnscaledDeltaTime { get { return fixedDeltaTime; } }
-        public static float maximumDeltaTime { get; set; } = 0.3333333f;
         public static float smoothDeltaTime { get { return deltaTime; } }
-        public static float timeSinceLevelLoad { get { return time - s_LevelLoadTime; } }
         public static float realtimeSinceStartup { get { return unscaledTime; } }
-        public static double timeAsDouble { get { return time; } }
-        public static double realtimeSinceStartupAsDouble { get { return unscaledTime; } }
         public static int frameCount { get; private set; }
-        public static int renderedFrameCount { get { return frameCount; } }
-        public static int captureFramerate { get; set; }
         public static bool inFixedTimeStep { get; private set; }
 
         static float s_LevelLoadTime;

@@ -6,19 +6,9 @@ namespace UnityEngine.EventSystems
 	{
 		protected bool m_Used;
 
-		public virtual bool used
-		{
-			get { return m_Used; }
-		}
-
 		public virtual void Reset()
 		{
 			m_Used = false;
-		}
-
-		public virtual void Use()
-		{
-			m_Used = true;
 		}
 	}
 
@@ -41,7 +31,6 @@ namespace UnityEngine.EventSystems
 		public RaycastResult pointerPressRaycast { get; set; }
 		public Vector2 position { get; set; }
 		public Vector2 delta { get; set; }
-		public int clickCount { get; set; }
 		public bool dragging { get; set; }
 		public InputButton button { get; set; }
 

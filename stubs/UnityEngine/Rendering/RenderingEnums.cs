@@ -1,11 +1,4 @@
 // Stand-in for the UnityEngine.Rendering namespace (Unity engine): its shadow-casting mode.
 namespace UnityEngine.Rendering
 {
-	public enum ShadowCastingMode
-	{
-		Off,
-		On,
-		TwoSided,
-		ShadowsOnly
-	}
 }

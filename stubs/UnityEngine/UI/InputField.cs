@@ -49,7 +49,6 @@ namespace UnityEngine.UI
 		public class OptionData
 		{
 			public string text { get; set; }
-			public Sprite image { get; set; }
 		}
 
 		[Serializable]

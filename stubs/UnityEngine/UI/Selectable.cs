@@ -111,20 +111,6 @@ namespace UnityEngine.UI
 		[SerializeField]
 		private bool m_IsOn;
 
-		public ToggleGroup group
-		{
-			get { return m_Group; }
-			set
-			{
-				if (m_Group != null)
-				{
-					m_Group.UnregisterToggle(this);
-				}
-				m_Group = value;
-				Register();
-			}
-		}
-
 		// Setting isOn in a group switches the others off; the last one on in a group that may not
 		// be all off stays on, as in Unity.
 		public bool isOn
@@ -230,14 +216,6 @@ namespace UnityEngine.UI
 
 	public class Slider : Selectable
 	{
-		public enum Direction
-		{
-			LeftToRight,
-			RightToLeft,
-			BottomToTop,
-			TopToBottom
-		}
-
 		[Serializable]
 		public class SliderEvent : UnityEvent<float>
 		{
@@ -250,29 +228,7 @@ namespace UnityEngine.UI
 		[SerializeField]
 		protected float m_Value;
 
-		public Direction direction { get; set; }
-
 		public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-
-		public float minValue
-		{
-			get { return m_MinValue; }
-			set
-			{
-				m_MinValue = value;
-				this.value = m_Value;
-			}
-		}
-
-		public float maxValue
-		{
-			get { return m_MaxValue; }
-			set
-			{
-				m_MaxValue = value;
-				this.value = m_Value;
-			}
-		}
 
 		// Kept within min and max; a change runs onValueChanged.
 		public virtual float value
@@ -293,43 +249,8 @@ namespace UnityEngine.UI
 
 	public class Scrollbar : Selectable
 	{
-		public enum Direction
-		{
-			LeftToRight,
-			RightToLeft,
-			BottomToTop,
-			TopToBottom
-		}
-
-		[Serializable]
-		public class ScrollEvent : UnityEvent<float>
-		{
-		}
-
-		[SerializeField]
-		private float m_Value;
 		[SerializeField]
 		private float m_Size = 0.2f;
-
-		public Direction direction { get; set; }
-
-		public ScrollEvent onValueChanged { get; set; } = new ScrollEvent();
-
-		// Kept within 0..1; a change runs onValueChanged.
-		public float value
-		{
-			get { return m_Value; }
-			set
-			{
-				float newValue = Mathf.Clamp01(value);
-				if (m_Value == newValue)
-				{
-					return;
-				}
-				m_Value = newValue;
-				onValueChanged.Invoke(newValue);
-			}
-		}
 
 		public float size
 		{

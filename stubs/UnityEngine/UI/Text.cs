@@ -8,7 +8,6 @@ namespace UnityEngine.UI
 		[SerializeField]
 		protected string m_Text = string.Empty;
 
-		public Font font { get; set; }
 		public int fontSize { get; set; } = 14;
 		public float lineSpacing { get; set; } = 1f;
 		public TextAnchor alignment { get; set; }
@@ -58,18 +57,9 @@ namespace UnityEngine.UI
 
 	public class Image : MaskableGraphic
 	{
-		public enum Type
-		{
-			Simple,
-			Sliced,
-			Tiled,
-			Filled
-		}
-
 		private float m_FillAmount = 1f;
 
 		public Sprite sprite { get; set; }
-		public Type type { get; set; }
 
 		public float fillAmount
 		{

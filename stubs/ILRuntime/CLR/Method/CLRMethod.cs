@@ -12,15 +12,13 @@ namespace ILRuntime.CLR.Method
     {
         MethodInfo def;
         ConstructorInfo cDef;
-        CLRType declaringType;
         ILRuntime.Runtime.Enviorment.AppDomain appdomain;
         List<IType> parameters;
 
-        public CLRMethod(MethodBase method, CLRType declaringType, ILRuntime.Runtime.Enviorment.AppDomain appdomain)
+        public CLRMethod(MethodBase method, ILRuntime.Runtime.Enviorment.AppDomain appdomain)
         {
             def = method as MethodInfo;
             cDef = method as ConstructorInfo;
-            this.declaringType = declaringType;
             this.appdomain = appdomain;
         }
 
@@ -34,44 +32,9 @@ namespace ILRuntime.CLR.Method
             get { return def; }
         }
 
-        public ConstructorInfo ConstructorInfo
-        {
-            get { return cDef; }
-        }
-
         public string Name
         {
             get { return Base.Name; }
-        }
-
-        public int ParameterCount
-        {
-            get { return Base.GetParameters().Length; }
-        }
-
-        public bool HasThis
-        {
-            get { return !Base.IsStatic; }
-        }
-
-        public bool IsStatic
-        {
-            get { return Base.IsStatic; }
-        }
-
-        public bool IsConstructor
-        {
-            get { return cDef != null; }
-        }
-
-        public IType DeclearingType
-        {
-            get { return declaringType; }
-        }
-
-        public IType ReturnType
-        {
-            get { return def == null ? null : appdomain.GetType(def.ReturnType); }
         }
 
         public List<IType> Parameters

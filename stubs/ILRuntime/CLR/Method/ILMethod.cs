@@ -8,17 +8,7 @@ namespace ILRuntime.CLR.Method
     public class ILMethod : IMethod
     {
         string name;
-        ILType declaringType;
         List<IType> parameters;
-        bool isStatic;
-
-        internal ILMethod(string name, ILType declaringType, List<IType> parameters, bool isStatic)
-        {
-            this.name = name;
-            this.declaringType = declaringType;
-            this.parameters = parameters;
-            this.isStatic = isStatic;
-        }
 
         public string Name
         {
@@ -30,34 +20,9 @@ namespace ILRuntime.CLR.Method
             get { return parameters.Count; }
         }
 
-        public bool HasThis
-        {
-            get { return !isStatic; }
-        }
-
-        public bool IsStatic
-        {
-            get { return isStatic; }
-        }
-
-        public bool IsConstructor
-        {
-            get { return name == ".ctor"; }
-        }
-
-        public IType DeclearingType
-        {
-            get { return declaringType; }
-        }
-
         public List<IType> Parameters
         {
             get { return parameters; }
-        }
-
-        public override string ToString()
-        {
-            return declaringType.FullName + "." + name;
         }
     }
 }

@@ -9,16 +9,6 @@ namespace ILRuntime.CLR.Method
     {
         string Name { get; }
 
-        int ParameterCount { get; }
-
-        bool HasThis { get; }
-
-        IType DeclearingType { get; }
-
         List<IType> Parameters { get; }
-
-        bool IsConstructor { get; }
-
-        bool IsStatic { get; }
     }
 }

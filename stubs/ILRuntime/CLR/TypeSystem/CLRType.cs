@@ -26,37 +26,12 @@ namespace ILRuntime.CLR.TypeSystem
             get { return clrType; }
         }
 
-        public Type ReflectionType
-        {
-            get { return clrType; }
-        }
-
-        public string FullName
-        {
-            get { return clrType.FullName; }
-        }
-
-        public string Name
-        {
-            get { return clrType.Name; }
-        }
-
-        public bool IsValueType
-        {
-            get { return clrType.IsValueType; }
-        }
-
-        public ILRuntime.Runtime.Enviorment.AppDomain AppDomain
-        {
-            get { return appdomain; }
-        }
-
         CLRMethod Wrap(MethodBase mb)
         {
             CLRMethod res;
             if (!wrappers.TryGetValue(mb, out res))
             {
-                res = new CLRMethod(mb, this, appdomain);
+                res = new CLRMethod(mb, appdomain);
                 wrappers[mb] = res;
             }
             return res;
@@ -128,16 +103,6 @@ namespace ILRuntime.CLR.TypeSystem
                 return Wrap(mi);
             }
             return null;
-        }
-
-        /// <summary>
-        /// The override of method in this type, found by name and parameter types.
-        /// </summary>
-        public IMethod GetVirtualMethod(IMethod method)
-        {
-            if (method.DeclearingType == this)
-                return method;
-            return GetMethod(method.Name, method.Parameters, null, null, false);
         }
 
         public IMethod GetConstructor(List<IType> param)

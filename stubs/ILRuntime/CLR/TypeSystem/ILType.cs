@@ -10,21 +10,9 @@ namespace ILRuntime.CLR.TypeSystem
     public class ILType : IType
     {
         string fullName;
-        ILRuntime.Runtime.Enviorment.AppDomain appdomain;
         List<ILMethod> methods = new List<ILMethod>();
 
-        internal ILType(string fullName, ILRuntime.Runtime.Enviorment.AppDomain appdomain)
-        {
-            this.fullName = fullName;
-            this.appdomain = appdomain;
-        }
-
         public Type TypeForCLR
-        {
-            get { return typeof(ILTypeInstance); }
-        }
-
-        public Type ReflectionType
         {
             get { return typeof(ILTypeInstance); }
         }
@@ -32,25 +20,6 @@ namespace ILRuntime.CLR.TypeSystem
         public string FullName
         {
             get { return fullName; }
-        }
-
-        public string Name
-        {
-            get
-            {
-                int idx = fullName.LastIndexOf('.');
-                return idx < 0 ? fullName : fullName.Substring(idx + 1);
-            }
-        }
-
-        public bool IsValueType
-        {
-            get { return false; }
-        }
-
-        public ILRuntime.Runtime.Enviorment.AppDomain AppDomain
-        {
-            get { return appdomain; }
         }
 
         public IMethod GetMethod(string name, int paramCount, bool declaredOnly = false)
@@ -90,11 +59,6 @@ namespace ILRuntime.CLR.TypeSystem
         public IMethod GetConstructor(List<IType> param)
         {
             return GetMethod(".ctor", param, null);
-        }
-
-        public override string ToString()
-        {
-            return fullName;
         }
     }
 }

@@ -10,21 +10,9 @@ namespace ILRuntime.CLR.TypeSystem
     {
         Type TypeForCLR { get; }
 
-        Type ReflectionType { get; }
-
-        string FullName { get; }
-
-        string Name { get; }
-
-        bool IsValueType { get; }
-
-        ILRuntime.Runtime.Enviorment.AppDomain AppDomain { get; }
-
         IMethod GetMethod(string name, int paramCount, bool declaredOnly = false);
 
         IMethod GetMethod(string name, List<IType> param, IType[] genericArguments, IType returnType = null, bool declaredOnly = false);
-
-        IMethod GetVirtualMethod(IMethod method);
 
         IMethod GetConstructor(List<IType> param);
     }

@@ -6,13 +6,6 @@ namespace ILRuntime.Runtime.Debugger
 {
     public class DebugService
     {
-        ILRuntime.Runtime.Enviorment.AppDomain domain;
-
-        public DebugService(ILRuntime.Runtime.Enviorment.AppDomain domain)
-        {
-            this.domain = domain;
-        }
-
         /// <summary>
         /// The interpreted frames of intp. This build interprets no hot-fix code, so an
         /// interpreter never has a frame and the trace is empty.

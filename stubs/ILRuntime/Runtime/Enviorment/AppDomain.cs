@@ -24,8 +24,8 @@ namespace ILRuntime.Runtime.Enviorment
 
         public AppDomain()
         {
-            DelegateManager = new DelegateManager(this);
-            DebugService = new DebugService(this);
+            DelegateManager = new DelegateManager();
+            DebugService = new DebugService();
             ObjectType = GetType(typeof(object));
         }
 
@@ -46,31 +46,6 @@ namespace ILRuntime.Runtime.Enviorment
         internal Dictionary<MethodBase, CLRRedirectionDelegate> RedirectMap
         {
             get { return redirectMap; }
-        }
-
-        internal Dictionary<FieldInfo, CLRFieldGetterDelegate> FieldGetterMap
-        {
-            get { return fieldGetterMap; }
-        }
-
-        internal Dictionary<FieldInfo, CLRFieldSetterDelegate> FieldSetterMap
-        {
-            get { return fieldSetterMap; }
-        }
-
-        internal Dictionary<Type, CLRMemberwiseCloneDelegate> MemberwiseCloneMap
-        {
-            get { return memberwiseCloneMap; }
-        }
-
-        internal Dictionary<Type, CLRCreateDefaultInstanceDelegate> CreateDefaultInstanceMap
-        {
-            get { return createDefaultInstanceMap; }
-        }
-
-        internal Dictionary<Type, CrossBindingAdaptor> CrossBindingAdaptors
-        {
-            get { return crossAdaptors; }
         }
 
         /// <summary>

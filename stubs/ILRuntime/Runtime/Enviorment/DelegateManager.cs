@@ -7,15 +7,9 @@ namespace ILRuntime.Runtime.Enviorment
 {
     public class DelegateManager
     {
-        AppDomain appdomain;
         List<Type> methods = new List<Type>();
         List<Type> functions = new List<Type>();
         Dictionary<Type, Func<Delegate, Delegate>> clrDelegates = new Dictionary<Type, Func<Delegate, Delegate>>();
-
-        public DelegateManager(AppDomain appdomain)
-        {
-            this.appdomain = appdomain;
-        }
 
         static Delegate DefaultConverter(Delegate dele)
         {

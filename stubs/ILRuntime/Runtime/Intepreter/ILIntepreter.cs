@@ -40,13 +40,6 @@ namespace ILRuntime.Runtime.Intepreter
             return *(StackObject**)&esp->Value;
         }
 
-        public static StackObject* GetObjectAndResolveReference(StackObject* esp)
-        {
-            if (esp->ObjectType == ObjectTypes.StackObjectReference)
-                return ResolveReference(esp);
-            return esp;
-        }
-
         /// <summary>
         /// Clears a slot; an object slot on top of the managed stack also releases that object.
         /// </summary>

@@ -10,12 +10,6 @@ namespace ILRuntime.Runtime.Intepreter
         protected ILType type;
         object clrInstance;
 
-        public ILTypeInstance(ILType type)
-        {
-            this.type = type;
-            clrInstance = this;
-        }
-
         public ILType Type
         {
             get { return type; }
@@ -29,11 +23,6 @@ namespace ILRuntime.Runtime.Intepreter
         {
             get { return clrInstance; }
             set { clrInstance = value; }
-        }
-
-        public override string ToString()
-        {
-            return type.FullName;
         }
     }
 }
