@@ -2,8 +2,9 @@
 // <Application.DataRoot>/Resources ("ui/Icon" is the file ui/Icon.<any extension>). A bundle is a folder (or a
 // zip file or zip bytes), an asset a file in it. A text-like file or a TextAsset request gives a TextAsset of
 // the file's bytes; the asset "AssetBundleManifest" (or a .manifest file) is read as Unity's text manifest.
-// Missing art asked for by type (GameObject, textures, sounds...) is a blank placeholder; a missing TextAsset,
-// or a missing asset asked for without a type, is null.
+// A ".prefab" file is a view: JSON that PrefabView turns into the prefab's objects and components. Missing art
+// asked for by type (GameObject, textures, sounds...) is a blank placeholder; a missing TextAsset, or a missing
+// asset asked for without a type, is null.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -64,11 +65,14 @@ namespace UnityEngine
                 if (bytes == null) return null;
                 return new AssetBundleManifest(name, System.Text.Encoding.UTF8.GetString(bytes()));
             }
-            if (type == typeof(GameObject)) return Placeholder(name);
+            bool view = bytes != null && fileName != null && fileName.EndsWith(".prefab", StringComparison.OrdinalIgnoreCase);
+            if (type == typeof(GameObject)) return view ? PrefabView.Build(name, bytes()) : Placeholder(name);
             if (typeof(Component).IsAssignableFrom(type))
             {
+                GameObject go = view ? PrefabView.Build(name, bytes()) : null;
+                if (go != null) return go.GetComponent(type);
                 if (type.IsAbstract) return null;
-                GameObject go = Placeholder(name);
+                go = Placeholder(name);
                 return go.GetComponent(type) ?? go.AddComponent(type);
             }
             if (typeof(ScriptableObject).IsAssignableFrom(type))
