@@ -1,9 +1,12 @@
 // The start of the program: does the engine's part and no more. It builds the launcher scene that the code
 // looks up (the camera "UICam", the canvas tagged "UIRoot" with Canvas and CanvasScaler, the EventSystem and
 // the object carrying GameMain), then runs the player loop one frame at a time until Application.Quit is
-// called or the frame count given on the command line (default 300) has run.
+// called or the frame count given on the command line (default 300) has run. What the canvas shows is printed
+// as it changes: each window that opens under the UI root, its visible texts, and its closing.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Text;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -24,8 +27,15 @@ namespace Host
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GAME_DATA_DIR")))
                 Environment.SetEnvironmentVariable("GAME_DATA_DIR", Path.Combine(AppContext.BaseDirectory, "GameData"));
             Console.WriteLine("host: data folder " + Application.DataRoot);
-            BuildLauncherScene();
-            int run = PlayerLoop.Run(frames);
+            Transform uiRoot = BuildLauncherScene();
+            int run = 0;
+            var shown = new Dictionary<Transform, string[]>();
+            while (run < frames && !Application.QuitRequested)
+            {
+                PlayerLoop.Step();
+                run++;
+                ReportWindows(uiRoot, shown);
+            }
             Console.WriteLine("host: ran " + run + " frames" + (Application.QuitRequested ? ", the game quit" : ""));
             if (!Application.QuitRequested) Application.Quit();
             return 0;
@@ -33,7 +43,7 @@ namespace Host
 
         // The launcher scene: the objects are made in the order the scene lists them, GameMain last, so its
         // Awake finds the others.
-        private static void BuildLauncherScene()
+        private static Transform BuildLauncherScene()
         {
             int uiLayer = LayerMask.NameToLayer("UI");
 
@@ -57,6 +67,36 @@ namespace Host
 
             GameObject main = new GameObject("GameMain");
             main.AddComponent<GameMain>();
+            return uiRoot.transform;
+        }
+
+        // The windows are the objects two levels below the UI root (the root of UIMgr's windows, then each window).
+        private static void ReportWindows(Transform uiRoot, Dictionary<Transform, string[]> shown)
+        {
+            var now = new HashSet<Transform>();
+            foreach (Transform layer in uiRoot)
+            {
+                foreach (Transform win in layer)
+                {
+                    if (!win.gameObject.activeInHierarchy) continue;
+                    now.Add(win);
+                    var texts = new StringBuilder();
+                    foreach (Text t in win.GetComponentsInChildren<Text>())
+                    {
+                        if (!string.IsNullOrEmpty(t.text)) texts.Append(" [").Append(t.name).Append(": ").Append(t.text).Append(']');
+                    }
+                    string[] old;
+                    if (!shown.TryGetValue(win, out old)) Console.WriteLine("host: window " + win.name + " opens" + texts);
+                    else if (old[1] != texts.ToString()) Console.WriteLine("host: window " + win.name + texts);
+                    shown[win] = new[] { win.name, texts.ToString() };
+                }
+            }
+            foreach (Transform win in new List<Transform>(shown.Keys))
+            {
+                if (now.Contains(win)) continue;
+                Console.WriteLine("host: window " + shown[win][0] + " closes");
+                shown.Remove(win);
+            }
         }
     }
 }
