@@ -1,0 +1,83 @@
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The windows that UIMgr opens from their s_ui_module records and .prefab views, on the started game.
+    [Collection("started game")]
+    public class ViewTests
+    {
+        private readonly StartedGame game;
+
+        public ViewTests(StartedGame game)
+        {
+            this.game = game;
+        }
+
+        static Text TextOf(BaseMediator win, string path)
+        {
+            return win.transform.Find(path).GetComponent<Text>();
+        }
+
+        [Fact]
+        public void StartOpensTheLoadingWindowAndClosesItAtDbReady()
+        {
+            Assert.True(game.RunUntil(() => !UIMgr.Instance.CheckMediatorExist(typeof(UIWindowUpdate)), 30));
+            BaseMediator win = UIMgr.Instance.GetMediatorControllerData(typeof(UIWindowUpdate)).mediatorController;
+            // it was built from its view and showed the data load's last progress, then was destroyed
+            Assert.True((object)win != null);
+            Assert.True(win == null);
+            Text progress = (Text)typeof(UIWindowUpdate).GetField("txtDownloadProgress", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(win);
+            Assert.Equal("100%", progress.text);
+            Assert.DoesNotContain(typeof(UIWindowUpdate), UIMgr.Instance.CurAllOpenWin);
+        }
+
+        [Fact]
+        public void NumberChangeOpensWithItsNumberAndClosesItself()
+        {
+            FacadeManager.Instance.SendNotification(16, new ShowNumChangeCommand.Parameter(Vector3.zero, 25, new Vector2(0.5f, 0f), 0.5f, false));
+            UIWindowNumChangeShow win = UIMgr.Instance.GetMediator<UIWindowNumChangeShow>();
+            Assert.True(win.IsShow);
+            Assert.Equal("-25", TextOf(win, "Text").text);
+            Assert.Equal(Color.green, TextOf(win, "Text").color);
+            // keepTime 0.5 s is 15 frames
+            Assert.True(game.RunUntil(() => !UIMgr.Instance.CheckMediatorExist(typeof(UIWindowNumChangeShow)), 30));
+            Assert.True(win == null);
+        }
+
+        [Fact]
+        public void CommonDialogOkRunsItsCallbackAndCloses()
+        {
+            int ok = 0, cancel = 0;
+            UIWindowCommonDialogTips.Instance.ShowCommonTips("line1\\nline2", UIWindowCommonDialogTips.DialogType.SingleButton, () => ok++, () => cancel++);
+            UIWindowCommonDialogTips win = UIMgr.Instance.GetMediator<UIWindowCommonDialogTips>();
+            Assert.True(win.IsShow);
+            Assert.Equal("line1\nline2", TextOf(win, "imgBg/txtContent").text);
+            // the title and button texts come from the language tables
+            Assert.Equal("Notice", TextOf(win, "imgBg/Image/Text").text);
+            Assert.Equal("OK", TextOf(win, "imgBg/BtnGroup/btnExecute/Text").text);
+            Assert.False(win.transform.Find("imgBg/BtnGroup/btnCancel").gameObject.activeSelf);
+
+            win.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().OnPointerClick(new PointerEventData(EventSystem.current));
+            Assert.Equal(1, ok);
+            Assert.Equal(0, cancel);
+            Assert.False(UIMgr.Instance.CheckMediatorExist(typeof(UIWindowCommonDialogTips)));
+            game.RunUntil(() => win == null, 2);
+            Assert.True(win == null);
+        }
+
+        [Fact]
+        public void CommonTipShowsItsToastAndClosesAfterTheDelay()
+        {
+            Utils.CommonTip("saved", UIWindowCommonTips.TipsTyep.common, -1, 0.5f);
+            UIWindowCommonTips win = UIMgr.Instance.GetMediator<UIWindowCommonTips>();
+            Transform toast = win.transform.Find("tipsBox").GetChild(0);
+            Assert.True(toast.gameObject.activeSelf);
+            Assert.Equal("saved", toast.Find("txtTips").GetComponent<Text>().text);
+            Assert.True(game.RunUntil(() => !UIMgr.Instance.CheckMediatorExist(typeof(UIWindowCommonTips)), 30));
+        }
+    }
+}
