@@ -70,6 +70,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ADialogThatMayNotBeReplacedIgnoresLaterDialogsUntilItCloses()
+        {
+            int first = 0, second = 0;
+            // as the network's last error prompt asks (_isReplace false)
+            UIWindowCommonDialogTips.Instance.ShowCommonTips("first", UIWindowCommonDialogTips.DialogType.SingleButton, () => first++,
+                null, null, string.Empty, null, null, false, false, false, false);
+            UIWindowCommonDialogTips.Instance.ShowCommonTips("second", UIWindowCommonDialogTips.DialogType.SingleButton, () => second++);
+            UIWindowCommonDialogTips win = UIMgr.Instance.GetMediator<UIWindowCommonDialogTips>();
+            Assert.Equal("first", TextOf(win, "imgBg/txtContent").text);
+            Assert.False(win.transform.Find("imgBg/btnClose").gameObject.activeSelf);
+
+            win.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().OnPointerClick(new PointerEventData(EventSystem.current));
+            Assert.Equal(1, first);
+            Assert.Equal(0, second);
+            Assert.False(UIMgr.Instance.CheckMediatorExist(typeof(UIWindowCommonDialogTips)));
+        }
+
+        [Fact]
         public void CommonTipShowsItsToastAndClosesAfterTheDelay()
         {
             Utils.CommonTip("saved", UIWindowCommonTips.TipsTyep.common, -1, 0.5f);
