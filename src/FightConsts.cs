@@ -4,12 +4,13 @@
 public class FightConsts
 {
     /// <summary>
-    /// Which team setup the player is editing (PlayerInfoManager.CurrUpFightType).
+    /// Which team setup the player is editing (PlayerInfoManager.CurrUpFightType); 1 and 2 are
+    /// the regular and the group battle (CheckGuideTriggerCreateStory).
     /// </summary>
     public enum FIGHT_TYPE
     {
         NONE = 0,
-        ASSIST = 1, //助战
-        ARENA = 2,  //竞技场
+        ASSIST = 3, //助战
+        ARENA = 4,  //竞技场
     }
 }

@@ -1,8 +1,7 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids; each is the number of the same notification in NotificationType.
 /// </summary>
 public enum GameNotify
 {
-    NOTIFY_RED_POINT_CHANGE = 83601,
+    NOTIFY_RED_POINT_CHANGE = NotificationType.RED_POINT_CHANGE,
 }

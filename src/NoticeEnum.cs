@@ -1,6 +1,6 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids: where NotificationType names the same notification (or another file hears
+/// it under another name) the number is that one; the others are a block of their own.
 /// </summary>
 public class NoticeEnum
 {
@@ -11,5 +11,5 @@ public class NoticeEnum
     public const int NOTICE_UI_ROLE_PLAYER_INFO_MAIN = 83505;
     public const int NOTICE_OPEN_ROLLUP_MAIN_UI = 83506;
     public const int NOTICE_TRUMPET_CONTROL = 83507;
-    public const int NOTICE_OPEN_HOT_FIX_WIN = 83508;
+    public const int NOTICE_OPEN_HOT_FIX_WIN = NotificationType.OPE_HOTFIX_WIN;
 }

@@ -1,10 +1,10 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids: where NotificationType names the same notification (or another file hears
+/// it under another name) the number is that one; the others are a block of their own.
 /// </summary>
 public enum NotificationEnum
 {
     NOTICE_SHOW_VIEW = 82401,
     APPEAR_SPECIALINDI_DATA = 82402,
-    SEND_HERO_ID = 82403,
+    SEND_HERO_ID = (int)UINoticeType.SET_CAPTAIN_REFRASH,
 }

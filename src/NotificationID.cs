@@ -1,8 +1,7 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids; each is the number of the same notification in NotificationType.
 /// </summary>
 public enum NotificationID
 {
-    UI_SWITCH_DANMU_NG = 83801,
+    UI_SWITCH_DANMU_NG = NotificationType.DANMU_ON_OFF,
 }

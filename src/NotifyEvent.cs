@@ -1,13 +1,13 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids: where NotificationType names the same notification (or another file hears
+/// it under another name) the number is that one; the others are a block of their own.
 /// </summary>
 public class NotifyEvent
 {
     public const int NOTIFY_GCAHA_WINDOW_CHANGE_VISIBLE = 82301;
     public const int NOTIFY_GCAHA_WINDOW_GEM_GACHA = 82302;
     public const int NOTIFY_GCAHA_WINDOW_GEM_GACHA10 = 82303;
-    public const int NOTIFY_GCAHA_WINDOW_GET_BTN_STATE = 82304;
+    public const int NOTIFY_GCAHA_WINDOW_GET_BTN_STATE = NotificationType.UPDATE_GACHA_COST_STATUS;
     public const int NOTIFY_GCAHA_WINDOW_GET_BTN_STATE_TwO = 82305;
     public const int NOTIFY_UI_INFO_GACHAONITS = 82306;
     public const int NOTIFY_GCAHA_WINDOW_TEN_CHOUKA_INFO = 82307;

@@ -1,29 +1,29 @@
 /// <summary>
-/// Hero property ids as the equipment, soul-sea and skill tables give them ("property_type").
-/// Each flat property has a percent partner that scales the base value.
+/// Hero property ids as the equipment, soul-sea and skill tables give them ("property_type"):
+/// the ids of CommonFunction.GetValDataByStar and SkillData (101-117; the percent partners 201-209).
 /// </summary>
 public enum PropertyType
 {
-    ATTACK = 1,             //攻击
-    ARMOR = 2,              //护甲
-    MAGIC = 3,              //法术
-    HP = 4,                 //生命
-    MAGIC_ANTI = 5,         //法抗
-    HIT = 6,                //命中
-    DODGE = 7,              //闪避
-    CRIT = 8,               //暴击
-    ANTI_CRIT = 9,          //抗暴
-    EFFECT_HIT = 10,        //效果命中
-    EFFECT_ANTI = 11,       //效果抵抗
-    CRIT_MULTIPLE = 12,     //暴击伤害倍数
+    ATTACK = 101,           //攻击
+    MAGIC = 102,            //法术
+    ARMOR = 103,            //护甲
+    MAGIC_ANTI = 104,       //法抗
+    HP = 105,               //生命
+    HIT = 106,              //命中
+    DODGE = 107,            //闪避
+    CRIT = 108,             //暴击
+    ANTI_CRIT = 109,        //抗暴
+    CRIT_MULTIPLE = 110,    //暴击伤害倍数
+    EFFECT_HIT = 116,       //效果命中
+    EFFECT_ANTI = 117,      //效果抵抗
 
-    ATTACK_PERCENT = 101,
-    ARMOR_PERCENT = 102,
-    MAGIC_PERCENT = 103,
-    HP_PERCENT = 104,
-    MAGIC_ANTI_PERCENT = 105,
-    HIT_PERCENT = 106,
-    DODGE_PERCENT = 107,
-    CRIT_PERCENT = 108,
-    ANTI_CRIT_PERCENT = 109,
+    ATTACK_PERCENT = 201,
+    MAGIC_PERCENT = 202,
+    ARMOR_PERCENT = 203,
+    MAGIC_ANTI_PERCENT = 204,
+    HP_PERCENT = 205,
+    HIT_PERCENT = 206,
+    DODGE_PERCENT = 207,
+    CRIT_PERCENT = 208,
+    ANTI_CRIT_PERCENT = 209,
 }

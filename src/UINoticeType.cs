@@ -1,10 +1,10 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids: where NotificationType names the same notification (or another file hears
+/// it under another name) the number is that one; the others are a block of their own.
 /// </summary>
 public enum UINoticeType
 {
-    CLOSE_UI_WINDOW = 83301,
+    CLOSE_UI_WINDOW = NotificationType.CLOSE_HOTFIX_WINDOW_COMMAND,
     REFRESH_USER_TOP = 83302,
     CLOSE_CHANGE_ICON = 83303,
     UINT_TAKESTAMINA_SUCCEED = 83304,
@@ -13,6 +13,6 @@ public enum UINoticeType
     CUSTON_FINISH_FIGHT = 83307,
     SET_CAPTAIN_REFRASH = 83308,
     OPEN_JOYFUL_ACTIVITY = 83309,
-    OPEN_LORD_CHOUKA_WINDOW = 83310,
+    OPEN_LORD_CHOUKA_WINDOW = NotificationType.OPEN_GACHA,
     OPENHURDLEWINDOW = 83311,
 }
