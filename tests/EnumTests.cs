@@ -35,5 +35,25 @@ namespace Game.Tests
             Assert.Equal(row.magic_defence_add, hero.GetStarIntervalVal(2, (int)PropertyType.MAGIC_ANTI));
             Assert.Equal(row.hp_add, hero.GetStarIntervalVal(2, (int)PropertyType.HP));
         }
+
+        // A notification sent under one name reaches the number that its listener, under another
+        // name, hears: the danmu on/off indication reaches UIWindowDanmu's 689, the captain command
+        // reaches UIWindowSetCaptain's SEND_HERO_ID.
+        [Fact]
+        public void NotificationsReachTheNumberTheirListenerHears()
+        {
+            GameMessage msg = new GameMessage();
+            msg.messageType = MessageType.BARAGE_ON_OFF_INDICATION;
+            msg.indication = new Indication();
+            msg.indication.barageOnOffIndication = new BarageOnOffIndication();
+            msg.indication.barageOnOffIndication.plotId = "enum_plot";
+            msg.indication.barageOnOffIndication.state = 0;
+            DataCenter.packetProcesser.PacketDispatch(msg);
+            Assert.Equal("enum_plot#0", FacadeManager.Instance.GetCommandDicVal(689));
+
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_SET_CAPTAIN_COMMAND, 4711);
+            Assert.Equal(4711, FacadeManager.Instance.GetCommandDicVal((int)NotificationEnum.SEND_HERO_ID));
+            Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowSetCaptain));
+        }
     }
 }
