@@ -1,7 +1,7 @@
 // The start of the program: does the engine's part and no more. It builds the launcher scene that the code
-// looks up (the camera "UICam", the canvas tagged "UIRoot" with Canvas and CanvasScaler, the EventSystem and
-// the object carrying GameMain), then runs the player loop one frame at a time until Application.Quit is
-// called or the frame count given on the command line (default 300) has run.
+// looks up (the camera "UICam", the UI camera tagged "UICamera" holding the EventSystem and the canvas tagged
+// "UIRoot" with Canvas and CanvasScaler, and the object carrying GameMain), then runs the player loop one frame
+// at a time until Application.Quit is called or the frame count given on the command line (default 300) has run.
 using System;
 using System.IO;
 using UnityEngine;
@@ -41,6 +41,11 @@ namespace Host
             GameObject camGo = new GameObject("UICam");
             camGo.AddComponent<Camera>();
 
+            // the UI camera: its first child is the EventSystem, the UIRoot canvas below it
+            GameObject uiCamera = new GameObject("UICamera");
+            uiCamera.tag = "UICamera";
+            uiCamera.AddComponent<Camera>();
+
             GameObject uiRoot = new GameObject("UIRoot");
             uiRoot.tag = "UIRoot";
             uiRoot.layer = uiLayer;
@@ -54,6 +59,8 @@ namespace Host
             GameObject eventSystem = new GameObject("EventSystem");
             eventSystem.AddComponent<EventSystem>();
             eventSystem.AddComponent<StandaloneInputModule>();
+            eventSystem.transform.SetParent(uiCamera.transform);
+            uiRoot.transform.SetParent(uiCamera.transform);
 
             GameObject main = new GameObject("GameMain");
             main.AddComponent<GameMain>();

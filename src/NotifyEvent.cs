@@ -7,7 +7,7 @@ public class NotifyEvent
     public const int NOTIFY_GCAHA_WINDOW_CHANGE_VISIBLE = 82301;
     public const int NOTIFY_GCAHA_WINDOW_GEM_GACHA = 82302;
     public const int NOTIFY_GCAHA_WINDOW_GEM_GACHA10 = 82303;
-    public const int NOTIFY_GCAHA_WINDOW_GET_BTN_STATE = 82304;
+    public const int NOTIFY_GCAHA_WINDOW_GET_BTN_STATE = 234;
     public const int NOTIFY_GCAHA_WINDOW_GET_BTN_STATE_TwO = 82305;
     public const int NOTIFY_UI_INFO_GACHAONITS = 82306;
     public const int NOTIFY_GCAHA_WINDOW_TEN_CHOUKA_INFO = 82307;

@@ -30,12 +30,17 @@ namespace Game.Tests
             Environment.SetEnvironmentVariable("GAME_DATA_DIR", DataDir);
 
             new GameObject("UICam").AddComponent<Camera>();
+            GameObject uiCamera = new GameObject("UICamera");
+            uiCamera.tag = "UICamera";
+            uiCamera.AddComponent<Camera>();
+            new GameObject("EventSystem").AddComponent<EventSystem>().transform.SetParent(uiCamera.transform);
             GameObject uiRoot = new GameObject("UIRoot");
             uiRoot.tag = "UIRoot";
             uiRoot.AddComponent<RectTransform>();
             uiRoot.AddComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;
             uiRoot.AddComponent<CanvasScaler>();
-            new GameObject("EventSystem").AddComponent<EventSystem>();
+            uiRoot.AddComponent<GraphicRaycaster>();
+            uiRoot.transform.SetParent(uiCamera.transform);
             new GameObject("GameMain").AddComponent<GameMain>();
             RunUntil(() => FacadeManager.Instance.GetCommandDicVal(80005) != null, 300);
         }

@@ -1,0 +1,302 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using com.drarilia.xianxia.protocols.proto;
+using GamePacketData;
+using JalviNor;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The commands of CommandFactory that the hot-fix starts by their notification, sent on the started program.
+    [Collection("started game")]
+    public class CommandTests
+    {
+        readonly StartedGame game;
+
+        public CommandTests(StartedGame game)
+        {
+            this.game = game;
+        }
+
+        // hears notifications as a window does
+        class Heard : BaseMediator
+        {
+            public readonly List<INotification> Notes = new List<INotification>();
+            protected override void HandleNoteFuction(INotification note) { Notes.Add(note); }
+        }
+
+        static Heard Listen(int noteType)
+        {
+            Heard heard = new GameObject("heard").AddComponent<Heard>();
+            heard.IsShow = true;
+            FacadeManager.Instance.AddNoteMediator(noteType, heard);
+            return heard;
+        }
+
+        static void Send(int noteType, object body = null)
+        {
+            FacadeManager.Instance.SendNotification(noteType, body);
+        }
+
+        static bool IsOpen<T>() where T : BaseMediator
+        {
+            return Singleton<UIMgr>.Instance.CheckMediatorExist(typeof(T));
+        }
+
+        static Transform Win<T>() where T : BaseMediator
+        {
+            return Singleton<UIMgr>.Instance.GetMediator<T>().transform;
+        }
+
+        static string TextOf(Transform t, string path)
+        {
+            return t.Find(path).GetComponent<Text>().text;
+        }
+
+        static void Click(Transform t, string path)
+        {
+            (path == "" ? t : t.Find(path)).GetComponent<Button>().onClick.Invoke();
+        }
+
+        // what the program writes while the action runs
+        static string Output(Action action)
+        {
+            TextWriter old = Console.Out;
+            StringWriter sw = new StringWriter();
+            Console.SetOut(sw);
+            try { action(); }
+            finally { Console.SetOut(old); }
+            return sw.ToString();
+        }
+
+        // plays the hot-fix's connect to a game server on this machine (a bare listener) around the action
+        string WithGameServer(Action action)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                NetworkMgr.Instance.ConnectGameServer("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+                game.RunUntil(() => listener.Pending(), 60);
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    game.RunUntil(() => false, 5);
+                    return Output(action);
+                }
+            }
+            finally
+            {
+                NetworkMgr.Instance.DisConnectGameServer();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void MaterialSourceShowsTheItemAndItsSourcesSorted()
+        {
+            Send(73, "101#5");
+
+            Assert.True(IsOpen<CommonMaterialSource>());
+            Transform win = Win<CommonMaterialSource>();
+            Assert.Equal("灵玉", TextOf(win, "imgBg/Top/txtName"));
+            Assert.Equal("召唤所用\n十连更省", TextOf(win, "imgBg/Top/itemDes"));
+            Assert.Equal("(0/5)", TextOf(win, "imgBg/Top/txtNum"));
+            Assert.Equal(Color.red, win.Find("imgBg/Top/txtNum").GetComponent<Text>().color);
+            // "1|2#4" gives jumps 1, 2 and 3, sorted by type: shop (1), synthesis (5), immortal (7)
+            Transform rows = win.Find("imgBg/Bottom/CommonScrollView/ContentGroup");
+            Assert.Equal(3, rows.childCount);
+            Assert.Equal(new[] { "坊市", "炼化", "寻找仙尊" }, new[] { TextOf(rows.GetChild(0), "txtChapterName"), TextOf(rows.GetChild(1), "txtChapterName"), TextOf(rows.GetChild(2), "txtChapterName") });
+            Assert.Equal("坊市购买", TextOf(rows.GetChild(0), "txtPlaceName"));
+            Assert.False(rows.GetChild(0).Find("btnExecute").gameObject.activeSelf);
+            Assert.True(rows.GetChild(2).Find("btnExecute").gameObject.activeSelf);
+
+            Click(win, "btnClose");
+            Assert.False(IsOpen<CommonMaterialSource>());
+        }
+
+        [Fact]
+        public void GachaOpensShowsItsCostsAndTheLanternClickRequestsTheDraw()
+        {
+            // the gacha scene's content, as the scene new_level_ck holds it
+            GameObject scene = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Scenes/level_ck_parent"));
+            scene.name = "level_ck_parent";
+            SimpleSingleton<PlayerInfoManager>.Instance.UpdateEditorGem(1000);
+            Heard costs = Listen(234);
+            try
+            {
+                Send(117);
+                Assert.True(IsOpen<UIWindowGacha>());
+                Assert.Equal("仙缘召唤", TextOf(Win<UIWindowGacha>(), "Image/txtTitle"));
+
+                // the pool's draw costs reach the lanterns
+                Send(235, 1);
+                Assert.Single(costs.Notes);
+                Assert.Equal("100", scene.transform.Find("l_ck_UI_deng/l_ck_UI_deng01_RA/L_ck_fu/priceObj/obj/Text").GetComponent<TextMeshPro>().text);
+                Assert.Equal("900", scene.transform.Find("l_ck_UI_deng/l_ck_UI_deng01_RB/L_ck_fu/priceObj/obj/Text").GetComponent<TextMeshPro>().text);
+                // a pool with no row sends no costs
+                Send(235, 99);
+                Assert.Single(costs.Notes);
+
+                // the single-draw lantern: draw type 1 of pool 1 goes to the hot-fix's draw request
+                Send(NotifyEvent.NOTIFY_GCAHA_WINDOW_GEM_GACHA);
+                CParam draw = (CParam)FacadeManager.Instance.GetCommandDicVal(997);
+                Assert.Equal(1, draw.GetInt(CParam.P1));
+                Assert.Equal(1, draw.GetInt(CParam.P3));
+                Assert.False(scene.transform.Find("l_ck_UI_deng").gameObject.activeSelf);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(234, costs);
+                Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGacha));
+                UnityEngine.Object.Destroy(scene);
+            }
+            Assert.False(IsOpen<UIWindowGacha>());
+        }
+
+        [Fact]
+        public void MissionTabOpensTheJoyfulActivityOnlyForExciting()
+        {
+            Heard joyful = Listen((int)UINoticeType.OPEN_JOYFUL_ACTIVITY);
+            try
+            {
+                Send(123, (int)ActivityMissionTabId.EXCITING + 1);
+                Assert.Empty(joyful.Notes);
+                Send(123, (int)ActivityMissionTabId.EXCITING);
+                Assert.Single(joyful.Notes);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator((int)UINoticeType.OPEN_JOYFUL_ACTIVITY, joyful);
+            }
+        }
+
+        [Fact]
+        public void StoryDialogPlaysItsLinesInOrderThenCallsBack()
+        {
+            int over = 0;
+            Send(134, new StoryDialogCommandData { dialogTypeID = 0, overAction = () => over++ });
+            Assert.Equal(1, over);
+            Assert.False(IsOpen<UIWindowStoryDialog>());
+
+            Send(134, new StoryDialogCommandData { dialogTypeID = 9001, overAction = () => over++ });
+            Assert.True(IsOpen<UIWindowStoryDialog>());
+            Transform win = Win<UIWindowStoryDialog>();
+            Assert.Equal("少年", TextOf(win, "DyanElement/nameText"));
+            Assert.Equal("此地何处", TextOf(win, "DyanElement/contentText"));
+            Transform persons = win.Find("StaticElement/personRoot");
+            Assert.Equal(2, persons.childCount);
+            Assert.Equal(new Vector3(200, 10, 0), persons.GetChild(1).GetComponent<RectTransform>().anchoredPosition3D);
+
+            Click(win, "");
+            Assert.Equal("狐仙", TextOf(win, "DyanElement/nameText"));
+            Assert.Equal("公子请留步", TextOf(win, "DyanElement/contentText"));
+            Assert.Equal(1, persons.childCount);
+            Click(win, "");
+            Assert.Equal(2, over);
+            Assert.False(IsOpen<UIWindowStoryDialog>());
+        }
+
+        [Fact]
+        public void ArenaDefendLoadsTheReadySceneAndAsksForTheLineUp()
+        {
+            Heard lineUp = Listen(1032);
+            GraphicRaycaster raycaster = GameObject.FindGameObjectWithTag("UICamera").GetComponentInChildren<GraphicRaycaster>();
+            try
+            {
+                Send(170);
+                Assert.Single(lineUp.Notes);
+                Assert.False(raycaster.enabled);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(1032, lineUp);
+                Singleton<SceneMgr>.Instance.ReadyBattleSceneBackMainCity();
+            }
+            Assert.True(raycaster.enabled);
+        }
+
+        [Fact]
+        public void BulletinOpensAndItsCloseButtonClosesIt()
+        {
+            Send(312);
+            Assert.True(IsOpen<UIWindowBulletin>());
+            Click(Win<UIWindowBulletin>(), "UIBulletinBg/closeBtn");
+            Assert.False(IsOpen<UIWindowBulletin>());
+        }
+
+        [Fact]
+        public void SetCaptainSendsTheSaveAndAppliesItsReply()
+        {
+            Send(364, 7);
+            Assert.True(IsOpen<UIWindowSetCaptain>());
+            Transform win = Win<UIWindowSetCaptain>();
+
+            string sent = WithGameServer(() => Click(win, "Static/setCaptainBtn"));
+            Assert.Contains("send message:" + MessageType.SAVE_SYSTEM_SETTING_REQUEST, sent);
+            Assert.False(IsOpen<UIWindowSetCaptain>());
+
+            GameMessage reply = new GameMessage { messageType = MessageType.SAVE_SYSTEM_SETTING_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } };
+            DataCenter.packetProcesser.PacketDispatch(reply);
+            Assert.Equal("TALTANO_HotFix.UIWindowHelpBattleSelectHeroList", FacadeManager.Instance.GetCommandDicVal((int)UINoticeType.CLOSE_UI_WINDOW));
+        }
+
+        [Fact]
+        public void FunctionTipShowsTheFunctionOrNothingForAnUnknownId()
+        {
+            Send(414, 999);
+            Assert.False(IsOpen<UIWindowFunctionTip>());
+
+            Send(414, 100);
+            Assert.True(IsOpen<UIWindowFunctionTip>());
+            Transform win = Win<UIWindowFunctionTip>();
+            Assert.Equal("洞府", TextOf(win, "bg/namebg/Text"));
+            Assert.Equal("在此闭关修炼", TextOf(win, "bg/content"));
+            Assert.Equal("等级10开放", TextOf(win, "bg/tip"));
+            Assert.Equal(200f, win.Find("bg/namebg").GetComponent<RectTransform>().sizeDelta.x);
+            Click(win, "BtnClosed");
+            Assert.False(IsOpen<UIWindowFunctionTip>());
+        }
+
+        [Fact]
+        public void SkipGuideSendsItsRequestAndDropsTheHandlerOnSuccess()
+        {
+            string sent = WithGameServer(() => Send(554));
+            Assert.Contains("send message:" + MessageType.SKIP_NEW_PLAYER_REQUEST, sent);
+
+            Hashtable procs = (Hashtable)typeof(PacketProcesser).GetField("hMessageProcs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(DataCenter.packetProcesser);
+            GameMessage reply = new GameMessage { messageType = MessageType.SKIP_NEW_PLAYER_RESPONSE, response = new Response { result = 0 } };
+            DataCenter.packetProcesser.PacketDispatch(reply);
+            Assert.True(procs.ContainsKey(MessageType.SKIP_NEW_PLAYER_RESPONSE));
+            reply.response.result = (int)ServerResultCode.SUCCESS;
+            DataCenter.packetProcesser.PacketDispatch(reply);
+            Assert.False(procs.ContainsKey(MessageType.SKIP_NEW_PLAYER_RESPONSE));
+        }
+
+        [Fact]
+        public void CustomRecordListsTheTeamsAndTheirHeroes()
+        {
+            GetFightTeamResponse.FightTeam team = new GetFightTeamResponse.FightTeam { userId = 7, username = "青云子", guild = "天衍宗", level = 30 };
+            team.hero.Add(new GetFightTeamResponse.FightTeam.Hero { heroId = 1, level = 12, star = 3 });
+            Send(695, new List<GetFightTeamResponse.FightTeam> { team });
+
+            Assert.True(IsOpen<UIWindowCustomRecord>());
+            Transform records = Win<UIWindowCustomRecord>().Find("Dynamic/records");
+            Assert.Equal(1, records.childCount);
+            Transform row = records.GetChild(0);
+            Assert.Equal(new[] { "青云子", "天衍宗", "30" }, new[] { TextOf(row, "name"), TextOf(row, "family"), TextOf(row, "lv") });
+            Assert.True(row.Find("heroes/hero0").gameObject.activeSelf);
+            Assert.Equal("12", TextOf(row, "heroes/hero0/lv"));
+            Assert.False(row.Find("heroes/hero1").gameObject.activeSelf);
+            Click(Win<UIWindowCustomRecord>(), "Static/btnBack");
+            Assert.False(IsOpen<UIWindowCustomRecord>());
+        }
+    }
+}
