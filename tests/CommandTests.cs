@@ -151,6 +151,14 @@ namespace Game.Tests
                 Assert.Equal(1, draw.GetInt(CParam.P1));
                 Assert.Equal(1, draw.GetInt(CParam.P3));
                 Assert.False(scene.transform.Find("l_ck_UI_deng").gameObject.activeSelf);
+
+                // the draw's reply, as the hot-fix hands it back: the single result, then the callback; 6.7 s later
+                // the result goes on and the lanterns come back
+                CardInfoParse card = new CardInfoParse();
+                Send(NotifyEvent.NOTIFY_GCAHA_WINDOW_ONE_CHOUKA_INFO, card);
+                ((Action<bool>)draw.GetObject(CParam.P2))(true);
+                Assert.True(game.RunUntil(() => scene.transform.Find("l_ck_UI_deng").gameObject.activeSelf, 240));
+                Assert.Same(card, FacadeManager.Instance.GetCommandDicVal(NotifyEvent.NOTIFY_UI_GACHA_WINDOW_BACK_BODY_BEGIN));
             }
             finally
             {
