@@ -29,6 +29,10 @@ public class ConfigJson {
     public string server_checkresupdate = "http://203.0.113.10/loginserver/index.php/server/getResourcesInfo";
     public string server_verfylogin = "http://203.0.113.10/loginserver/index.php/server/verifyLogin";
     public string server_binding = "http://203.0.113.10/loginserver/index.php/server/touristBinding";
+    /// <summary>
+    /// Language packs: a language's files and filelist.json under {server_language}{Android|IOS}/{language}/.
+    /// </summary>
+    public string server_language = "https://download.example/game/dev/android/preobt_ceshi/Language/";
     public string language = "english";
 
     public bool isgm = false;

@@ -13,7 +13,7 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
     private List<UpdateInfoData> finishDownloadFiles;
 
     private bool isDownload;
-    public bool IsDownload { get; set; }
+    public bool IsDownload { get { return isDownload; } set { isDownload = value; } }
 
     private List<VersionInfoData> versionInfoDatas;
 
@@ -97,7 +97,7 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
             http_path = "IOS";
         }
             url =
-            $"https://download.example/game/dev/android/preobt_ceshi/Language/{http_path}/{languageName}/";
+            $"{URL.cJson.server_language}{http_path}/{languageName}/";
         Debuger.Log("DownloadLanguagePackageMgr>>108:url:" + url);
         RunDownloadUpdateList();
     }
@@ -266,18 +266,15 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
         //下一步开始下载
         if (needDownloadFiles.Count > 0)
         {
-            if (needDownloadFiles.Count > 0)
+            UpdateVersionProgressInfo(1, 1, SLanguageChMgr.Instance.GetLanguageChValBykey(300138));
+            StartCoroutine(RunDownLoadUpdateFile());
+        }
+        else
+        {
+            ShowCommonTips(SLanguageChMgr.Instance.GetLanguageChValBykey(300139), () =>
             {
-                UpdateVersionProgressInfo(1, 1, SLanguageChMgr.Instance.GetLanguageChValBykey(300138));
-                StartCoroutine(RunDownLoadUpdateFile());
-            }
-            else
-            {
-                ShowCommonTips(SLanguageChMgr.Instance.GetLanguageChValBykey(300139), () =>
-                {
-                    UpdateVersionProgressInfo(1, 1, "000");
-                }, true);
-            }
+                UpdateVersionProgressInfo(1, 1, "000");
+            }, true);
         }
     }
 

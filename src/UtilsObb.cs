@@ -158,12 +158,12 @@ public class UtilsObb
 		return iRet;
 	}
 	/// <summary>
-	/// The built-in address is used only off Android; on Android the activity's value replaces it
+	/// The configured address (URL.CHECK_RES_VERSION) is used only off Android; on Android the activity's value replaces it
 	/// outright.
 	/// </summary>
 	public static string GetResUpdateURL()
 	{
-		string _URL = "http://203.0.113.11/loginserver/index.php/server/getResourcesInfo";
+		string _URL = URL.CHECK_RES_VERSION;
 		
 		if(Application.platform == RuntimePlatform.Android)
 		{

@@ -21,13 +21,20 @@ namespace Game.Tests
         public readonly string DataDir;
         readonly string oldDataDir;
 
-        public StartedGame()
+        public StartedGame() : this(null)
+        {
+        }
+
+        // prepare runs on the copied data folder before the launcher scene is built (another config, the
+        // platform, objects of the scene)
+        internal StartedGame(Action<string> prepare)
         {
             PlayerLoop.Reset();
             oldDataDir = Environment.GetEnvironmentVariable("GAME_DATA_DIR");
             DataDir = Path.Combine(Path.GetTempPath(), "game-" + Guid.NewGuid().ToString("N"));
             CopyDir(ShippedData(), DataDir);
             Environment.SetEnvironmentVariable("GAME_DATA_DIR", DataDir);
+            if (prepare != null) prepare(DataDir);
 
             new GameObject("UICam").AddComponent<Camera>();
             GameObject uiRoot = new GameObject("UIRoot");
@@ -37,7 +44,9 @@ namespace Game.Tests
             uiRoot.AddComponent<CanvasScaler>();
             new GameObject("EventSystem").AddComponent<EventSystem>();
             new GameObject("GameMain").AddComponent<GameMain>();
-            RunUntil(() => FacadeManager.Instance.GetCommandDicVal(80005) != null, 300);
+            // a new login notification: an earlier start in this process left its own
+            object login = FacadeManager.Instance.GetCommandDicVal(80005);
+            RunUntil(() => FacadeManager.Instance.GetCommandDicVal(80005) != login, 300);
         }
 
         // steps the player loop until the condition holds or the frames run out; true if it holds
@@ -79,12 +88,14 @@ namespace Game.Tests
     [CollectionDefinition("started game")]
     public class StartedGameCollection : ICollectionFixture<StartedGame> { }
 
-    // The started game's tests run after all others, so that no other test's PlayerLoop.Reset ends the program.
+    // The started game's tests run after all others, so that no other test's PlayerLoop.Reset ends the program;
+    // collections named "started game: ..." start the program anew (in the process the shared one leaves) and
+    // run after it.
     public class StartedGameLast : ITestCollectionOrderer
     {
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
         {
-            return testCollections.OrderBy(c => c.DisplayName == "started game" ? 1 : 0).ThenBy(c => c.DisplayName);
+            return testCollections.OrderBy(c => c.DisplayName == "started game" ? 1 : c.DisplayName.StartsWith("started game: ") ? 2 : 0).ThenBy(c => c.DisplayName);
         }
     }
 }
