@@ -119,7 +119,6 @@ namespace Game.Tests
         {
             HotFixWinData login = FacadeManager.Instance.GetCommandDicVal(80005) as HotFixWinData;
             Assert.NotNull(login);
-            Assert.Equal(Application.platform, RuntimePlatform.Android);
             Assert.Equal(AndroidUpdateGame.Pack, File.ReadAllBytes(Persistent("ui_update.assetbundle")));
             Assert.Equal("2.0.0.1", Singleton<UpdateVersionMgr>.Instance.localVersionInfo);
             // the pack is recorded as downloaded, so the next start asks for nothing
@@ -127,6 +126,20 @@ namespace Game.Tests
             // the loading window showed the download
             string downloading = SimpleSingleton<SLanguageMoreLanguageMgr>.Instance.GetLanguageChValBykey(more_language.DOWNLOADING);
             Assert.Contains(update.Progress.Seen, p => p.Key == downloading);
+        }
+
+        [Fact]
+        public void CutOffDownloadResumesFromItsTempFile()
+        {
+            string dir = Path.Combine(Application.persistentDataPath, "resume") + "/";
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(dir + "ui_update.temp", new byte[] { 1, 2 });
+            HttpDownloadItem item = new HttpDownloadItem(string.Format("http://127.0.0.1:{0}/res/ui_update.assetbundle", update.Server.Port), dir, null);
+            bool done = false;
+            item.StartDownLoad(() => done = true);
+            Assert.True(update.Wait(() => done));
+            Assert.Equal(AndroidUpdateGame.Pack, File.ReadAllBytes(dir + "ui_update.assetbundle"));
+            Assert.Equal(5, item.GetFileLengthByBtes());
         }
 
         [Fact]

@@ -1,9 +1,10 @@
 // Stand-in for UnityEngine.AndroidJavaObject and AndroidJavaClass (Unity engine) and the Android device behind
 // them. Off Android there is no Java VM: like Unity on other platforms, making one fails with the JNI
-// null-pointer exception. On Android (Application.platform) the objects are a plain device: UnityPlayer's
-// "currentActivity" is the game's activity, and a call answers from Answers by method name (a method not there
-// answers the type's default; a plain call does nothing). The activity's "applicationQuit" and "UnityRestartApp"
-// end the program (Application.Quit): nothing restarts it. No SDK is behind them.
+// null-pointer exception. On Android (Application.platform) the objects are a plain device: a call or field
+// answers from Answers by name, else with what the device has (free space and the obb folder under the data
+// folder, this machine's memory, an object such as UnityPlayer's "currentActivity"), else the type's default; a
+// plain call does nothing, but "applicationQuit" and "UnityRestartApp" end the program (Application.Quit) and
+// nothing restarts it. No SDK is behind them: sign-in and billing go through the SDK stand-ins.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,29 +13,18 @@ namespace UnityEngine
 {
     public class AndroidJavaObject : IDisposable
     {
-        // the device's answers by method (or field) name; tests may set others
-        public static readonly Dictionary<string, object> Answers = new Dictionary<string, object>();
-
-        static AndroidJavaObject()
+        // the device's answers by method (or field) name: version code 1 of the app, channel "1001", the obb
+        // download not needed, no other package installed; tests may set others
+        public static readonly Dictionary<string, object> Answers = new Dictionary<string, object>
         {
-            ResetAnswers();
-        }
-
-        // the answers of a fresh device: version code 1 of the app, channel "1001", the obb download not
-        // needed, no other package installed
-        public static void ResetAnswers()
-        {
-            Answers.Clear();
-            Answers["GetVersionCode"] = 1;
-            Answers["GetHotFixChanelForUnity"] = "1001";
-            Answers["GetLoginChannelForUnity"] = "unity";
-            Answers["UnityDownloadRes"] = 0;
-            Answers["UnityGetObbName"] = "main.1.obb";
-            Answers["GetDeviceVersionInfoForUnity"] = "Android";
-            Answers["size"] = 0;
-        }
-
-        public readonly string className;
+            { "GetVersionCode", 1 },
+            { "GetHotFixChanelForUnity", "1001" },
+            { "GetLoginChannelForUnity", "unity" },
+            { "UnityDownloadRes", 0 },
+            { "UnityGetObbName", "main.1.obb" },
+            { "GetDeviceVersionInfoForUnity", "Android" },
+            { "size", 0 }
+        };
 
         public AndroidJavaObject(string className, params object[] args)
         {
@@ -42,7 +32,6 @@ namespace UnityEngine
             {
                 throw new Exception("JNI: Init'd " + GetType().Name + " with null ptr!");
             }
-            this.className = className;
         }
 
         public void Call(string methodName, params object[] args)
