@@ -21,6 +21,7 @@ namespace Game.Tests
         public readonly UpdateServer Server;
         public readonly StartedGame Game;
         public ProgressRecorder Progress;
+        readonly RuntimePlatform oldPlatform = Application.platform;
 
         public AndroidUpdateGame()
         {
@@ -77,7 +78,7 @@ namespace Game.Tests
         public void Dispose()
         {
             Game.Dispose();
-            Application.platform = RuntimePlatform.LinuxPlayer;
+            Application.platform = oldPlatform;
             Server.Dispose();
             Directory.Delete(ServerDir, true);
         }
