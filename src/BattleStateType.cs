@@ -5,9 +5,11 @@ public enum BattleStateType
 {
     NONE = 0,
     NEWBATTLE,
-    LOGIC,
-    PAUSE,
+    // the factory registers each logic state under LOGIC, the state names itself NEWBATTLE
+    LOGIC = NEWBATTLE,
     STORYPAUSE,
+    // StoryPauseState is registered under PAUSE and names itself STORYPAUSE
+    PAUSE = STORYPAUSE,
     CELEBRATE,
     FAILE,
     END,
