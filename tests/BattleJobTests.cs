@@ -10,7 +10,7 @@ namespace Game.Tests
     // monsters of bfdata_10101), set up as the hot-fix sets it up: the map data, the factory, the unit data and the
     // formation, then BattleBeginReady.
     [Collection("started game")]
-    public class BattleJobTests
+    public class BattleJobTests : System.IDisposable
     {
         const int FightId = 10101;
         readonly StartedGame game;
@@ -20,22 +20,34 @@ namespace Game.Tests
             this.game = game;
         }
 
-        static ArenaChallengeResponse.ArenaMemberInfo Hero(string uid, float attack, float hp)
+        static ArenaChallengeResponse.ArenaMemberInfo Hero(string uid, float attack, float hp, int template = 1)
         {
-            CallPetInfo.CallPet pet = new CallPetInfo.CallPet { callPetUid = uid, callPetTemplateId = 1, attack = attack, hp = hp, critMulity = 1.5f, type = 1 };
-            return new ArenaChallengeResponse.ArenaMemberInfo { member = new CallPetInfo { callPet = pet } };
+            CallPetInfo.CallPet pet = new CallPetInfo.CallPet { callPetUid = uid, callPetTemplateId = template, attack = attack, hp = hp, critMulity = 1.5f, type = 1 };
+            CallPetInfo info = new CallPetInfo { callPet = pet };
+            // the hero's manual skill (role skill 910102), cast when its anger is full
+            if (template == 1) info.skill.Add(new Skill { skillId = uid + "-s", templateId = 910102, level = 1 });
+            return new ArenaChallengeResponse.ArenaMemberInfo { member = info };
         }
 
-        // the battle scene's objects that the code looks up
-        static void BuildScene()
+        // the battle scene's objects that the code looks up: the main camera (copied by FightCamManager) and the
+        // formation's camera (BattleArrayModelPosition)
+        readonly List<GameObject> scene = new List<GameObject>();
+
+        void BuildScene()
         {
-            if (GameObject.FindGameObjectWithTag("MainCamera") == null)
-            {
-                GameObject main = new GameObject("Main Camera");
-                main.tag = "MainCamera";
-                main.AddComponent<Camera>();
-                new GameObject("TeamSceneCamera").AddComponent<Camera>();
-            }
+            GameObject main = new GameObject("Main Camera");
+            main.tag = "MainCamera";
+            main.AddComponent<Camera>();
+            scene.Add(main);
+            GameObject team = new GameObject("TeamSceneCamera");
+            team.AddComponent<Camera>();
+            scene.Add(team);
+        }
+
+        public void Dispose()
+        {
+            foreach (GameObject go in scene) Object.Destroy(go);
+            game.RunUntil(() => false, 1);
         }
 
         // Plays a story battle to its end; returns the proxy, still alive (a continuous battle reports and stays).
@@ -76,7 +88,8 @@ namespace Game.Tests
             }
         }
 
-        // what the hot-fix does on the end response: the battle ends and the main scene comes back
+        // The battle is torn down as its end states and the scene change back do (proxy, field manager, GameMain
+        // that FightCamManager switched off), so the started program stays usable.
         void Leave(SOLRAZOBattleProxy proxy)
         {
             proxy.BattleDestory();
@@ -103,6 +116,73 @@ namespace Game.Tests
             finally
             {
                 Leave(proxy);
+            }
+        }
+
+        static StartFightRequest.TeamPos Pos(string heroId, int position)
+        {
+            return new StartFightRequest.TeamPos { heroId = heroId, position = position };
+        }
+
+        // Runs an arena battle that the factory call set up; returns its proxy once the battle is over. The arena's
+        // unit manager starts no state (ArenaBattleUnitManager.BeginGame): the hot-fix switches to the battle.
+        SOLRAZOBattleProxy Run(List<ArenaChallengeResponse.ArenaMemberInfo> units)
+        {
+            BattleFieldManager bfm = Singleton<BattleFieldManager>.Instance;
+            bfm.UnitHandle.ParseBattleHeroData(units);
+            bfm.BattleBeginReady(0, null);
+            bfm.SwitchState(BattleStateType.NEWBATTLE);
+            SOLRAZOBattleProxy proxy = Object.FindObjectOfType<SOLRAZOBattleProxy>();
+            Assert.True(game.RunUntil(() => proxy.theBattle != null && proxy.theBattle.battleManager.CurrentState == SOLRAZOBattleFiledState.OVER, 30 * 120));
+            game.RunUntil(() => false, 2);
+            return proxy;
+        }
+
+        static string End(SOLRAZOBattleProxy proxy)
+        {
+            List<string> hp = new List<string>();
+            foreach (SOLRAZOBattleRole role in proxy.theBattle.battleManager.Roles) hp.Add(role.serverId + "=" + role.CurrentHp);
+            hp.Sort();
+            return proxy.theBattle.battleManager.battleRes + " at frame " + proxy.theBattle.GetFrameCount() + ": " + string.Join(", ", hp);
+        }
+
+        // A robot arena battle (both sides on auto, the hero's manual skill recorded as a frame input) replayed by
+        // SOLRAZOBattleProxyArenaPlayBack from its seed and frames ends alike, frame and hit points included.
+        [Fact]
+        public void ArenaBattleReplaysFromItsSeedAndFramesToTheSameEnd()
+        {
+            BuildScene();
+            List<ArenaChallengeResponse.ArenaMemberInfo> units = new List<ArenaChallengeResponse.ArenaMemberInfo>
+            {
+                Hero("h1", 500f, 100000f), Hero("e1", 300f, 3000f, 9201), Hero("e2", 300f, 3000f, 9201),
+            };
+            List<StartFightRequest.TeamPos> team = new List<StartFightRequest.TeamPos> { Pos("h1", 0) };
+            List<StartFightRequest.TeamPos> enemies = new List<StartFightRequest.TeamPos> { Pos("e1", 0), Pos("e2", 1) };
+            ArenaData arena = SimpleSingleton<PlayerInfoManager>.Instance.SArenaData;
+            arena.SetDefenceTeam(team);
+            arena.SetEnemyDefendTeam(enemies);
+            arena.SetFightList(units);
+            BattleFieldManagerFactory.CreateArenaRobotBattleManager();
+            SOLRAZOBattleProxy fight = Run(units);
+            int seed = fight.theBattle.randomSeed;
+            FrameInfo[] frames = fight.theBattle.FspSystem.GetAllFrame();
+            string end = End(fight);
+            Leave(fight);
+            Assert.StartsWith("WIN", end);
+            Assert.NotEmpty(frames);
+
+            arena.SetPlayBackData(new SOLRAZOBattlePlaybackData { defencePos = team, enemyFightTeam = enemies, figthList = units, randomSeed = seed, allFrame = frames });
+            BattleFieldManagerFactory.CreatArenaPlaybackBattleManager();
+            SOLRAZOBattleProxy replay = Run(units);
+            try
+            {
+                Assert.IsType<SOLRAZOBattleProxyArenaPlayBack>(replay);
+                Assert.Equal(seed, replay.theBattle.randomSeed);
+                Assert.Equal(end, End(replay));
+            }
+            finally
+            {
+                Leave(replay);
             }
         }
     }
