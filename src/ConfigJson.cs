@@ -34,6 +34,11 @@ public class ConfigJson {
     public bool isgm = false;
     public bool isdebug = false;
     public bool isopenreport = false;
+    /// <summary>
+    /// Base64 3DES key of the server links; when set, URL.URLInit makes it GameDefine.SECRET_KEY_ORIGINAL
+    /// and SECRET_KEY_RENEW.
+    /// </summary>
+    public string secret_key;
 
     /// <summary>
     /// Parameterless constructor lets a serializer create the object before filling its fields.

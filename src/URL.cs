@@ -108,6 +108,11 @@ public class URL
         IsOpenDebug = cJson.isdebug;
         subchannelID = cJson.subchannelid;
         language = cJson.language;
+        if (!string.IsNullOrEmpty(cJson.secret_key))
+        {
+            GameDefine.SECRET_KEY_ORIGINAL = cJson.secret_key;
+            GameDefine.SECRET_KEY_RENEW = cJson.secret_key;
+        }
         return true;
     }
 }

@@ -11,12 +11,10 @@ namespace JalviNor
 
         public static T Get()
         {
-            if (_items.Count <= 0)
-                return new T(); ;
-
-            T _item;
+            T _item = null;
             lock (_sync)
-                _item = _items.Pop();
+                if (_items.Count > 0)
+                    _item = _items.Pop();
 
             if (_item == null)
                 _item = new T();

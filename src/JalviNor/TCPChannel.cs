@@ -389,13 +389,13 @@ namespace JalviNor
                     _tcpClient.ReceiveTimeout = 1000; //接受超时毫秒数设置 
                     _tcpClient.NoDelay = true;
                     Debuger.Log("connect to server: " + ipAddr[i].ToString() + " , port:" + port);
-                    asyncResult = _tcpClient.BeginConnect(ipAddr[i].ToString(), port, new AsyncCallback(ConnectServer_Handler), null);
                     if (socketType == DRARILIASocketType.None || socketType == DRARILIASocketType.CommonSocket)
                     {
                         // Only the None and common sockets get a 2-second connect timeout. The
                         // chat socket relies on the callback alone.
                         connectTimer = Singleton<TimeManager>.Instance.CreatTimer(2, ConnectTimeout); //2秒为超时时间
                     }
+                    asyncResult = _tcpClient.BeginConnect(ipAddr[i].ToString(), port, new AsyncCallback(ConnectServer_Handler), null);
                     break;
                 }
             }
@@ -512,18 +512,14 @@ namespace JalviNor
                     // 消息接收线程
                     receiveThread = new Thread(new ThreadStart(ReceiveMessage));
                     receiveThread.Name = socketType.ToString() + "-Receiving";
-                    receiveThread.Start();
-
-                    // The thread id is stored after Start, so the new thread may briefly see the
-                    // previous id and exit early.
                     receiveThreadId = receiveThread.ManagedThreadId;
+                    receiveThread.Start();
 
                     // 消息发送线程
                     sendThread = new Thread(new ThreadStart(SendMessage));
                     sendThread.Name = socketType.ToString() + "-Sending";
-                    sendThread.Start();
-
                     sendThreadId = sendThread.ManagedThreadId;
+                    sendThread.Start();
 
                     EventCenter.CEvent.CreateInstance.AddParam("socktype", socketType)
                                 .AddParam("status", NetworkConnectState.SERVER_CONNECTED).PostSelf("EVENT_NETWORK_CONNECT");
@@ -569,6 +565,7 @@ namespace JalviNor
             {
                 _sendClosing = true;
                 _receiveClosing = true;
+                if (_listSending != null) _listSending.Close();
                 ReleaseTcpClient();
             }
             catch (Exception e)

@@ -11,13 +11,10 @@ namespace Assets.Scripts.Logic.Command
     /// </summary>
     public class RequestDanmuDataCommand : SimpleCommand
     {
-        /// <summary>
-        /// Only registers the response handler; ReqDanmuData is never called here, so the request
-        /// must be sent elsewhere.
-        /// </summary>
         public override void Excetue(INotification note)
         {
             DataCenter.packetProcesser.RegisterProcForMessage(MessageType.DANMU_RESPONSE, this.OnGotDanmuData);
+            ReqDanmuData(note.Body as Cutscene);
         }
 
         protected void ReqDanmuData(Cutscene _cutscene)
