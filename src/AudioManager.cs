@@ -434,6 +434,7 @@ public class AudioManager : SimpleSingleton<AudioManager>
 
     public void StopSignInBGM()
     {
+        Stop(Audio_Login_BGM);
     }
 
     public void PlayMainCityAudio()
@@ -691,6 +692,10 @@ public class AudioManager : SimpleSingleton<AudioManager>
     /// <param name="_fateOut"></param>
     public void StopBackGroundMusic(float _fateOut = 1)
     {
+        if (curPlayingMusic.Length > 0)
+        {
+            Stop(curPlayingMusic, _fateOut);
+        }
     }
 
     /// <summary>

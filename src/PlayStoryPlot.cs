@@ -70,10 +70,12 @@ public class PlayStoryPlot {
         SimpleSingleton<VideoManager>.Instance.PlayVideo(videoName, true, () => {
             // When save_play is 0 the client saves the seen state itself, and PlayOverCallBack
             // runs only after the server answers with success; on failure the player is not moved
-            // on.
+            // on. Otherwise the next steps follow at once, as after a cutscene.
             if (plotTR.save_play == 0) {
                 // 非服务器存储播放状态，需在视频播放完毕之后客户端自行存储
                 SimpleSingleton<StoryPlotManager>.Instance.SendSaveStoryPlotMessaget(plotTR.plot_id, PlayOverCallBack);
+            } else {
+                PlayOverCallBack();
             }
         }, false, 101);
 

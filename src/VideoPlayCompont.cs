@@ -4,8 +4,8 @@ using UnityEngine;
 using UnityEngine.Video;
 
 /// <summary>
-/// Plays one video or a row of videos from the video folder (ResUtils.GetVideoPath, name plus
-/// ".mp4") and calls back when the last one ends. Skip jumps over a video only if it is marked
+/// Plays one video or a row of videos, each named by its path under the bundle root (for example
+/// "video/11_01.mp4"), and calls back when the last one ends. Skip jumps over a video only if it is marked
 /// skippable; Stop ends without the callback.
 /// </summary>
 public class VideoPlayCompont : MonoBehaviour
@@ -77,7 +77,7 @@ public class VideoPlayCompont : MonoBehaviour
             player = gameObject.AddComponent<VideoPlayer>();
         canSkip = videoSkips.Dequeue();
         player.source = VideoSource.Url;
-        player.url = ResourceSys.ResUtils.GetVideoPath() + videoNames.Dequeue() + ".mp4";
+        player.url = ResourceBundleTypeConfig.GetLocalABPrefix() + "/" + videoNames.Dequeue();
         player.isLooping = isLoop;
         player.Play();
         playing = true;

@@ -4,7 +4,8 @@
 // the file's bytes; the asset "AssetBundleManifest" (or a .manifest file) is read as Unity's text manifest.
 // A ".prefab" file is a view: JSON that PrefabView turns into the prefab's objects and components. Missing art
 // asked for by type (GameObject, textures, sounds...) is a blank placeholder; a missing TextAsset, or a missing
-// asset asked for without a type, is null.
+// asset asked for without a type, is null. A ".controller" file is an animator controller: JSON naming its clips,
+// {"clips":[{"name":"show","length":0.3}]}.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,6 +43,8 @@ namespace UnityEngine
                     return EngineType("AudioClip") ?? typeof(Object);
                 case ".asset":
                     return typeof(ScriptableObject);
+                case ".controller":
+                    return typeof(RuntimeAnimatorController);
                 default:
                     return typeof(GameObject);
             }
@@ -64,6 +67,16 @@ namespace UnityEngine
             {
                 if (bytes == null) return null;
                 return new AssetBundleManifest(name, System.Text.Encoding.UTF8.GetString(bytes()));
+            }
+            if (type == typeof(RuntimeAnimatorController) && bytes != null)
+            {
+                var clips = new List<AnimationClip>();
+                using (var doc = System.Text.Json.JsonDocument.Parse(bytes()))
+                {
+                    foreach (var c in doc.RootElement.GetProperty("clips").EnumerateArray())
+                        clips.Add(new AnimationClip { name = c.GetProperty("name").GetString(), length = c.GetProperty("length").GetSingle() });
+                }
+                return new RuntimeAnimatorController { name = name, animationClips = clips.ToArray() };
             }
             bool view = bytes != null && fileName != null && fileName.EndsWith(".prefab", StringComparison.OrdinalIgnoreCase);
             if (type == typeof(GameObject)) return view ? PrefabView.Build(name, bytes()) : Placeholder(name);
