@@ -36,6 +36,15 @@ namespace Game.Tests
             };
         }
 
+        // the events playing on the music's game object
+        static uint[] Music()
+        {
+            uint n = 16;
+            uint[] ids = new uint[n];
+            AkSoundEngine.GetPlayingIDsFromGameObject(GameObject.Find("WwiseGlobleMusic"), ref n, ids);
+            return ids.Take((int)n).Select(AkSoundEngine.GetEventIDFromPlayingID).ToArray();
+        }
+
         static UIWindowGuideHand Hand()
         {
             return Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>();
@@ -94,6 +103,7 @@ namespace Game.Tests
             cam.tag = "MainCamera";
             try
             {
+                Assert.NotEmpty(Music());
                 Action play = StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_01");
                 Assert.NotNull(play);
                 play();
@@ -114,17 +124,21 @@ namespace Game.Tests
                 Assert.True(plots.CurStoryPlotFinish("01_01"));
                 Assert.Null(StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_01"));
 
-                // next_step "1#01_02" plays 01_02; its save_play 1 ends it without a save
+                // next_step "1#01_02" plays 01_02, whose music event stops the music; its save_play 1 ends it
+                // without a save
                 CinemaDirector.Cutscene next = GameObject.Find("01_02").GetComponentInChildren<CinemaDirector.Cutscene>();
                 Assert.True(plots.PlayingCutscene);
                 Assert.True(game.RunUntil(() => !plots.PlayingCutscene, 120));
                 Assert.Equal(CinemaDirector.Cutscene.CutsceneState.Inactive, next.State);
+                Assert.Empty(Music());
             }
             finally
             {
                 UnityEngine.Object.Destroy(GameObject.Find("01_01"));
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
                 UnityEngine.Object.Destroy(cam);
+                // the login window's music again, as SceneMgr plays it there
+                SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }
         }
 
@@ -154,7 +168,7 @@ namespace Game.Tests
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
                 UnityEngine.Object.Destroy(uiCamera);
                 UnityEngine.Object.Destroy(cam);
-                // the video stopped the music; the login window's music again, as SceneMgr plays it there
+                // the video stopped the music: the login window's music again
                 SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }
         }
@@ -162,20 +176,12 @@ namespace Game.Tests
         [Fact]
         public void SignInMusicPlaysFromTheStartAndStopSignInBGMStopsIt()
         {
-            GameObject music = GameObject.Find("WwiseGlobleMusic");
-            Func<uint[]> events = () =>
-            {
-                uint n = 16;
-                uint[] ids = new uint[n];
-                AkSoundEngine.GetPlayingIDsFromGameObject(music, ref n, ids);
-                return ids.Take((int)n).Select(AkSoundEngine.GetEventIDFromPlayingID).ToArray();
-            };
             // 1001 is m_signin in Persistent/DecodedBanks/SoundbanksInfo.txt
-            Assert.Contains(1001u, events());
+            Assert.Contains(1001u, Music());
             Assert.True(SimpleSingleton<AudioManager>.Instance.CheckHaveVoiec(AudioManager.Audio_MainCity_Music));
 
             SimpleSingleton<AudioManager>.Instance.StopSignInBGM();
-            Assert.DoesNotContain(1001u, events());
+            Assert.DoesNotContain(1001u, Music());
             SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
         }
     }
