@@ -4,9 +4,9 @@ using UnityEngine;
 using UnityEngine.Video;
 
 /// <summary>
-/// Plays one video or a row of videos, each named by its path under the bundle root (for example
-/// "video/11_01.mp4"), and calls back when the last one ends. Skip jumps over a video only if it is marked
-/// skippable; Stop ends without the callback.
+/// Plays one video or a row of videos, each named by its path in the packaged assets folder (for
+/// example "video/11_01.mp4"), and calls back when the last one ends. Skip jumps over a video only
+/// if it is marked skippable; Stop ends without the callback.
 /// </summary>
 public class VideoPlayCompont : MonoBehaviour
 {
