@@ -1,7 +1,7 @@
 /// <summary>
-/// Tabs of the activity mission window.
+/// Tabs of the activity mission window: MissionToggleMenu sends a tab's index + 2 with notification 123.
 /// </summary>
 public enum ActivityMissionTabId
 {
-    EXCITING = 1,
+    EXCITING = 2,
 }
