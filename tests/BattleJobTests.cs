@@ -51,7 +51,7 @@ namespace Game.Tests
         }
 
         // Plays a story battle to its end; returns the proxy, still alive (a continuous battle reports and stays).
-        SOLRAZOBattleProxy Fight(float attack, float hp, List<string> sent)
+        SOLRAZOBattleProxy Fight(float attack, float hp)
         {
             BuildScene();
             AllMapInfoResponse maps = new AllMapInfoResponse();
@@ -72,20 +72,11 @@ namespace Game.Tests
             bfm.UnitHandle.heroPoses.UpAndDownTheBattle(new[] { new BattleArrayModelPosition.BattleModelData { templateID = 1, id = "h1", pos = 0 } });
             Assert.True(game.RunUntil(() => bfm.UnitHandle.heroPoses.GetBattlePosition().Count == 1, 100));
 
-            Application.LogCallback log = (text, trace, type) => { if (text.Contains("can not send msg:")) sent.Add(text.Substring(text.IndexOf(':') + 1)); };
-            Application.logMessageReceived += log;
-            try
-            {
-                bfm.BattleBeginReady(FightId, null);
-                SOLRAZOBattleProxy proxy = Object.FindObjectOfType<SOLRAZOBattleProxy>();
-                Assert.NotNull(proxy);
-                Assert.True(game.RunUntil(() => !proxy.enabled, 30 * 120));
-                return proxy;
-            }
-            finally
-            {
-                Application.logMessageReceived -= log;
-            }
+            bfm.BattleBeginReady(FightId, null);
+            SOLRAZOBattleProxy proxy = Object.FindObjectOfType<SOLRAZOBattleProxy>();
+            Assert.NotNull(proxy);
+            Assert.True(game.RunUntil(() => !proxy.enabled, 30 * 120));
+            return proxy;
         }
 
         // The battle is torn down as its end states and the scene change back do (proxy, field manager, GameMain
@@ -98,24 +89,26 @@ namespace Game.Tests
             game.RunUntil(() => false, 1);
         }
 
-        // A continuous story battle reports its end with ENDFIGHT_REQUEST, won or lost; no game server is connected
-        // here, so NetworkMgr's send path says it has no channel for it.
+        // A continuous story battle reports its end to the game server with ENDFIGHT_REQUEST, won or lost.
         [Theory]
         [InlineData(5000f, 100000f, BattleResult.WIN)]
         [InlineData(10f, 100f, BattleResult.LOSE)]
         public void StoryBattleEndsByTheHeroesStrengthAndReportsToTheNetwork(float attack, float hp, BattleResult result)
         {
-            List<string> sent = new List<string>();
-            SOLRAZOBattleProxy proxy = Fight(attack, hp, sent);
-            try
+            using (GameServerLogin net = new GameServerLogin(game))
             {
-                Assert.Equal(result, proxy.theBattle.battleManager.battleRes);
-                Assert.Contains("ENDFIGHT_REQUEST", sent);
-                Assert.True(proxy.theBattle.GetFrameCount() > 0);
-            }
-            finally
-            {
-                Leave(proxy);
+                net.LogIn();
+                SOLRAZOBattleProxy proxy = Fight(attack, hp);
+                try
+                {
+                    Assert.Equal(result, proxy.theBattle.battleManager.battleRes);
+                    Assert.True(net.Run(() => net.Received(MessageType.ENDFIGHT_REQUEST)), "no ENDFIGHT_REQUEST");
+                    Assert.True(proxy.theBattle.GetFrameCount() > 0);
+                }
+                finally
+                {
+                    Leave(proxy);
+                }
             }
         }
 
@@ -146,43 +139,50 @@ namespace Game.Tests
             return proxy.theBattle.battleManager.battleRes + " at frame " + proxy.theBattle.GetFrameCount() + ": " + string.Join(", ", hp);
         }
 
-        // A robot arena battle (both sides on auto, the hero's manual skill recorded as a frame input) replayed by
-        // SOLRAZOBattleProxyArenaPlayBack from its seed and frames ends alike, frame and hit points included.
+        // A robot arena battle (both sides on auto, the hero's manual skill recorded as a frame input), reported to the
+        // game server, replayed by SOLRAZOBattleProxyArenaPlayBack from its seed and frames ends alike, frame and hit
+        // points included.
         [Fact]
         public void ArenaBattleReplaysFromItsSeedAndFramesToTheSameEnd()
         {
-            BuildScene();
-            List<ArenaChallengeResponse.ArenaMemberInfo> units = new List<ArenaChallengeResponse.ArenaMemberInfo>
+            using (GameServerLogin net = new GameServerLogin(game))
             {
-                Hero("h1", 500f, 100000f), Hero("e1", 300f, 3000f, 9201), Hero("e2", 300f, 3000f, 9201),
-            };
-            List<StartFightRequest.TeamPos> team = new List<StartFightRequest.TeamPos> { Pos("h1", 0) };
-            List<StartFightRequest.TeamPos> enemies = new List<StartFightRequest.TeamPos> { Pos("e1", 0), Pos("e2", 1) };
-            ArenaData arena = SimpleSingleton<PlayerInfoManager>.Instance.SArenaData;
-            arena.SetDefenceTeam(team);
-            arena.SetEnemyDefendTeam(enemies);
-            arena.SetFightList(units);
-            BattleFieldManagerFactory.CreateArenaRobotBattleManager();
-            SOLRAZOBattleProxy fight = Run(units);
-            int seed = fight.theBattle.randomSeed;
-            FrameInfo[] frames = fight.theBattle.FspSystem.GetAllFrame();
-            string end = End(fight);
-            Leave(fight);
-            Assert.StartsWith("WIN", end);
-            Assert.NotEmpty(frames);
+                net.LogIn();
+                BuildScene();
+                List<ArenaChallengeResponse.ArenaMemberInfo> units = new List<ArenaChallengeResponse.ArenaMemberInfo>
+                {
+                    Hero("h1", 500f, 100000f), Hero("e1", 300f, 3000f, 9201), Hero("e2", 300f, 3000f, 9201),
+                };
+                List<StartFightRequest.TeamPos> team = new List<StartFightRequest.TeamPos> { Pos("h1", 0) };
+                List<StartFightRequest.TeamPos> enemies = new List<StartFightRequest.TeamPos> { Pos("e1", 0), Pos("e2", 1) };
+                ArenaData arena = SimpleSingleton<PlayerInfoManager>.Instance.SArenaData;
+                arena.SetDefenceTeam(team);
+                arena.SetEnemyDefendTeam(enemies);
+                arena.SetFightList(units);
+                BattleFieldManagerFactory.CreateArenaRobotBattleManager();
+                SOLRAZOBattleProxy fight = Run(units);
+                int seed = fight.theBattle.randomSeed;
+                FrameInfo[] frames = fight.theBattle.FspSystem.GetAllFrame();
+                string end = End(fight);
+                Leave(fight);
+                Assert.StartsWith("WIN", end);
+                Assert.NotEmpty(frames);
+                // the robot battle reports its end to the game server
+                Assert.True(net.Run(() => net.Received(MessageType.ARENA_CHALLENGE_END_REQUEST)), "no ARENA_CHALLENGE_END_REQUEST");
 
-            arena.SetPlayBackData(new SOLRAZOBattlePlaybackData { defencePos = team, enemyFightTeam = enemies, figthList = units, randomSeed = seed, allFrame = frames });
-            BattleFieldManagerFactory.CreatArenaPlaybackBattleManager();
-            SOLRAZOBattleProxy replay = Run(units);
-            try
-            {
-                Assert.IsType<SOLRAZOBattleProxyArenaPlayBack>(replay);
-                Assert.Equal(seed, replay.theBattle.randomSeed);
-                Assert.Equal(end, End(replay));
-            }
-            finally
-            {
-                Leave(replay);
+                arena.SetPlayBackData(new SOLRAZOBattlePlaybackData { defencePos = team, enemyFightTeam = enemies, figthList = units, randomSeed = seed, allFrame = frames });
+                BattleFieldManagerFactory.CreatArenaPlaybackBattleManager();
+                SOLRAZOBattleProxy replay = Run(units);
+                try
+                {
+                    Assert.IsType<SOLRAZOBattleProxyArenaPlayBack>(replay);
+                    Assert.Equal(seed, replay.theBattle.randomSeed);
+                    Assert.Equal(end, End(replay));
+                }
+                finally
+                {
+                    Leave(replay);
+                }
             }
         }
     }

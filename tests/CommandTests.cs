@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using com.drarilia.xianxia.protocols.proto;
 using GamePacketData;
@@ -64,39 +61,6 @@ namespace Game.Tests
         static void Click(Transform t, string path)
         {
             (path == "" ? t : t.Find(path)).GetComponent<Button>().onClick.Invoke();
-        }
-
-        // what the program writes while the action runs
-        static string Output(Action action)
-        {
-            TextWriter old = Console.Out;
-            StringWriter sw = new StringWriter();
-            Console.SetOut(sw);
-            try { action(); }
-            finally { Console.SetOut(old); }
-            return sw.ToString();
-        }
-
-        // plays the hot-fix's connect to a game server on this machine (a bare listener) around the action
-        string WithGameServer(Action action)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                NetworkMgr.Instance.ConnectGameServer("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
-                game.RunUntil(() => listener.Pending(), 60);
-                using (TcpClient client = listener.AcceptTcpClient())
-                {
-                    game.RunUntil(() => false, 5);
-                    return Output(action);
-                }
-            }
-            finally
-            {
-                NetworkMgr.Instance.DisConnectGameServer();
-                listener.Stop();
-            }
         }
 
         [Fact]
@@ -247,13 +211,15 @@ namespace Game.Tests
             Assert.True(IsOpen<UIWindowSetCaptain>());
             Transform win = Win<UIWindowSetCaptain>();
 
-            string sent = WithGameServer(() => Click(win, "Static/setCaptainBtn"));
-            Assert.Contains("send message:" + MessageType.SAVE_SYSTEM_SETTING_REQUEST, sent);
-            Assert.False(IsOpen<UIWindowSetCaptain>());
-
-            GameMessage reply = new GameMessage { messageType = MessageType.SAVE_SYSTEM_SETTING_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } };
-            DataCenter.packetProcesser.PacketDispatch(reply);
-            Assert.Equal("TALTANO_HotFix.UIWindowHelpBattleSelectHeroList", FacadeManager.Instance.GetCommandDicVal((int)UINoticeType.CLOSE_UI_WINDOW));
+            using (GameServerLogin net = new GameServerLogin(game))
+            {
+                net.LogIn();
+                Click(win, "Static/setCaptainBtn");
+                Assert.False(IsOpen<UIWindowSetCaptain>());
+                Assert.True(net.Run(() => net.Received(MessageType.SAVE_SYSTEM_SETTING_REQUEST)), "no save sent");
+                // the server's success reply closes the hot-fix's hero list
+                Assert.True(net.Run(() => "TALTANO_HotFix.UIWindowHelpBattleSelectHeroList".Equals(FacadeManager.Instance.GetCommandDicVal((int)UINoticeType.CLOSE_UI_WINDOW))));
+            }
         }
 
         [Fact]
@@ -276,16 +242,18 @@ namespace Game.Tests
         [Fact]
         public void SkipGuideSendsItsRequestAndDropsTheHandlerOnSuccess()
         {
-            string sent = WithGameServer(() => Send(554));
-            Assert.Contains("send message:" + MessageType.SKIP_NEW_PLAYER_REQUEST, sent);
-
             Hashtable procs = (Hashtable)typeof(PacketProcesser).GetField("hMessageProcs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(DataCenter.packetProcesser);
-            GameMessage reply = new GameMessage { messageType = MessageType.SKIP_NEW_PLAYER_RESPONSE, response = new Response { result = 0 } };
-            DataCenter.packetProcesser.PacketDispatch(reply);
-            Assert.True(procs.ContainsKey(MessageType.SKIP_NEW_PLAYER_RESPONSE));
-            reply.response.result = (int)ServerResultCode.SUCCESS;
-            DataCenter.packetProcesser.PacketDispatch(reply);
-            Assert.False(procs.ContainsKey(MessageType.SKIP_NEW_PLAYER_RESPONSE));
+            using (GameServerLogin net = new GameServerLogin(game))
+            {
+                net.LogIn();
+                Send(554);
+                // a failed reply, before the server's comes in, keeps the handler
+                GameMessage failed = new GameMessage { messageType = MessageType.SKIP_NEW_PLAYER_RESPONSE, response = new Response { result = 0 } };
+                DataCenter.packetProcesser.PacketDispatch(failed);
+                Assert.True(procs.ContainsKey(MessageType.SKIP_NEW_PLAYER_RESPONSE));
+                // the server's success reply drops it
+                Assert.True(net.Run(() => net.Received(MessageType.SKIP_NEW_PLAYER_REQUEST) && !procs.ContainsKey(MessageType.SKIP_NEW_PLAYER_RESPONSE)));
+            }
         }
 
         [Fact]

@@ -148,10 +148,9 @@ namespace Game.Tests
             StoryPlotManager plots = SimpleSingleton<StoryPlotManager>.Instance;
             GameObject cam = new GameObject("Main Camera", typeof(Camera));
             cam.tag = "MainCamera";
-            GameObject uiCamera = new GameObject("UICamera");
-            uiCamera.tag = "UICamera";
+            // the launcher scene's video player, under its UI camera
             GameObject video = new GameObject("VideoPlayer", typeof(VideoPlayCompont));
-            video.transform.SetParent(uiCamera.transform);
+            video.transform.SetParent(GameObject.FindGameObjectWithTag("UICamera").transform);
             video.SetActive(false);
             try
             {
@@ -166,7 +165,7 @@ namespace Game.Tests
             finally
             {
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
-                UnityEngine.Object.Destroy(uiCamera);
+                UnityEngine.Object.Destroy(video);
                 UnityEngine.Object.Destroy(cam);
                 // the video stopped the music: the login window's music again
                 SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
