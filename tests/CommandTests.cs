@@ -109,8 +109,11 @@ namespace Game.Tests
                 Send(235, 99);
                 Assert.Single(costs.Notes);
 
-                // the single-draw lantern: draw type 1 of pool 1 goes to the hot-fix's draw request
-                Send(NotifyEvent.NOTIFY_GCAHA_WINDOW_GEM_GACHA);
+                // a press on the single-draw lantern where the camera shows it: draw type 1 of pool 1 goes to the
+                // hot-fix's draw request
+                Input.Press(0, Camera.main.WorldToScreenPoint(scene.transform.Find("l_ck_UI_deng/l_ck_UI_deng01_RA").position));
+                PlayerLoop.Step();
+                Input.Release(0);
                 CParam draw = (CParam)FacadeManager.Instance.GetCommandDicVal(997);
                 Assert.Equal(1, draw.GetInt(CParam.P1));
                 Assert.Equal(1, draw.GetInt(CParam.P3));

@@ -1,6 +1,9 @@
 // Stand-in for UnityEngine.Input, Touch, TouchPhase, KeyCode, TouchScreenKeyboard and
-// TouchScreenKeyboardType (Unity engine). Nobody touches the screen here: no key or button is down,
-// there is no touch, the pointer rests at (0,0) and no on-screen keyboard comes up.
+// TouchScreenKeyboardType (Unity engine). No key is down, there is no touch and no on-screen keyboard
+// comes up. The mouse is set from outside, as a device would: Input.Press(button, screenPoint) puts the
+// button down from the next frame on (GetMouseButtonDown in that frame only, GetMouseButton while held)
+// and moves the pointer there; Input.Release(button) lets it go (GetMouseButtonUp in the next frame).
+// The pointer rests at (0,0) until pressed somewhere.
 namespace UnityEngine
 {
     public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
@@ -15,15 +18,33 @@ namespace UnityEngine
     public static class Input
     {
         public static bool multiTouchEnabled { get; set; } = true;
-        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        static readonly bool[] s_Held = new bool[3];
+        static readonly int[] s_ChangeFrame = { -1, -1, -1 };
+
+        public static Vector3 mousePosition { get; private set; }
         public static int touchCount { get { return 0; } }
 
         public static Touch GetTouch(int index) { throw new UnityException("Index out of bounds."); }
         public static bool GetKeyDown(KeyCode key) { return false; }
         public static bool GetKeyUp(KeyCode key) { return false; }
-        public static bool GetMouseButton(int button) { return false; }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
+        // down from the press's frame, until the release's frame
+        public static bool GetMouseButton(int button) { return s_Held[button] == Time.frameCount >= s_ChangeFrame[button]; }
+        public static bool GetMouseButtonDown(int button) { return s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+        public static bool GetMouseButtonUp(int button) { return !s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+
+        // The device's side: a press or release shows from the next frame run.
+        public static void Press(int button, Vector3 screenPoint)
+        {
+            mousePosition = screenPoint;
+            s_Held[button] = true;
+            s_ChangeFrame[button] = Time.frameCount + 1;
+        }
+
+        public static void Release(int button)
+        {
+            s_Held[button] = false;
+            s_ChangeFrame[button] = Time.frameCount + 1;
+        }
     }
 
     public enum TouchScreenKeyboardType

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.EventSystems (com.unity.ugui): UIBehaviour, EventSystem, the raycaster
-// base and the input modules. Nothing reads a real pointer, so no pointer is ever over an object;
-// RaycastAll asks the enabled raycasters what lies under a given position.
+// base and the input modules. IsPointerOverGameObject is asked about touches, of which there are none
+// here, so it answers no; RaycastAll asks the enabled raycasters what lies under a given position.
 using System.Collections.Generic;
 
 namespace UnityEngine.EventSystems
