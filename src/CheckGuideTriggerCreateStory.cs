@@ -199,10 +199,8 @@ public class CheckGuideTriggerCreateStory : SimpleCommand
                 case 16:
                     if (SimpleSingleton<PlayerInfoManager>.Instance.Level >= sStory.open_level)
                     {
-                        // Unlike the other cases this creates the story but does not return true,
-                        // so the scan goes on and a later story may also be created in the same
-                        // pass.
                         CreateStoryTree(sStory.id);
+                        return true;
                     }
                     break;
                 case 17:

@@ -8,8 +8,9 @@ using Xunit;
 namespace Game.Tests
 {
     // The guide's hint step and the notifications its steps wait for (70002, 70005, 70006), on the started game.
-    // Stories 4-7 of SCStoryLine: 4 a hint (type 8) then a finger, 5 a finger ended by 70005 (is_finish 1), 6 a
-    // finger waiting for "close_UIWindowGuidTeachCost", 7 a finger queued for 70002 once fight 10101 has a score.
+    // Stories 4-10 of SCStoryLine: 4 a hint (type 8) then a finger, 5 a finger ended by 70005 (is_finish 1), 6 a
+    // finger waiting for "close_UIWindowGuidTeachCost", 7 a finger queued for 70002 once fight 10101 has a score,
+    // 8 and 9 fingers queued for 70002 by level (trigger_type 16), 10 two hints.
     // The server's part is played by dispatching its messages; no game server runs (DisConnectGameServer).
     [Collection("started game")]
     public class GuideTests
@@ -128,6 +129,49 @@ namespace Game.Tests
                 // the server's answer to the story's save, which lifts the request's mask
                 Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
+            }
+        }
+
+        // Two queued stories of trigger_type 16 (a level reached) are both met: the scan stops at the first, which
+        // runs; the second waits for the next scene change instead of replacing it (and being saved unseen).
+        [Fact]
+        public void SceneChangeStartsTheFirstQueuedStoryWhoseTriggerIsMetOnly()
+        {
+            GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
+            GuideControl guide = SimpleSingleton<GuideControl>.Instance;
+            try
+            {
+                guide.LoginCreateGuideAction(0, new List<int> { 9, 8 });
+                Maps(3);
+                FacadeManager.Instance.SendNotification(70002, null);
+                Assert.Equal(8, guide.CurStoryID);
+            }
+            finally
+            {
+                Object.Destroy(target);
+                Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
+                guide.StopGuide();
+            }
+        }
+
+        // A hint closed while the next step is a hint again leaves that next hint open, waiting for its own close.
+        [Fact]
+        public void HintFollowedByAHintKeepsTheSecondOpen()
+        {
+            try
+            {
+                StoryNode(10);
+                Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>().transform.Find("closeBtn").GetComponent<Button>().onClick.Invoke();
+                UIWindowGuideHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
+                Assert.True(hint != null && hint.IsShow);
+
+                hint.transform.Find("closeBtn").GetComponent<Button>().onClick.Invoke();
+                Assert.False(hint.IsShow);
+                Assert.False(Running());
+            }
+            finally
+            {
+                SimpleSingleton<GuideControl>.Instance.StopGuide();
             }
         }
     }
