@@ -253,9 +253,6 @@ public class SOLRAZOBeforeLoginBattle :  MonoBehaviour {
             default:
                 break;
         }
-        // This runs as soon as the intro script has been stepped through, which may be before a
-        // callback-started fight has begun.
-        SMonsterMgr.Instance.ReleaseMonsterData();
     }
 
     /// <summary>

@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Linq;
+using com.drarilia.xianxia.protocols.proto;
+using SOLRAZO.Battle;
+using JalviNor;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The pre-login battle (SOLRAZOBeforeLoginBattle) on the started game: fights 10003/10004, then 10005/10006 (the
+    // boss), then the closing dialog and the way back to the login. The plot step (PlayStoryPlot "7") and the guide
+    // step ("OpenLoginFight") start it from the load callback of scene_fight_qzzd; SceneMgr.ChangeSceneAsync casts the
+    // hot-fix's HotFix_SceneMgr.get_IsExitLoading, which this build has not, so the test does the scene's part: its
+    // objects (battleRoot, BossPosition, a main camera) and the callback's CachaModel(10003, 10004). The hot-fix's part
+    // is the battle field manager whose camera the battle takes (BattleFieldManagerFactory).
+    [Collection("started game")]
+    public class FirstFightTests
+    {
+        readonly StartedGame game;
+
+        public FirstFightTests(StartedGame game)
+        {
+            this.game = game;
+            Singleton<NetworkMgr>.Instance.DisConnectGameServer();
+        }
+
+        static void Dispatch(GameMessage msg)
+        {
+            DataCenter.packetProcesser.PacketDispatch(msg);
+        }
+
+        [Fact]
+        public void FirstFightRunsItsTwoBattlesAndEndsOnTheBossHpReport()
+        {
+            List<GameObject> before = SceneManager.GetActiveScene().GetRootGameObjects().ToList();
+            GuideControl guide = SimpleSingleton<GuideControl>.Instance;
+            PlayerPrefs.DeleteKey("beforLoginBattle");
+            PlayerPrefs.DeleteKey("BeforeLoginFinish");
+            try
+            {
+                GameObject main = new GameObject("Main Camera");
+                main.tag = "MainCamera";
+                main.AddComponent<Camera>();
+                new GameObject("BossPosition");
+                new GameObject("GuideTarget", typeof(RectTransform));
+                AllMapInfoResponse maps = new AllMapInfoResponse();
+                AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
+                middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = 10101 });
+                maps.mapsInfo.Add(middle);
+                MapManager.Instance.InitMapManager(maps);
+                BattleFieldManagerFactory.CreateBattleManager(MapManager.Instance.GetNormalSmallMapData(10101));
+
+                // story 5's finger step (is_finish 1), clicked: it waits for 70005, which the first battle's end sends
+                Dispatch(new GameMessage
+                {
+                    messageType = MessageType.STORY_NODE_UPDATE_INDICATION,
+                    indication = new Indication { updateStoryNodeIndication = new UpdateStoryNodeIndication { storyId = 5 } }
+                });
+                Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
+                Assert.True(guide.GuideRunning);
+
+                SOLRAZOBeforeLoginBattle battle = new GameObject("battleRoot").AddComponent<SOLRAZOBeforeLoginBattle>();
+                battle.CachaModel(10003, 10004);
+                // the intro dialog, the cutscene, then fight 10004 on the player loop
+                Assert.True(game.RunUntil(() => battle.oneBtt != null && battle.oneBtt.battleManager != null && battle.oneBtt.battleManager.CurrentState == SOLRAZOBattleFiledState.BATTLING, 30 * 60));
+                OneBattle first = battle.oneBtt;
+                Assert.True(game.RunUntil(() => !guide.GuideRunning, 30 * 120));
+                Assert.Equal(SOLRAZOBattleFiledState.OVER, first.battleManager.CurrentState);
+
+                // the boss fight, ended by its hp report (70007 "2#10006275601#<hp>") at a tenth of its hp
+                Assert.True(game.RunUntil(() => battle.oneBtt != first && battle.oneBtt.battleManager != null && battle.oneBtt.battleManager.CurrentState == SOLRAZOBattleFiledState.BATTLING, 30 * 60));
+                Assert.True(game.RunUntil(() => PlayerPrefs.GetInt("beforLoginBattle") == 1, 30 * 120));
+                Assert.Equal(1, PlayerPrefs.GetInt("BeforeLoginFinish"));
+                SOLRAZOBattleRole boss = battle.oneBtt.battleManager.Roles.First(r => r.serverId == "10006275601");
+                Assert.True(boss.currentHpPersent <= 0.1f);
+
+                // the closing dialog and the black mask, then the battle's view is gone
+                Assert.True(game.RunUntil(() => Object.FindObjectOfType<SOLRAZOBattleViewContext>() == null, 30 * 30));
+            }
+            finally
+            {
+                // the scene change back to the login (Utils.ReLogin, the hot-fix's) that removes the scene's objects
+                guide.StopGuide();
+                foreach (GameObject go in SceneManager.GetActiveScene().GetRootGameObjects())
+                {
+                    if (!before.Contains(go)) Object.Destroy(go);
+                }
+                Singleton<BattleFieldManager>.Instance.BattleEnd();
+                Singleton<GameMain>.Instance.gameObject.SetActive(true);
+                game.RunUntil(() => false, 1);
+            }
+        }
+    }
+}
