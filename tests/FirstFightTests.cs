@@ -39,6 +39,7 @@ namespace Game.Tests
             GuideControl guide = SimpleSingleton<GuideControl>.Instance;
             PlayerPrefs.DeleteKey("beforLoginBattle");
             PlayerPrefs.DeleteKey("BeforeLoginFinish");
+            Camera battleCam = null;
             try
             {
                 GameObject main = new GameObject("Main Camera");
@@ -52,6 +53,7 @@ namespace Game.Tests
                 maps.mapsInfo.Add(middle);
                 MapManager.Instance.InitMapManager(maps);
                 BattleFieldManagerFactory.CreateBattleManager(MapManager.Instance.GetNormalSmallMapData(10101));
+                battleCam = Singleton<BattleFieldManager>.Instance.FightCamControl.MyCamera;
 
                 // story 5's finger step (is_finish 1), clicked: it waits for 70005, which the first battle's end sends
                 Dispatch(new GameMessage
@@ -82,8 +84,13 @@ namespace Game.Tests
             }
             finally
             {
-                // the scene change back to the login (Utils.ReLogin, the hot-fix's) that removes the scene's objects
+                // the server's answer to the story's save, then the scene change back to the login (Utils.ReLogin, the
+                // hot-fix's) that removes the scene's objects and the battle camera kept for it
+                Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
+                if (battleCam != null) Object.Destroy(battleCam.gameObject);
+                PlayerPrefs.DeleteKey("beforLoginBattle");
+                PlayerPrefs.DeleteKey("BeforeLoginFinish");
                 foreach (GameObject go in SceneManager.GetActiveScene().GetRootGameObjects())
                 {
                     if (!before.Contains(go)) Object.Destroy(go);
