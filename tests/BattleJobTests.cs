@@ -50,6 +50,24 @@ namespace Game.Tests
             game.RunUntil(() => false, 1);
         }
 
+        // The window's data as the hot-fix gives it: the top bar of the fight type and a button for each hero.
+        static UIPassBattleData Window(int fightType, params string[] heroes)
+        {
+            UIPassBattleData data = new UIPassBattleData { battleGroupList = new List<BattleSkillAndSoldierButton>() };
+            data.topBaseData = new TopBaseData { fightType = fightType, addSpeedTimes = 1, display_pause = true, display_speed = true };
+            for (int i = 0; i < heroes.Length; i++)
+            {
+                BattleButtonData hero = new BattleButtonData { id = heroes[i], tempId = i + 1, heroHp = 1f, quality = 1, canUserSkillDes = new string[0] };
+                data.battleGroupList.Add(new BattleSkillAndSoldierButton { heroData = hero });
+            }
+            return data;
+        }
+
+        static string TextOf(string path)
+        {
+            return UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find(path).GetComponent<UnityEngine.UI.Text>().text;
+        }
+
         // Plays a story battle to its end; returns the proxy, still alive (a continuous battle reports and stays).
         SOLRAZOBattleProxy Fight(float attack, float hp)
         {
@@ -72,9 +90,14 @@ namespace Game.Tests
             bfm.UnitHandle.heroPoses.UpAndDownTheBattle(new[] { new BattleArrayModelPosition.BattleModelData { templateID = 1, id = "h1", pos = 0 } });
             Assert.True(game.RunUntil(() => bfm.UnitHandle.heroPoses.GetBattlePosition().Count == 1, 100));
 
-            bfm.BattleBeginReady(FightId, null);
+            bfm.BattleBeginReady(FightId, Window(0, "h1"));
             SOLRAZOBattleProxy proxy = Object.FindObjectOfType<SOLRAZOBattleProxy>();
             Assert.NotNull(proxy);
+            // the battle's window opens at its start with the hero's button and the time left; the damage numbers go to it (179)
+            Assert.True(game.RunUntil(() => UIMgr.Instance.CheckMediatorExist(typeof(UIWindowPassBattleNew)) && !string.IsNullOrEmpty(TextOf("DynamicLayout/top/timeText")), 600));
+            Transform dynamic = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("DynamicLayout");
+            Assert.Equal("1", dynamic.Find("heroGrid").GetChild(0).name);
+            Assert.True(game.RunUntil(() => dynamic.Find("UILayoutBlood").childCount > 0, 600));
             Assert.True(game.RunUntil(() => !proxy.enabled, 30 * 120));
             return proxy;
         }
@@ -104,6 +127,13 @@ namespace Game.Tests
                     Assert.Equal(result, proxy.theBattle.battleManager.battleRes);
                     Assert.True(net.Run(() => net.Received(MessageType.ENDFIGHT_REQUEST)), "no ENDFIGHT_REQUEST");
                     Assert.True(proxy.theBattle.GetFrameCount() > 0);
+                    // the hot-fix shows the result (119); its stop ends the battle, which closes the window
+                    bool won = result == BattleResult.WIN;
+                    FacadeManager.Instance.SendNotification(119, new Note_C_Info { type = won ? CI_OpenType.TYPE_BATTLE_END_WIN : CI_OpenType.TYPE_BATTLE_END_FAIL });
+                    Transform info = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("StaticLayout/UILayoutContinueInfo");
+                    Assert.True(info.gameObject.activeSelf);
+                    info.Find(won ? "stopbtn" : "menghei").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+                    Assert.False(UIMgr.Instance.CheckMediatorExist(typeof(UIWindowPassBattleNew)));
                 }
                 finally
                 {
@@ -123,7 +153,7 @@ namespace Game.Tests
         {
             BattleFieldManager bfm = Singleton<BattleFieldManager>.Instance;
             bfm.UnitHandle.ParseBattleHeroData(units);
-            bfm.BattleBeginReady(0, null);
+            bfm.BattleBeginReady(0, Window(4, "h1"));
             bfm.SwitchState(BattleStateType.NEWBATTLE);
             SOLRAZOBattleProxy proxy = Object.FindObjectOfType<SOLRAZOBattleProxy>();
             Assert.True(game.RunUntil(() => proxy.theBattle != null && proxy.theBattle.battleManager.CurrentState == SOLRAZOBattleFiledState.OVER, 30 * 120));
