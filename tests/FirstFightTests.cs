@@ -27,11 +27,6 @@ namespace Game.Tests
             Singleton<NetworkMgr>.Instance.DisConnectGameServer();
         }
 
-        static void Dispatch(GameMessage msg)
-        {
-            DataCenter.packetProcesser.PacketDispatch(msg);
-        }
-
         [Fact]
         public void FirstFightRunsItsTwoBattlesAndEndsOnTheBossHpReport()
         {
@@ -56,11 +51,7 @@ namespace Game.Tests
                 battleCam = Singleton<BattleFieldManager>.Instance.FightCamControl.MyCamera;
 
                 // story 5's finger step (is_finish 1), clicked: it waits for 70005, which the first battle's end sends
-                Dispatch(new GameMessage
-                {
-                    messageType = MessageType.STORY_NODE_UPDATE_INDICATION,
-                    indication = new Indication { updateStoryNodeIndication = new UpdateStoryNodeIndication { storyId = 5 } }
-                });
+                PlotTests.Dispatch(PlotTests.StoryNode(5));
                 Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
                 Assert.True(guide.GuideRunning);
 
@@ -86,7 +77,7 @@ namespace Game.Tests
             {
                 // the server's answer to the story's save, then the scene change back to the login (Utils.ReLogin, the
                 // hot-fix's) that removes the scene's objects and the battle camera kept for it
-                Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
+                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
                 if (battleCam != null) Object.Destroy(battleCam.gameObject);
                 PlayerPrefs.DeleteKey("beforLoginBattle");

@@ -23,20 +23,6 @@ namespace Game.Tests
             Singleton<NetworkMgr>.Instance.DisConnectGameServer();
         }
 
-        static void Dispatch(GameMessage msg)
-        {
-            DataCenter.packetProcesser.PacketDispatch(msg);
-        }
-
-        static void StoryNode(int storyId)
-        {
-            Dispatch(new GameMessage
-            {
-                messageType = MessageType.STORY_NODE_UPDATE_INDICATION,
-                indication = new Indication { updateStoryNodeIndication = new UpdateStoryNodeIndication { storyId = storyId } }
-            });
-        }
-
         static bool HandShown()
         {
             UIWindowGuideHand hand = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>();
@@ -64,7 +50,7 @@ namespace Game.Tests
             GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
             try
             {
-                StoryNode(4);
+                PlotTests.Dispatch(PlotTests.StoryNode(4));
                 UIWindowGuideHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
                 Assert.True(hint != null && hint.IsShow);
                 // explain_content 1 (SFDialogFight) shows dialog type 9101's text, '|' a line break
@@ -77,7 +63,7 @@ namespace Game.Tests
                 Assert.True(HandShown());
 
                 // stopping the guide closes an open hint
-                StoryNode(4);
+                PlotTests.Dispatch(PlotTests.StoryNode(4));
                 hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
                 Assert.True(hint.IsShow);
                 SimpleSingleton<GuideControl>.Instance.StopGuide();
@@ -98,7 +84,7 @@ namespace Game.Tests
             try
             {
                 // 70006 as UIWindowGuidTeachCost's close sends it
-                StoryNode(6);
+                PlotTests.Dispatch(PlotTests.StoryNode(6));
                 FacadeManager.Instance.SendNotification(70006, "2#close_UIWindowGuidTeachCost2");
                 Assert.False(HandShown());
                 FacadeManager.Instance.SendNotification(70006, "2#close_UIWindowGuidTeachCost");
@@ -106,7 +92,7 @@ namespace Game.Tests
                 guide.StopGuide();
 
                 // 70005 (the name window, the pre-login battle) ends a step with is_finish 1, once it has finished
-                StoryNode(5);
+                PlotTests.Dispatch(PlotTests.StoryNode(5));
                 FacadeManager.Instance.SendNotification(70005, null);
                 Assert.True(HandShown());
                 Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
@@ -127,7 +113,7 @@ namespace Game.Tests
             {
                 Object.Destroy(target);
                 // the server's answer to the story's save, which lifts the request's mask
-                Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
+                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
             }
         }
@@ -149,7 +135,7 @@ namespace Game.Tests
             finally
             {
                 Object.Destroy(target);
-                Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
+                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
             }
         }
@@ -160,7 +146,7 @@ namespace Game.Tests
         {
             try
             {
-                StoryNode(10);
+                PlotTests.Dispatch(PlotTests.StoryNode(10));
                 Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>().transform.Find("closeBtn").GetComponent<Button>().onClick.Invoke();
                 UIWindowGuideHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
                 Assert.True(hint != null && hint.IsShow);

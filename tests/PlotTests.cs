@@ -22,12 +22,13 @@ namespace Game.Tests
             Singleton<NetworkMgr>.Instance.DisConnectGameServer();
         }
 
-        static void Dispatch(GameMessage msg)
+        // the server's message handed to the program as the network does
+        internal static void Dispatch(GameMessage msg)
         {
             DataCenter.packetProcesser.PacketDispatch(msg);
         }
 
-        static GameMessage StoryNode(int storyId)
+        internal static GameMessage StoryNode(int storyId)
         {
             return new GameMessage
             {
