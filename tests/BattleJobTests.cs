@@ -132,6 +132,24 @@ namespace Game.Tests
                     FacadeManager.Instance.SendNotification(119, new Note_C_Info { type = won ? CI_OpenType.TYPE_BATTLE_END_WIN : CI_OpenType.TYPE_BATTLE_END_FAIL });
                     Transform info = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("StaticLayout/UILayoutContinueInfo");
                     Assert.True(info.gameObject.activeSelf);
+                    if (won)
+                    {
+                        // a win counts down and asks for the next fight; its answer restarts the battle and resets the
+                        // window (101002: the speed button at 2x, the setting panel's awards cleared), all without an
+                        // exception in the window
+                        List<string> thrown = new List<string>();
+                        Application.LogCallback log = (text, trace, type) => { if (type == LogType.Exception && trace.Contains("UIWindowPassBattleNew")) thrown.Add(text); };
+                        Application.logMessageReceived += log;
+                        Assert.True(net.Run(() => net.Received(MessageType.STARTFIGHT_REQUEST)), "no STARTFIGHT_REQUEST");
+                        Transform speed = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("StaticLayout/TopBtnGroup/btn_addSpeed");
+                        Assert.True(net.Run(() => speed.Find("x2").gameObject.activeSelf && proxy.theBattle != null), "not restarted");
+                        // the pause toggle (81030) pauses (30059), then resumes through the setting panel
+                        FacadeManager.Instance.SendNotification(81030, null);
+                        FacadeManager.Instance.SendNotification(81030, null);
+                        Assert.False(Singleton<BattleFieldManager>.Instance.IsPause);
+                        Application.logMessageReceived -= log;
+                        Assert.Empty(thrown);
+                    }
                     info.Find(won ? "stopbtn" : "menghei").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
                     Assert.False(UIMgr.Instance.CheckMediatorExist(typeof(UIWindowPassBattleNew)));
                 }
