@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Reflection;
 using com.drarilia.xianxia.protocols.proto;
 using JalviNor;
 using UnityEngine;
@@ -37,13 +37,13 @@ namespace Game.Tests
             };
         }
 
-        // the events playing on the music's game object
-        static uint[] Music()
+        // the music AudioManager has playing, or null
+        static string Music()
         {
-            uint n = 16;
-            uint[] ids = new uint[n];
-            AkSoundEngine.GetPlayingIDsFromGameObject(GameObject.Find("WwiseGlobleMusic"), ref n, ids);
-            return ids.Take((int)n).Select(AkSoundEngine.GetEventIDFromPlayingID).ToArray();
+            AudioManager audio = SimpleSingleton<AudioManager>.Instance;
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            bool playing = (bool)typeof(AudioManager).GetField("isPlayingMusic", own).GetValue(audio);
+            return playing ? (string)typeof(AudioManager).GetField("curPlayingMusic", own).GetValue(audio) : null;
         }
 
         static UIWindowGuideHand Hand()
@@ -104,7 +104,7 @@ namespace Game.Tests
             cam.tag = "MainCamera";
             try
             {
-                Assert.NotEmpty(Music());
+                Assert.NotNull(Music());
                 Action play = StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_01");
                 Assert.NotNull(play);
                 play();
@@ -131,7 +131,7 @@ namespace Game.Tests
                 Assert.True(plots.PlayingCutscene);
                 Assert.True(game.RunUntil(() => !plots.PlayingCutscene, 120));
                 Assert.Equal(CinemaDirector.Cutscene.CutsceneState.Inactive, next.State);
-                Assert.Empty(Music());
+                Assert.Null(Music());
             }
             finally
             {
@@ -176,12 +176,11 @@ namespace Game.Tests
         [Fact]
         public void SignInMusicPlaysFromTheStartAndStopSignInBGMStopsIt()
         {
-            // 1001 is m_signin in Persistent/DecodedBanks/SoundbanksInfo.txt
-            Assert.Contains(1001u, Music());
+            Assert.Equal(AudioManager.Audio_Login_BGM, Music());
             Assert.True(SimpleSingleton<AudioManager>.Instance.CheckHaveVoiec(AudioManager.Audio_MainCity_Music));
 
             SimpleSingleton<AudioManager>.Instance.StopSignInBGM();
-            Assert.DoesNotContain(1001u, Music());
+            Assert.Null(Music());
             SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
         }
     }

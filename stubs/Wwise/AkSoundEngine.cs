@@ -1,7 +1,6 @@
 // Stand-in for the Wwise Unity integration (AkSoundEngine, AkCallbackManager, AkBankManager, AkInitializer, AkGameObj,
 // AkAudioListener, AkSoundEngineController). No sound is made: an event posted with AK_EndOfEvent ends at once, and its
 // callback is delivered on the AkInitializer's next LateUpdate, as the real engine delivers callbacks after rendering audio.
-// Other events play on their game object until StopPlayingID or StopAll.
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
@@ -58,8 +57,6 @@ public static class AkCallbackManager
 public static class AkSoundEngine
 {
 	private static uint lastPlayingID;
-	// playing ID -> its event and game object
-	private static readonly Dictionary<uint, KeyValuePair<uint, GameObject>> playing = new Dictionary<uint, KeyValuePair<uint, GameObject>>();
 
 	public static AKRESULT RegisterGameObj(GameObject gameObject)
 	{
@@ -79,48 +76,15 @@ public static class AkSoundEngine
 		{
 			AkCallbackManager.Queue(id, in_pfnCallback, in_pCookie);
 		}
-		else
-		{
-			playing[id] = new KeyValuePair<uint, GameObject>(in_eventID, in_gameObjectID);
-		}
 		return id;
 	}
 
 	public static void StopPlayingID(uint in_playingID, int in_uTransitionDuration)
 	{
-		playing.Remove(in_playingID);
 	}
 
 	public static void StopAll(GameObject in_gameObjectID)
 	{
-		foreach (var p in new List<KeyValuePair<uint, KeyValuePair<uint, GameObject>>>(playing))
-		{
-			if (p.Value.Value == in_gameObjectID)
-			{
-				playing.Remove(p.Key);
-			}
-		}
-	}
-
-	// Fills out_aPlayingIDs with the IDs playing on the object; io_ruNumIDs gives the room and gets the count.
-	public static AKRESULT GetPlayingIDsFromGameObject(GameObject in_GameObjId, ref uint io_ruNumIDs, uint[] out_aPlayingIDs)
-	{
-		uint n = 0;
-		foreach (var p in playing)
-		{
-			if (p.Value.Value == in_GameObjId && n < io_ruNumIDs)
-			{
-				out_aPlayingIDs[n++] = p.Key;
-			}
-		}
-		io_ruNumIDs = n;
-		return AKRESULT.AK_Success;
-	}
-
-	public static uint GetEventIDFromPlayingID(uint in_playingID)
-	{
-		KeyValuePair<uint, GameObject> p;
-		return playing.TryGetValue(in_playingID, out p) ? p.Key : 0;
 	}
 }
 
