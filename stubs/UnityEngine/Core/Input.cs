@@ -1,9 +1,13 @@
 // Stand-in for UnityEngine.Input, Touch, TouchPhase, KeyCode, TouchScreenKeyboard and
-// TouchScreenKeyboardType (Unity engine). No key is down, there is no touch and no on-screen keyboard
-// comes up. The mouse is set from outside, as a device would: Input.Press(button, screenPoint) puts the
+// TouchScreenKeyboardType (Unity engine). There is no touch and no on-screen keyboard comes up. The mouse
+// and the keyboard are set from outside, as a device would: Input.Press(button, screenPoint) puts the
 // button down from the next frame on (GetMouseButtonDown in that frame only, GetMouseButton while held)
 // and moves the pointer there; Input.Release(button) lets it go (GetMouseButtonUp in the next frame).
-// The pointer rests at (0,0) until pressed somewhere.
+// Input.Press(key) and Input.Release(key) do the same for a key (GetKeyDown, GetKeyUp). The pointer
+// rests at (0,0) until pressed somewhere. A run of the loop started anew (PlayerLoop.Reset) starts with
+// nothing down.
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
     public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
@@ -20,30 +24,73 @@ namespace UnityEngine
         public static bool multiTouchEnabled { get; set; } = true;
         static readonly bool[] s_Held = new bool[3];
         static readonly int[] s_ChangeFrame = { -1, -1, -1 };
+        static readonly HashSet<KeyCode> s_KeysHeld = new HashSet<KeyCode>();
+        static readonly Dictionary<KeyCode, int> s_KeyChangeFrame = new Dictionary<KeyCode, int>();
+        // the frame of the last press or release: a lower frame count means the loop was reset since
+        static int s_SetFrame;
 
         public static Vector3 mousePosition { get; private set; }
         public static int touchCount { get { return 0; } }
 
         public static Touch GetTouch(int index) { throw new UnityException("Index out of bounds."); }
-        public static bool GetKeyDown(KeyCode key) { return false; }
-        public static bool GetKeyUp(KeyCode key) { return false; }
+        public static bool GetKeyDown(KeyCode key) { return s_KeysHeld.Contains(key) && KeyChangedNow(key); }
+        public static bool GetKeyUp(KeyCode key) { return !s_KeysHeld.Contains(key) && KeyChangedNow(key); }
         // down from the press's frame, until the release's frame
-        public static bool GetMouseButton(int button) { return s_Held[button] == Time.frameCount >= s_ChangeFrame[button]; }
-        public static bool GetMouseButtonDown(int button) { return s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
-        public static bool GetMouseButtonUp(int button) { return !s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+        public static bool GetMouseButton(int button) { Forget(); return s_Held[button] == Time.frameCount >= s_ChangeFrame[button]; }
+        public static bool GetMouseButtonDown(int button) { Forget(); return s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+        public static bool GetMouseButtonUp(int button) { Forget(); return !s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+
+        static bool KeyChangedNow(KeyCode key)
+        {
+            Forget();
+            int frame;
+            return s_KeyChangeFrame.TryGetValue(key, out frame) && frame == Time.frameCount;
+        }
+
+        // what was pressed or released before PlayerLoop.Reset is not part of the new run
+        static void Forget()
+        {
+            if (Time.frameCount >= s_SetFrame) return;
+            s_Held[0] = s_Held[1] = s_Held[2] = false;
+            s_ChangeFrame[0] = s_ChangeFrame[1] = s_ChangeFrame[2] = -1;
+            s_KeysHeld.Clear();
+            s_KeyChangeFrame.Clear();
+            mousePosition = Vector3.zero;
+            s_SetFrame = 0;
+        }
 
         // The device's side: a press or release shows from the next frame run.
         public static void Press(int button, Vector3 screenPoint)
         {
+            Forget();
             mousePosition = screenPoint;
             s_Held[button] = true;
             s_ChangeFrame[button] = Time.frameCount + 1;
+            s_SetFrame = Time.frameCount;
         }
 
         public static void Release(int button)
         {
+            Forget();
             s_Held[button] = false;
             s_ChangeFrame[button] = Time.frameCount + 1;
+            s_SetFrame = Time.frameCount;
+        }
+
+        public static void Press(KeyCode key)
+        {
+            Forget();
+            s_KeysHeld.Add(key);
+            s_KeyChangeFrame[key] = Time.frameCount + 1;
+            s_SetFrame = Time.frameCount;
+        }
+
+        public static void Release(KeyCode key)
+        {
+            Forget();
+            s_KeysHeld.Remove(key);
+            s_KeyChangeFrame[key] = Time.frameCount + 1;
+            s_SetFrame = Time.frameCount;
         }
     }
 

@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Linq;
+using com.drarilia.xianxia.protocols.proto;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    // A start with isgm on in config.txt, so that GameMain opens the GM panel PluginInGame. Its own start, after the
+    // shared one.
+    public class GmGame : IDisposable
+    {
+        public readonly StartedGame Game = new StartedGame(dataDir =>
+        {
+            string config = Path.Combine(dataDir, "Persistent", "config.txt");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("\"isgm\": false", "\"isgm\": true"));
+        });
+
+        public void Dispose()
+        {
+            Game.Dispose();
+        }
+
+        // a key pressed in one frame and released in the next, as a player taps it
+        public static void Tap(KeyCode key)
+        {
+            Input.Press(key);
+            PlayerLoop.Step();
+            Input.Release(key);
+            PlayerLoop.Step();
+        }
+
+        // the panel under the canvas, shown or hidden; null if none was made
+        public static PluginInGame Panel()
+        {
+            return GameObject.FindGameObjectWithTag("UIRoot").GetComponentInChildren<PluginInGame>(true);
+        }
+
+        public static bool Shown()
+        {
+            return Panel() != null && Panel().gameObject.activeSelf;
+        }
+    }
+
+    [CollectionDefinition("started game: gm panel")]
+    public class GmGameCollection : ICollectionFixture<GmGame> { }
+
+    [Collection("started game: gm panel")]
+    public class GmPanelTests
+    {
+        readonly GmGame gm;
+
+        public GmPanelTests(GmGame gm)
+        {
+            this.gm = gm;
+        }
+
+        static void Click(Transform t, string path)
+        {
+            t.Find(path).GetComponent<Button>().onClick.Invoke();
+        }
+
+        [Fact]
+        public void F1AndTheLongPressAtTheTopLeftShowTheGmPanel()
+        {
+            Assert.False(GmGame.Shown());
+            GmGame.Tap(KeyCode.F1);
+            Assert.True(GmGame.Shown());
+            GmGame.Tap(KeyCode.F1);
+            Assert.False(GmGame.Shown());
+
+            // held at the top-left corner: nothing within 3 seconds (90 frames), the panel after them
+            Input.Press(0, new Vector3(20, Screen.height - 20, 0));
+            gm.Game.RunUntil(GmGame.Shown, 85);
+            Assert.False(GmGame.Shown());
+            Assert.True(gm.Game.RunUntil(GmGame.Shown, 10));
+            Input.Release(0);
+            PlayerLoop.Step();
+
+            // the net test screen and back to the menu
+            Transform panel = GmGame.Panel().transform;
+            Click(panel, "PluginInGame22/netbutton");
+            PlayerLoop.Step();
+            Assert.True(panel.Find("netTestContent").gameObject.activeSelf);
+            Click(panel, "netTestContent/btnCancle");
+            Assert.False(panel.Find("netTestContent").gameObject.activeSelf);
+            Assert.True(panel.Find("PluginInGame22").gameObject.activeSelf);
+
+            GmGame.Tap(KeyCode.F1);
+            Assert.False(GmGame.Shown());
+        }
+
+        [Fact]
+        public void PataBoxSendsItsTextAsAGmCommand()
+        {
+            using (GameServerLogin net = new GameServerLogin(gm.Game))
+            {
+                net.LogIn();
+                GmGame.Tap(KeyCode.F1);
+                Transform panel = GmGame.Panel().transform;
+                Click(panel, "PluginInGame22/add12");
+                Assert.True(panel.Find("pataBox").gameObject.activeSelf);
+
+                // an empty text sends nothing
+                Click(panel, "pataBox/OkBtn");
+                panel.Find("pataBox/inputActivityId").GetComponent<InputField>().text = "3001";
+                Click(panel, "pataBox/OkBtn");
+                Assert.True(net.Run(() => net.Received(MessageType.GM_COMMAND)), "no GM command sent");
+                GameMessage sent = net.Servers.Received.Single(m => m.messageType == MessageType.GM_COMMAND);
+                Assert.Equal(SimpleSingleton<UserInfoManager>.Instance.PlayerId + "#66#3001", sent.command.GMCommand.command);
+
+                Click(panel, "pataBox/abolish");
+                Assert.False(panel.Find("pataBox").gameObject.activeSelf);
+                GmGame.Tap(KeyCode.F1);
+            }
+        }
+    }
+
+    [Collection("started game")]
+    public class GmPanelOffTests
+    {
+        [Fact]
+        public void F1OpensNothingWithIsgmOffAndNoGmAuthority()
+        {
+            GmGame.Tap(KeyCode.F1);
+            GmGame.Tap(KeyCode.F1);
+            Assert.Null(GmGame.Panel());
+        }
+    }
+}
