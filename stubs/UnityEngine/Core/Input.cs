@@ -26,8 +26,6 @@ namespace UnityEngine
         static readonly int[] s_ChangeFrame = { -1, -1, -1 };
         static readonly HashSet<KeyCode> s_KeysHeld = new HashSet<KeyCode>();
         static readonly Dictionary<KeyCode, int> s_KeyChangeFrame = new Dictionary<KeyCode, int>();
-        // the frame of the last press or release: a lower frame count means the loop was reset since
-        static int s_SetFrame;
 
         public static Vector3 mousePosition { get; private set; }
         public static int touchCount { get { return 0; } }
@@ -36,61 +34,50 @@ namespace UnityEngine
         public static bool GetKeyDown(KeyCode key) { return s_KeysHeld.Contains(key) && KeyChangedNow(key); }
         public static bool GetKeyUp(KeyCode key) { return !s_KeysHeld.Contains(key) && KeyChangedNow(key); }
         // down from the press's frame, until the release's frame
-        public static bool GetMouseButton(int button) { Forget(); return s_Held[button] == Time.frameCount >= s_ChangeFrame[button]; }
-        public static bool GetMouseButtonDown(int button) { Forget(); return s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
-        public static bool GetMouseButtonUp(int button) { Forget(); return !s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+        public static bool GetMouseButton(int button) { return s_Held[button] == Time.frameCount >= s_ChangeFrame[button]; }
+        public static bool GetMouseButtonDown(int button) { return s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
+        public static bool GetMouseButtonUp(int button) { return !s_Held[button] && Time.frameCount == s_ChangeFrame[button]; }
 
         static bool KeyChangedNow(KeyCode key)
         {
-            Forget();
             int frame;
             return s_KeyChangeFrame.TryGetValue(key, out frame) && frame == Time.frameCount;
         }
 
         // what was pressed or released before PlayerLoop.Reset is not part of the new run
-        static void Forget()
+        internal static void Reset()
         {
-            if (Time.frameCount >= s_SetFrame) return;
             s_Held[0] = s_Held[1] = s_Held[2] = false;
             s_ChangeFrame[0] = s_ChangeFrame[1] = s_ChangeFrame[2] = -1;
             s_KeysHeld.Clear();
             s_KeyChangeFrame.Clear();
             mousePosition = Vector3.zero;
-            s_SetFrame = 0;
         }
 
         // The device's side: a press or release shows from the next frame run.
         public static void Press(int button, Vector3 screenPoint)
         {
-            Forget();
             mousePosition = screenPoint;
             s_Held[button] = true;
             s_ChangeFrame[button] = Time.frameCount + 1;
-            s_SetFrame = Time.frameCount;
         }
 
         public static void Release(int button)
         {
-            Forget();
             s_Held[button] = false;
             s_ChangeFrame[button] = Time.frameCount + 1;
-            s_SetFrame = Time.frameCount;
         }
 
         public static void Press(KeyCode key)
         {
-            Forget();
             s_KeysHeld.Add(key);
             s_KeyChangeFrame[key] = Time.frameCount + 1;
-            s_SetFrame = Time.frameCount;
         }
 
         public static void Release(KeyCode key)
         {
-            Forget();
             s_KeysHeld.Remove(key);
             s_KeyChangeFrame[key] = Time.frameCount + 1;
-            s_SetFrame = Time.frameCount;
         }
     }
 

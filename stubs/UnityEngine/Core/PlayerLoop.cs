@@ -196,6 +196,7 @@ namespace UnityEngine
             Resources.s_Cache.Clear();
             Application.s_QuitRequested = false;
             SceneManager.Reset();
+            Input.Reset();
         }
     }
 }
