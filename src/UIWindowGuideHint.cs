@@ -54,13 +54,12 @@ public class UIWindowGuideHint:BaseMediator
 
     private void OnClickCloseBtn()
     {
-        // closed before the step goes on: the next step may show this window again
-        CloseWindow();
         if (action != null)
         {
             action();
         }
         SimpleSingleton<AudioManager>.Instance.PlayVoice("s_move");
+        CloseWindow();
 
         if (Singleton<SceneMgr>.Instance.CurrentSceneType == SceneMgr.SceneType.BattleScene && GameObject.FindObjectOfType<SOLRAZOBattleProxy>() != null && GameObject.FindObjectOfType<SOLRAZOBattleProxy>().theBattle != null)
         {

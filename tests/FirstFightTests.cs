@@ -41,7 +41,6 @@ namespace Game.Tests
                 main.tag = "MainCamera";
                 main.AddComponent<Camera>();
                 new GameObject("BossPosition");
-                new GameObject("GuideTarget", typeof(RectTransform));
                 AllMapInfoResponse maps = new AllMapInfoResponse();
                 AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
                 middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = 10101 });

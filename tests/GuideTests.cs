@@ -7,11 +7,14 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // The guide's hint step and the notifications its steps wait for (70002, 70005, 70006), on the started game.
-    // Stories 4-10 of SCStoryLine: 4 a hint (type 8) then a finger, 5 a finger ended by 70005 (is_finish 1), 6 a
-    // finger waiting for "close_UIWindowGuidTeachCost", 7 a finger queued for 70002 once fight 10101 has a score,
-    // 8 and 9 fingers queued for 70002 by level (trigger_type 16), 10 two hints.
-    // The server's part is played by dispatching its messages; no game server runs (DisConnectGameServer).
+    // The guide's steps and the notifications its steps wait for (70002, 70003, 70005, 70006), on the started game.
+    // Stories of SCStoryLine (each finger points at the canvas UIRoot): 3 the name window (type 5) then a finger,
+    // 4 a hint (type 8) then a finger, 5 a finger ended by 70005 (is_finish 1), 6 the teach-cost window (type 5)
+    // then a finger waiting for "close_UIWindowGuidTeachCost", 7 a finger queued for 70002 once fight 10101 has a
+    // score, 8 and 9 fingers queued for 70002 by level (trigger_type 16), 11 a highlight hint (type 9), 12 a moving
+    // hand (type 16), 13 the skip mask (type 20), each then a finger, 14 a finger of fight 10101 (fight_server).
+    // The server's part is played by dispatching its messages; no game server runs (DisConnectGameServer) but
+    // for the name window, which asks the game-server stand-in.
     [Collection("started game")]
     public class GuideTests
     {
@@ -47,7 +50,6 @@ namespace Game.Tests
         [Fact]
         public void HintStepOpensTheHintWindowWithItsTextAndItsCloseGoesOn()
         {
-            GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
             try
             {
                 PlotTests.Dispatch(PlotTests.StoryNode(4));
@@ -71,7 +73,6 @@ namespace Game.Tests
             }
             finally
             {
-                Object.Destroy(target);
                 SimpleSingleton<GuideControl>.Instance.StopGuide();
             }
         }
@@ -79,15 +80,19 @@ namespace Game.Tests
         [Fact]
         public void StepsStartOnTheNotificationTheyWaitForOnly()
         {
-            GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
             GuideControl guide = SimpleSingleton<GuideControl>.Instance;
             try
             {
-                // 70006 as UIWindowGuidTeachCost's close sends it
+                // the teach-cost window (step type 5) goes on at once; its close (the root's button) sends 70006
                 PlotTests.Dispatch(PlotTests.StoryNode(6));
+                UIWindowGuidTeachCost cost = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuidTeachCost>();
+                Assert.True(cost != null && cost.IsShow);
+                Assert.NotEmpty(cost.transform.Find("GameObject/titleTxt").GetComponent<Text>().text);
+                Assert.NotEmpty(cost.transform.Find("GameObject/card/heroName").GetComponent<Text>().text);
                 FacadeManager.Instance.SendNotification(70006, "2#close_UIWindowGuidTeachCost2");
                 Assert.False(HandShown());
-                FacadeManager.Instance.SendNotification(70006, "2#close_UIWindowGuidTeachCost");
+                cost.GetComponent<Button>().onClick.Invoke();
+                Assert.False(cost.IsShow);
                 Assert.True(HandShown());
                 guide.StopGuide();
 
@@ -111,7 +116,6 @@ namespace Game.Tests
             }
             finally
             {
-                Object.Destroy(target);
                 // the server's answer to the story's save, which lifts the request's mask
                 PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
@@ -123,7 +127,6 @@ namespace Game.Tests
         [Fact]
         public void SceneChangeStartsTheFirstQueuedStoryWhoseTriggerIsMetOnly()
         {
-            GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
             GuideControl guide = SimpleSingleton<GuideControl>.Instance;
             try
             {
@@ -134,30 +137,134 @@ namespace Game.Tests
             }
             finally
             {
-                Object.Destroy(target);
                 PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
                 guide.StopGuide();
             }
         }
 
-        // A hint closed while the next step is a hint again leaves that next hint open, waiting for its own close.
+        // Story 3: the name window (step type 5) asks the game-server stand-in for a random name on show and on its
+        // random button; its OK saves the name, and the rename reply goes on to the next step.
         [Fact]
-        public void HintFollowedByAHintKeepsTheSecondOpen()
+        public void NameStepFillsARandomNameAndTheRenameReplyGoesOn()
+        {
+            using (GameServerLogin net = new GameServerLogin(game))
+            {
+                try
+                {
+                    net.LogIn();
+                    PlotTests.Dispatch(PlotTests.StoryNode(3));
+                    UIWindowGiveName win = Singleton<UIMgr>.Instance.GetMediator<UIWindowGiveName>();
+                    Assert.True(win != null && win.IsShow);
+                    foreach (string path in new[] { "BtnTextGroup/TitleName", "InputGroup/Text", "InputGroup/inputContent/Placeholder", "BtnTextGroup/BtnOK/Text" })
+                    {
+                        Assert.NotEmpty(win.transform.Find(path).GetComponent<Text>().text);
+                    }
+                    InputField input = win.transform.Find("InputGroup/inputContent").GetComponent<InputField>();
+                    Assert.True(net.Run(() => !string.IsNullOrEmpty(input.text)));
+
+                    // the player clears the field, the random button fills it again
+                    input.text = string.Empty;
+                    win.transform.Find("InputGroup/BtnRandom").GetComponent<Button>().onClick.Invoke();
+                    Assert.True(net.Run(() => !string.IsNullOrEmpty(input.text)));
+                    string name = input.text;
+
+                    win.transform.Find("BtnTextGroup/BtnOK").GetComponent<Button>().onClick.Invoke();
+                    Assert.True(net.Run(() => HandShown()));
+                    Assert.False(win.IsShow);
+                    Assert.Equal(name, SimpleSingleton<PlayerInfoManager>.Instance.UserName);
+                }
+                finally
+                {
+                    SimpleSingleton<GuideControl>.Instance.StopGuide();
+                }
+            }
+        }
+
+        // Story 11: the highlight hint (step type 9) goes on when its close button is clicked.
+        [Fact]
+        public void HighlightHintStepGoesOnOnItsClose()
         {
             try
             {
-                PlotTests.Dispatch(PlotTests.StoryNode(10));
-                Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>().transform.Find("closeBtn").GetComponent<Button>().onClick.Invoke();
-                UIWindowGuideHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
+                PlotTests.Dispatch(PlotTests.StoryNode(11));
+                UIWindowGuidHighlightHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuidHighlightHint>();
                 Assert.True(hint != null && hint.IsShow);
+                Assert.False(HandShown());
 
                 hint.transform.Find("closeBtn").GetComponent<Button>().onClick.Invoke();
                 Assert.False(hint.IsShow);
-                Assert.False(Running());
+                Assert.True(HandShown());
             }
             finally
             {
                 SimpleSingleton<GuideControl>.Instance.StopGuide();
+            }
+        }
+
+        // Story 12: the moving hand (step type 16) shows its explain text and goes on when its hand's animation ends.
+        [Fact]
+        public void HandMoveStepGoesOnWhenItsAnimationEnds()
+        {
+            try
+            {
+                PlotTests.Dispatch(PlotTests.StoryNode(12));
+                UIWindowGuideHandMove move = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHandMove>();
+                Assert.True(move != null && move.IsShow);
+                Text text = move.GetComponentInChildren<UILayoutGuideExplain>().transform.Find("hintBG/Text").GetComponent<Text>();
+                Assert.NotEmpty(text.text);
+                Assert.False(HandShown());
+
+                Assert.True(game.RunUntil(() => HandShown(), 60));
+                Assert.False(move.IsShow);
+            }
+            finally
+            {
+                SimpleSingleton<GuideControl>.Instance.StopGuide();
+            }
+        }
+
+        // Story 13: the skip mask (step type 20) closes and goes on when its L2D animation ends.
+        [Fact]
+        public void MaskStepGoesOnWhenItsAnimationEnds()
+        {
+            try
+            {
+                PlotTests.Dispatch(PlotTests.StoryNode(13));
+                UIWindowSkipCutsceneLoading mask = Singleton<UIMgr>.Instance.GetMediator<UIWindowSkipCutsceneLoading>();
+                Assert.True(mask != null && mask.IsShow);
+                Assert.False(HandShown());
+
+                Assert.True(game.RunUntil(() => HandShown(), 60));
+                Assert.False(mask.IsShow);
+            }
+            finally
+            {
+                SimpleSingleton<GuideControl>.Instance.StopGuide();
+            }
+        }
+
+        // Story 14 belongs to fight 10101 (fight_server): 70003 (the server's story check) ends it once that fight
+        // has a score, and not before.
+        [Fact]
+        public void ServerStoryCheckEndsTheStoryOfAScoredFight()
+        {
+            GuideControl guide = SimpleSingleton<GuideControl>.Instance;
+            try
+            {
+                Maps(0);
+                guide.LoginCreateGuideAction(14, new List<int> { 14 });
+                Assert.True(Running() && HandShown());
+                FacadeManager.Instance.SendNotification(70003, null);
+                Assert.True(Running());
+
+                Maps(3);
+                FacadeManager.Instance.SendNotification(70003, null);
+                Assert.False(Running());
+            }
+            finally
+            {
+                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
+                guide.StopGuide();
             }
         }
     }

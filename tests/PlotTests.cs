@@ -54,7 +54,6 @@ namespace Game.Tests
         [Fact]
         public void StoryNodeIndicationOpensTheGuideHandAndItsClickEndsTheGuide()
         {
-            GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
             try
             {
                 Dispatch(StoryNode(1));
@@ -68,7 +67,6 @@ namespace Game.Tests
             }
             finally
             {
-                UnityEngine.Object.Destroy(target);
                 SimpleSingleton<GuideControl>.Instance.StopGuide();
             }
         }
@@ -76,7 +74,6 @@ namespace Game.Tests
         [Fact]
         public void StepWithTriggerWaitsForTheWindowOrSceneItNames()
         {
-            GameObject target = new GameObject("GuideTarget", typeof(RectTransform));
             try
             {
                 Dispatch(StoryNode(2));
@@ -91,7 +88,6 @@ namespace Game.Tests
             }
             finally
             {
-                UnityEngine.Object.Destroy(target);
                 SimpleSingleton<GuideControl>.Instance.StopGuide();
             }
         }

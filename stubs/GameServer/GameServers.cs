@@ -132,6 +132,10 @@ namespace GameServer
                 case MessageType.GET_SERVER_NOW_TIME_REQUEST:
                     res.getServerNowTimeResponse = new GetServerNowTimeResponse { serverTime = Now() };
                     break;
+                case MessageType.RANDOMNAME_REQUEST:
+                    string[] names = { "Lin Feng", "Su Yan", "Mo Chen", "Bai Lu", "Qing Yu" };
+                    res.randomNameResponse = new RandomNameResponse { randomName = names[RandomNumberGenerator.GetInt32(names.Length)] };
+                    break;
                 default:
                     SetEmptyBody(req, res);
                     break;
