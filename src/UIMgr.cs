@@ -854,9 +854,7 @@ public class UIMgr : Singleton<UIMgr>
         // it clears it.
         protoIdList.Add(_id);
         loadingObj.SetActive(true);
-        // The overlay colour is fully transparent black; the overlay is visible and active but
-        // draws nothing.
-        loadingObj.GetComponent<Image>().color = new Color(0, 0, 0, 0);
+        loadingObj.GetComponent<Image>().color = new Color(0, 0, 0, alphaValue);
         Debuger.Log(string.Format("添加遮罩  遮罩id = {0}  当然层数 = {1}", _id, protoIdList.Count),
             string.Empty);
 

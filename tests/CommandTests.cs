@@ -277,5 +277,100 @@ namespace Game.Tests
             Click(Win<UIWindowCustomRecord>(), "Static/btnBack");
             Assert.False(IsOpen<UIWindowCustomRecord>());
         }
+
+        // 244 brings up the hero-show background (bundle ui/herobg) for a model, 245 puts the hot-fix's model under
+        // its model parent, 404 loads the switch effect there once and plays it again; 244 with 0 hides it.
+        [Fact]
+        public void HeroShowBackgroundHoldsTheModelAndTheSwitchEffect()
+        {
+            Send(244, 1);
+            Transform bg = GameObject.Find("heroBg(Clone)").transform;
+            Assert.True(bg.gameObject.activeSelf);
+            Assert.True(bg.Find("HeroPos_Fx").gameObject.activeSelf);
+            Transform parent = bg.Find("modelparent");
+            GameObject model = new GameObject("hero_9101");
+            Send(245, model);
+            Assert.Same(parent, model.transform.parent);
+            Assert.Equal(5, model.layer);
+
+            Send(404, "fx_summon_1");
+            Send(404, "fx_summon_1");
+            ParticleSystem[] effects = parent.GetComponentsInChildren<ParticleSystem>();
+            Assert.Single(effects);
+            Assert.True(effects[0].gameObject.activeSelf);
+            Assert.Equal(5, effects[0].gameObject.layer);
+
+            Send(244, 0);
+            Assert.False(bg.gameObject.activeSelf);
+            UnityEngine.Object.Destroy(model);
+        }
+
+        // 118 after a won continuous battle: the awards of the server's end-fight reply show in the battle window's
+        // continue panel, one cell each. The story battle of field 10101 runs as in BattleJobTests, with no game
+        // server: the test hands the program the server's reply.
+        [Fact]
+        public void ContinueInfoShowsTheAwardsOfTheWonBattle()
+        {
+            NetworkMgr.Instance.DisConnectGameServer();
+            GameObject main = new GameObject("Main Camera");
+            main.tag = "MainCamera";
+            main.AddComponent<Camera>();
+            GameObject team = new GameObject("TeamSceneCamera");
+            team.AddComponent<Camera>();
+            AllMapInfoResponse maps = new AllMapInfoResponse();
+            AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
+            middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = 10101 });
+            maps.mapsInfo.Add(middle);
+            MapManager.Instance.InitMapManager(maps);
+            BattleFieldManagerFactory.CreateBattleManager(MapManager.Instance.GetNormalSmallMapData(10101));
+            BattleFieldManager bfm = Singleton<BattleFieldManager>.Instance;
+            bfm.IsContinusBattle = true;
+            bfm.ContinusType = SOLRAZO.Battle.BattleContinuesType.NORMAL;
+            SimpleSingleton<PlayerInfoManager>.Instance.CurrUpFightType = 0;
+            CallPetInfo hero = new CallPetInfo { callPet = new CallPetInfo.CallPet { callPetUid = "h1", callPetTemplateId = 1, attack = 5000, hp = 100000, critMulity = 1.5f, type = 1 } };
+            bfm.UnitHandle.ParseBattleHeroData(new List<ArenaChallengeResponse.ArenaMemberInfo> { new ArenaChallengeResponse.ArenaMemberInfo { member = hero } });
+            bfm.UnitHandle.heroPoses = new BattleArrayModelPosition();
+            bfm.UnitHandle.heroPoses.OpenWinType(0);
+            bfm.UnitHandle.heroPoses.UpAndDownTheBattle(new[] { new BattleArrayModelPosition.BattleModelData { templateID = 1, id = "h1", pos = 0 } });
+            Assert.True(game.RunUntil(() => bfm.UnitHandle.heroPoses.GetBattlePosition().Count == 1, 100));
+            UIPassBattleData data = new UIPassBattleData { battleGroupList = new List<BattleSkillAndSoldierButton>() };
+            data.topBaseData = new TopBaseData { addSpeedTimes = 1 };
+            data.battleGroupList.Add(new BattleSkillAndSoldierButton { heroData = new BattleButtonData { id = "h1", tempId = 1, heroHp = 1f, quality = 1, canUserSkillDes = new string[0] } });
+            bfm.BattleBeginReady(10101, data);
+            SOLRAZOBattleProxy proxy = UnityEngine.Object.FindObjectOfType<SOLRAZOBattleProxy>();
+            try
+            {
+                Assert.True(game.RunUntil(() => !proxy.enabled, 30 * 120));
+                // the server's reply to ENDFIGHT_REQUEST, with two awards: item 101 three times, an unknown item
+                EndFightResponse end = new EndFightResponse();
+                end.awardItems.Add(new BagUpdateIndication.Item { itemType = 1, templateId = 101, overlap = 3 });
+                end.awardItems.Add(new BagUpdateIndication.Item { itemType = 1, templateId = 99999, overlap = 1 });
+                DataCenter.packetProcesser.PacketDispatch(new GameMessage { messageType = MessageType.ENDFIGHT_RESPONSE, response = new Response { result = 1, endFightResponse = end } });
+                Singleton<UIMgr>.Instance.RemoveProtoMask((int)MessageType.ENDFIGHT_RESPONSE);
+
+                Send(118, SOLRAZO.Battle.BattleResult.WIN);
+                Transform info = Win<UIWindowPassBattleNew>().Find("StaticLayout/UILayoutContinueInfo");
+                Assert.True(info.gameObject.activeSelf);
+                // the unknown item is left out
+                Transform grid = info.Find("scrollRect/grid");
+                Assert.Equal(1, grid.childCount);
+                AwardShowItem cell = grid.GetChild(0).GetComponent<AwardShowItem>();
+                Assert.True(cell.gameObject.activeSelf);
+                Assert.Equal("3", cell.numText.text);
+                Assert.False(string.IsNullOrEmpty(cell.NameTxt.text));
+                Assert.False(cell.addText.transform.parent.gameObject.activeSelf);
+                Click(info, "stopbtn");
+                Assert.False(IsOpen<UIWindowPassBattleNew>());
+            }
+            finally
+            {
+                proxy.BattleDestory();
+                bfm.BattleEnd();
+                Singleton<GameMain>.Instance.gameObject.SetActive(true);
+                UnityEngine.Object.Destroy(main);
+                UnityEngine.Object.Destroy(team);
+                game.RunUntil(() => false, 1);
+            }
+        }
     }
 }

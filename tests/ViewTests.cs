@@ -1,4 +1,5 @@
 using System.Reflection;
+using com.drarilia.xianxia.protocols.proto;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -96,6 +97,25 @@ namespace Game.Tests
             Assert.True(toast.gameObject.activeSelf);
             Assert.Equal("saved", toast.Find("txtTips").GetComponent<Text>().text);
             Assert.True(game.RunUntil(() => !UIMgr.Instance.CheckMediatorExist(typeof(UIWindowCommonTips)), 30));
+        }
+
+        // A masked request (the hot-fix's CommonSendMessage) shows the loading overlay (ui/uiwindowloading) at the
+        // alpha its callers give until the reply comes.
+        [Fact]
+        public void MaskedRequestShowsTheLoadingOverlayUntilItsReply()
+        {
+            using (GameServerLogin net = new GameServerLogin(game))
+            {
+                net.LogIn();
+                bool replied = false;
+                CommonMessage.Instance.CommonSendMessage(MessageType.GET_ALL_HEROES_REQUEST, MessageType.GET_ALL_HEROES_RESPONSE, m => replied = true);
+                UIWindowLoading overlay = GameObject.FindGameObjectWithTag("UIRoot").GetComponentInChildren<UIWindowLoading>();
+                Assert.True(overlay.gameObject.activeInHierarchy);
+                Assert.Equal(0.5f, overlay.GetComponent<Image>().color.a);
+                Assert.True(net.Run(() => replied), "no reply");
+                Assert.False(overlay.gameObject.activeSelf);
+                DataCenter.packetProcesser.RemoveProcForMessage(MessageType.GET_ALL_HEROES_RESPONSE);
+            }
         }
     }
 }
