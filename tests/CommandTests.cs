@@ -126,6 +126,17 @@ namespace Game.Tests
                 ((Action<bool>)draw.GetObject(CParam.P2))(true);
                 Assert.True(game.RunUntil(() => scene.transform.Find("l_ck_UI_deng").gameObject.activeSelf, 240));
                 Assert.Same(card, FacadeManager.Instance.GetCommandDicVal(NotifyEvent.NOTIFY_UI_GACHA_WINDOW_BACK_BODY_BEGIN));
+
+                // the ten-draw lantern: its click is also reported (SFRpDetails), with no exception
+                List<string> thrown = new List<string>();
+                Application.LogCallback log = (text, trace, type) => { if (type == LogType.Exception) thrown.Add(text + trace); };
+                Application.logMessageReceived += log;
+                Input.Press(0, Camera.main.WorldToScreenPoint(scene.transform.Find("l_ck_UI_deng/l_ck_UI_deng01_RB").position));
+                PlayerLoop.Step();
+                Input.Release(0);
+                Application.logMessageReceived -= log;
+                Assert.False(scene.transform.Find("l_ck_UI_deng").gameObject.activeSelf);
+                Assert.Empty(thrown);
             }
             finally
             {
@@ -276,6 +287,122 @@ namespace Game.Tests
             Assert.False(row.Find("heroes/hero1").gameObject.activeSelf);
             Click(Win<UIWindowCustomRecord>(), "Static/btnBack");
             Assert.False(IsOpen<UIWindowCustomRecord>());
+        }
+
+        // The jobs that read the shipped language and table rows (issue 24).
+
+        [Fact]
+        public void GameServerLossAsksWithItsTextsAndItsOkReconnects()
+        {
+            using (GameServerLogin net = new GameServerLogin(game))
+            {
+                net.LogIn();
+                Send(320);
+                Transform win = Win<UIWindowCommonDialogTips>();
+                Assert.Equal("The connection to the game server was lost. Reconnect?", TextOf(win, "imgBg/txtContent"));
+                Assert.Equal("Reconnect", TextOf(win, "imgBg/BtnGroup/btnExecute/Text"));
+                Assert.Equal("Quit", TextOf(win, "imgBg/BtnGroup/btnCancel/Text"));
+                Click(win, "imgBg/BtnGroup/btnExecute");
+                Assert.True(net.Run(() => net.Received(MessageType.RECONNECT_REQUEST)), "no reconnect sent");
+            }
+        }
+
+        [Fact]
+        public void HurdleInfoOfALockedMapTipsAndOfAnOpenMapOpensTheHurdle()
+        {
+            // the server's map info opens middle map 1011 of chapter 101; 1012 stays locked
+            AllMapInfoResponse maps = new AllMapInfoResponse();
+            maps.mapsInfo.Add(new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 });
+            MapManager.Instance.InitMapManager(maps);
+            Heard hurdle = Listen((int)UINoticeType.OPENHURDLEWINDOW);
+            try
+            {
+                Send(9, new OpenHurdleInfoCommand.OpenHurdleInfoCommandData { middle_map_id = 1012 });
+                Assert.Empty(hurdle.Notes);
+                Transform toasts = Win<UIWindowCommonTips>().Find("tipsBox");
+                Assert.Equal("This map is not open yet.", TextOf(toasts.GetChild(toasts.childCount - 1), "txtTips"));
+
+                Send(9, new OpenHurdleInfoCommand.OpenHurdleInfoCommandData { middle_map_id = 1011 });
+                Assert.Equal(1011, Assert.Single(hurdle.Notes).Body);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator((int)UINoticeType.OPENHURDLEWINDOW, hurdle);
+            }
+        }
+
+        [Fact]
+        public void ResourceBarDataCarriesEachItemsIconAndCount()
+        {
+            Heard bar = Listen(228);
+            try
+            {
+                UIWindowResourceBar.SourceType[] types = { UIWindowResourceBar.SourceType.Gold, UIWindowResourceBar.SourceType.Stamina,
+                    UIWindowResourceBar.SourceType.GachaTicket, UIWindowResourceBar.SourceType.Honor };
+                Send(229, new ReqSourceBarData.SourceBarParas { sourceTypes = types, hideAdds = new[] { 0, 1 } });
+                UIWindowResourceBar.PageData[] pages = (UIWindowResourceBar.PageData[])Assert.Single(bar.Notes).Body;
+                Assert.Equal(new[] { "i_item_1001", "i_item_1006", "i_item_1010", "i_item_1009" }, Array.ConvertAll(pages, p => p.strIcon));
+                PlayerInfoManager player = SimpleSingleton<PlayerInfoManager>.Instance;
+                Assert.Equal(player.CurrentStamina + "/" + player.MasStamina, pages[1].strNum);
+                // honor never shows its add button, whatever the caller asks
+                Assert.Equal(new[] { 0, 1, 0, 1 }, Array.ConvertAll(pages, p => p.hideAdd));
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(228, bar);
+            }
+        }
+
+        [Fact]
+        public void HeroSkillUpListsTheRaisedSkillsOfTheHeroByName()
+        {
+            // the hero as the hot-fix hands it over: hero 1 with its two skills at level 1
+            GetAllHeroesResponse.HeroAndArmyInfo hero = new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "h505", heroTemplateId = 1, level = 1, star = 1 };
+            hero.heroSkills.Add(new Skill { templateId = 910101, level = 1 });
+            hero.heroSkills.Add(new Skill { templateId = 910102, level = 1 });
+            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(hero);
+            Heard skills = Listen(519);
+            try
+            {
+                // the level-up reply: the highest level of a skill counts, a skill the hero lacks is left out
+                UpHeroLevelResponse up = new UpHeroLevelResponse { heroId = "h505" };
+                up.skill.Add(new Skill { templateId = 910102, level = 3 });
+                up.skill.Add(new Skill { templateId = 910102, level = 2 });
+                up.skill.Add(new Skill { templateId = 999, level = 2 });
+                Send(505, new GameMessage { messageType = MessageType.UP_HERO_LEVEL_RESPONSE, response = new Response { upHeroLevelResponse = up } });
+                HeroSkillUpLvData skill = Assert.Single((List<HeroSkillUpLvData>)Assert.Single(skills.Notes).Body);
+                Assert.Equal("Sword Rain", skill.skillName);
+                Assert.Equal("Lv.", skill.lvText);
+                Assert.Equal(1, skill.curSkilllv);
+                Assert.Equal(3, skill.nextSkilllv);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(519, skills);
+            }
+        }
+
+        [Fact]
+        public void TrialCheckAnswersTheStateAndJumpOfAnOpenTrial()
+        {
+            // the server's trial indication, with no trial of its own
+            DataCenter.packetProcesser.PacketDispatch(new GameMessage { messageType = MessageType.EMPOWERMENT_INFO_INDICATION });
+            Heard state = Listen(20031);
+            try
+            {
+                Send(20029, CParam.CreateInstance.AddParam(CParam.P1, 101));
+                CParam open = (CParam)Assert.Single(state.Notes).Body;
+                Assert.Equal(new[] { 1, 1, 1011 }, new[] { open.GetInt(CParam.P2), open.GetInt(CParam.P3), open.GetInt(CParam.P4) });
+                // a closed trial answers its state only
+                Send(20029, CParam.CreateInstance.AddParam(CParam.P1, 1));
+                CParam closed = (CParam)state.Notes[1].Body;
+                Assert.Equal(-3, closed.GetInt(CParam.P2));
+                Assert.False(closed.ContainsParam(CParam.P3));
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(20031, state);
+            }
         }
     }
 }

@@ -153,7 +153,7 @@ namespace Game.Tests
             tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
             // a running download: quitting asks first
             Assert.True(mgr.IsDownload);
-            string restart = SLanguageChMgr.Instance.GetLanguageChValBykey(300141);
+            string restart = "The language pack is installed. Restart the game to use it.";
             Text content = tip.transform.Find("imgBg/txtContent").GetComponent<Text>();
             Assert.True(update.Wait(() => tip.gameObject.activeSelf && content.text == restart));
             Assert.False(mgr.IsDownload);
@@ -166,7 +166,7 @@ namespace Game.Tests
             tip.transform.Find("imgBg/btnClose").GetComponent<Button>().onClick.Invoke();
             mgr.CheckLanguageIsNeedDownload(LanguageType.thai);
             tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
-            string nothing = SLanguageChMgr.Instance.GetLanguageChValBykey(300139);
+            string nothing = "The language pack is up to date. Nothing to download.";
             Assert.True(update.Wait(() => tip.gameObject.activeSelf && content.text == nothing));
             Assert.Equal("korean", PlayerPrefs.GetString("Language"));
         }
