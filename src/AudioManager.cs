@@ -692,10 +692,7 @@ public class AudioManager : SimpleSingleton<AudioManager>
     /// <param name="_fateOut"></param>
     public void StopBackGroundMusic(float _fateOut = 1)
     {
-        if (curPlayingMusic.Length > 0)
-        {
-            Stop(curPlayingMusic, _fateOut);
-        }
+        Stop(curPlayingMusic, _fateOut);
     }
 
     /// <summary>

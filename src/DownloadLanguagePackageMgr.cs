@@ -264,18 +264,18 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
     private void FinishDownloadList()
     {
         //下一步开始下载
-            if (needDownloadFiles.Count > 0)
+        if (needDownloadFiles.Count > 0)
+        {
+            UpdateVersionProgressInfo(1, 1, SLanguageChMgr.Instance.GetLanguageChValBykey(300138));
+            StartCoroutine(RunDownLoadUpdateFile());
+        }
+        else
+        {
+            ShowCommonTips(SLanguageChMgr.Instance.GetLanguageChValBykey(300139), () =>
             {
-                UpdateVersionProgressInfo(1, 1, SLanguageChMgr.Instance.GetLanguageChValBykey(300138));
-                StartCoroutine(RunDownLoadUpdateFile());
-            }
-            else
-            {
-                ShowCommonTips(SLanguageChMgr.Instance.GetLanguageChValBykey(300139), () =>
-                {
-                    UpdateVersionProgressInfo(1, 1, "000");
-                }, true);
-            }
+                UpdateVersionProgressInfo(1, 1, "000");
+            }, true);
+        }
     }
 
     private float GetDownLoadFileTotalSize()

@@ -467,14 +467,14 @@ public class SOLRAZOBattleResPreloader
         {
             return;
         }
-        // A repeated name still calls AddCharGo and then goes through the normal path below, so
-        // each use of the same model can add another cached instance.
+        // A repeated name claims one more cached instance for its use.
         if (loadedModel.Contains(name))
         {
             if (!SOLRAZOBattleCharPreloadCash.Instance.AddCharGo(name))
             {
                 Debug.LogError("Preloaded but Not Cache !!:" + name);
             }
+            return;
         }
         loadedModel.Add(name);
         if (!SOLRAZOBattleCharPreloadCash.Instance.AddCharGo(name))

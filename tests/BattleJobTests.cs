@@ -135,18 +135,32 @@ namespace Game.Tests
                     if (won)
                     {
                         // a win counts down and asks for the next fight; its answer restarts the battle and resets the
-                        // window (101002: the speed button at 2x, the setting panel's awards cleared), all without an
-                        // exception in the window
+                        // window (101002: the speed button at 2x, the setting panel's awards cleared); the second win
+                        // counts down in full again; all without an exception in the window or one thrown in a role's
+                        // view (the battle's event handlers log theirs as errors)
                         List<string> thrown = new List<string>();
-                        Application.LogCallback log = (text, trace, type) => { if (type == LogType.Exception && trace.Contains("UIWindowPassBattleNew")) thrown.Add(text); };
+                        Application.LogCallback log = (text, trace, type) =>
+                        {
+                            string stack = type == LogType.Exception ? trace : type == LogType.Error ? text : "";
+                            int at = stack.IndexOf(" at ");
+                            if (type == LogType.Exception && trace.Contains("UIWindowPassBattleNew") || at >= 0 && stack.Substring(at).Split('\n')[0].Contains("SOLRAZORoleViewObject")) thrown.Add(text);
+                        };
                         Application.logMessageReceived += log;
-                        Assert.True(net.Run(() => net.Received(MessageType.STARTFIGHT_REQUEST)), "no STARTFIGHT_REQUEST");
+                        System.Func<int> starts = () => System.Linq.Enumerable.Count(net.Servers.Received, m => m.messageType == MessageType.STARTFIGHT_REQUEST);
+                        Assert.True(net.Run(() => starts() == 1), "no STARTFIGHT_REQUEST");
                         Transform speed = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("StaticLayout/TopBtnGroup/btn_addSpeed");
                         Assert.True(net.Run(() => speed.Find("x2").gameObject.activeSelf && proxy.theBattle != null), "not restarted");
                         // the pause toggle (81030) pauses (30059), then resumes through the setting panel
                         FacadeManager.Instance.SendNotification(81030, null);
                         FacadeManager.Instance.SendNotification(81030, null);
                         Assert.False(Singleton<BattleFieldManager>.Instance.IsPause);
+                        OneBattle second = proxy.theBattle;
+                        Assert.True(game.RunUntil(() => !proxy.enabled, 30 * 120));
+                        FacadeManager.Instance.SendNotification(119, new Note_C_Info { type = CI_OpenType.TYPE_BATTLE_END_WIN });
+                        game.RunUntil(() => false, 2);
+                        Assert.True(info.gameObject.activeSelf, "the countdown ended at once");
+                        Assert.True(net.Run(() => starts() == 2), "no second STARTFIGHT_REQUEST");
+                        Assert.True(net.Run(() => proxy.theBattle != null && proxy.theBattle != second), "not restarted again");
                         Application.logMessageReceived -= log;
                         Assert.Empty(thrown);
                     }

@@ -77,13 +77,21 @@ namespace Game.Tests
         public void DanmuRequestAndAddReachTheirReplies()
         {
             net.LogIn();
-            Cutscene plot = new GameObject("10_002").AddComponent<Cutscene>();
-            FacadeManager.Instance.SendNotification(20, plot);
-            Assert.True(net.Run(() => servers.Received.Any(m => m.messageType == MessageType.DANMU_REQUEST && m.request.danmuRequest.plotName == "10_002")));
-            Assert.True(net.Run(() => hotFix.Heard.Contains(689)), "the danmu reply did not reach its handler");
-            FacadeManager.Instance.SendNotification(24, "hello\u000710_002\u00071");
-            Assert.True(net.Run(() => hotFix.Heard.Contains(25)), "the danmu add reply did not reach its handler");
-            UnityEngine.Object.Destroy(plot.gameObject);
+            // the plot as PlayStoryPlot loads it; its comments window opens as CutsceneManager opens it and asks for them
+            GameObject plot = AssetResourcesMgr.Instance.LoadModelGame("01_01");
+            UIMgr.Instance.ShowWindow(typeof(UIWindowDanmu), new UIWindowDanmu.DanmuPageData { cutsceneObj = plot.GetComponent<Cutscene>() }, 0);
+            try
+            {
+                Assert.True(net.Run(() => servers.Received.Any(m => m.messageType == MessageType.DANMU_REQUEST && m.request.danmuRequest.plotName == "01_01")));
+                Assert.True(net.Run(() => hotFix.Heard.Contains(689)), "the danmu reply did not reach its handler");
+                FacadeManager.Instance.SendNotification(24, "hello\u000701_01\u00071");
+                Assert.True(net.Run(() => hotFix.Heard.Contains(25)), "the danmu add reply did not reach its handler");
+            }
+            finally
+            {
+                UIMgr.Instance.CloseWindow(typeof(UIWindowDanmu));
+                UnityEngine.Object.Destroy(plot);
+            }
         }
 
         [Fact]

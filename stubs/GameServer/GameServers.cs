@@ -132,6 +132,13 @@ namespace GameServer
                 case MessageType.GET_SERVER_NOW_TIME_REQUEST:
                     res.getServerNowTimeResponse = new GetServerNowTimeResponse { serverTime = Now() };
                     break;
+                // no billing stands behind it: a purchase is never paid
+                case MessageType.BUY_GOODS_BY_MIDAS_REQUEST:
+                case MessageType.DELIVERY_GOOD_IS_SUCCESS_REQUEST:
+                case MessageType.RECHARGE_CALL_BACK_REQUEST:
+                    res.result = (int)ServerResultCode.USER_ERROR_MIN;
+                    res.errDesc = "unpaid";
+                    break;
                 default:
                     SetEmptyBody(req, res);
                     break;

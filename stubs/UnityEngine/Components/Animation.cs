@@ -2,7 +2,7 @@
 // controllers, StateMachineBehaviour and AnimationClip. Nothing is posed. An Animator keeps its
 // parameters and the state last played on each layer; the state's normalized time runs on with
 // Time (speed times elapsed over the clip length, one second when the controller has no clip of
-// that name).
+// that name). Enabled again, it starts from its default state, as the engine's does.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -87,6 +87,7 @@ namespace UnityEngine
 		private readonly Dictionary<int, object> m_Parameters = new Dictionary<int, object>();
 		private readonly List<LayerState> m_Layers = new List<LayerState>();
 		private float m_Speed = 1f;
+		private bool m_Live;
 
 		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 		public AnimatorUpdateMode updateMode { get; set; }
@@ -111,6 +112,16 @@ namespace UnityEngine
 				}
 				m_Speed = value;
 			}
+		}
+
+		internal override void RefreshState(bool live)
+		{
+			bool on = live && m_Enabled;
+			if (on && !m_Live)
+			{
+				m_Layers.Clear();
+			}
+			m_Live = on;
 		}
 
 		// Unity's hash is the CRC-32 of the name.
