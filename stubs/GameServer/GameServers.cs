@@ -136,6 +136,13 @@ namespace GameServer
                     string[] names = { "Lin Feng", "Su Yan", "Mo Chen", "Bai Lu", "Qing Yu" };
                     res.randomNameResponse = new RandomNameResponse { randomName = names[RandomNumberGenerator.GetInt32(names.Length)] };
                     break;
+                // no billing stands behind it: a purchase is never paid
+                case MessageType.BUY_GOODS_BY_MIDAS_REQUEST:
+                case MessageType.DELIVERY_GOOD_IS_SUCCESS_REQUEST:
+                case MessageType.RECHARGE_CALL_BACK_REQUEST:
+                    res.result = (int)ServerResultCode.USER_ERROR_MIN;
+                    res.errDesc = "unpaid";
+                    break;
                 default:
                     SetEmptyBody(req, res);
                     break;
