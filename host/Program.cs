@@ -1,9 +1,10 @@
-// The start of the program: does the engine's part and no more. It builds the launcher scene that the code
-// looks up (the camera "UICam", the UI camera tagged "UICamera" holding the EventSystem and the canvas tagged
-// "UIRoot" with Canvas and CanvasScaler, and the object carrying GameMain), then runs the player loop one frame
-// at a time until Application.Quit is called or the frame count given on the command line (default 300) has run.
-// What the canvas shows is printed as it changes: each window that opens under the UI root, its visible texts,
-// and its closing.
+// The start of the program: does the engine's part and no more. It builds the update scene (the one GameVideo
+// loads, where GameMain starts) with the objects that the code looks up there (the camera "UICam"; the UI camera
+// tagged "UICamera" holding the EventSystem, the canvas tagged "UIRoot" with Canvas and CanvasScaler, the language
+// pack's progress window and the video player; DownloadDemo's object, the view Resources/Scenes/DownloadDemo; the
+// object carrying GameMain, the main camera), then runs the player loop one frame at a time until Application.Quit
+// is called or the frame count given on the command line (default 300) has run. What the canvas shows is printed
+// as it changes: each window that opens under the UI root, its visible texts, and its closing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +15,7 @@ using UnityEngine.UI;
 
 namespace Host
 {
-    internal static class Program
+    public static class Program
     {
         private static int Main(string[] args)
         {
@@ -28,7 +29,7 @@ namespace Host
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GAME_DATA_DIR")))
                 Environment.SetEnvironmentVariable("GAME_DATA_DIR", Path.Combine(AppContext.BaseDirectory, "GameData"));
             Console.WriteLine("host: data folder " + Application.DataRoot);
-            Transform uiRoot = BuildLauncherScene();
+            Transform uiRoot = BuildUpdateScene();
             int run = 0;
             var shown = new Dictionary<Transform, string[]>();
             while (run < frames && !Application.QuitRequested)
@@ -42,9 +43,9 @@ namespace Host
             return 0;
         }
 
-        // The launcher scene: the objects are made in the order the scene lists them, GameMain last, so its
-        // Awake finds the others.
-        private static Transform BuildLauncherScene()
+        // The update scene (the tests build it too): the objects are made in the order the scene lists them,
+        // GameMain last, so its Awake finds the others. Returns the UI root.
+        public static Transform BuildUpdateScene()
         {
             int uiLayer = LayerMask.NameToLayer("UI");
 
@@ -73,7 +74,25 @@ namespace Host
             eventSystem.transform.SetParent(uiCamera.transform);
             uiRoot.transform.SetParent(uiCamera.transform);
 
+            // the language pack's progress (DownloadLanguagePackageMgr) and the plots' video player (VideoManager)
+            GameObject progress = new GameObject("UIWindowDownloadProgress");
+            progress.transform.SetParent(uiCamera.transform);
+            new GameObject("Text").AddComponent<Text>().transform.SetParent(progress.transform);
+            progress.SetActive(false);
+            GameObject video = new GameObject("VideoPlayer");
+            video.AddComponent<VideoPlayCompont>();
+            video.transform.SetParent(uiCamera.transform);
+            video.SetActive(false);
+
+            // the first start's download of the obb and language packs
+            UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Scenes/DownloadDemo")).name = "DownloadDemo";
+
+            // GameMain's object is the main camera, with the logo video on it
             GameObject main = new GameObject("GameMain");
+            main.tag = "MainCamera";
+            main.AddComponent<Camera>();
+            main.AddComponent<CameraBackgroundEffect>();
+            main.AddComponent<LogoVideoPlayer>();
             main.AddComponent<GameMain>();
             return uiRoot.transform;
         }

@@ -80,8 +80,8 @@ public class UpdateVersionMgr : Singleton<UpdateVersionMgr>
                 SimpleSingleton<UpdateTipControl>.Instance.SingleShow(lang.GetLanguageChValBykey(more_language.url_err), false, Utils.GameQuit);
                 yield break;
             }
-            // DownloadDemo shows the big-version and download errors
-            DownloadDemo download = gameObject.AddComponent<DownloadDemo>();
+            // the scene's DownloadDemo shows the big-version and download errors
+            DownloadDemo download = FindObjectOfType<DownloadDemo>();
             DownloadLanuageConfigFile configFile = new DownloadLanuageConfigFile();
             Dictionary<string, DownloadLanuageConfigFile.languageConfig> needDownloadRes = configFile.GetDownloadLanuageConfigData(resWww.text, download);
             if (configFile.updateApp)

@@ -29,16 +29,12 @@ namespace Game.Tests
             return new ArenaChallengeResponse.ArenaMemberInfo { member = info };
         }
 
-        // the battle scene's objects that the code looks up: the main camera (copied by FightCamManager) and the
-        // formation's camera (BattleArrayModelPosition)
+        // the battle scene's object that the code looks up: the formation's camera (BattleArrayModelPosition);
+        // FightCamManager copies the update scene's main camera, GameMain's object
         readonly List<GameObject> scene = new List<GameObject>();
 
         void BuildScene()
         {
-            GameObject main = new GameObject("Main Camera");
-            main.tag = "MainCamera";
-            main.AddComponent<Camera>();
-            scene.Add(main);
             GameObject team = new GameObject("TeamSceneCamera");
             team.AddComponent<Camera>();
             scene.Add(team);

@@ -100,8 +100,6 @@ namespace Game.Tests
         public void StoryPlotPlaysItsCutsceneSavesAndStartsTheNextPlot()
         {
             StoryPlotManager plots = SimpleSingleton<StoryPlotManager>.Instance;
-            GameObject cam = new GameObject("Main Camera", typeof(Camera));
-            cam.tag = "MainCamera";
             try
             {
                 Assert.NotNull(Music());
@@ -137,7 +135,6 @@ namespace Game.Tests
             {
                 UnityEngine.Object.Destroy(GameObject.Find("01_01"));
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
-                UnityEngine.Object.Destroy(cam);
                 // the login window's music again, as SceneMgr plays it there
                 SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }
@@ -147,12 +144,8 @@ namespace Game.Tests
         public void VideoPlotSavedByTheServerGoesOnToItsNextStep()
         {
             StoryPlotManager plots = SimpleSingleton<StoryPlotManager>.Instance;
-            GameObject cam = new GameObject("Main Camera", typeof(Camera));
-            cam.tag = "MainCamera";
-            // the launcher scene's video player, under its UI camera
-            GameObject video = new GameObject("VideoPlayer", typeof(VideoPlayCompont));
-            video.transform.SetParent(GameObject.FindGameObjectWithTag("UICamera").transform);
-            video.SetActive(false);
+            // the update scene's video player, under its UI camera
+            GameObject video = GameObject.FindGameObjectWithTag("UICamera").transform.Find("VideoPlayer").gameObject;
             try
             {
                 StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_03")();
@@ -166,8 +159,6 @@ namespace Game.Tests
             finally
             {
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
-                UnityEngine.Object.Destroy(video);
-                UnityEngine.Object.Destroy(cam);
                 // the video stopped the music: the login window's music again
                 SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }

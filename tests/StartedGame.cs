@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -13,7 +11,7 @@ using Xunit.Sdk;
 
 namespace Game.Tests
 {
-    // The program started once, as host starts it (launcher scene, GameMain, the player loop over a copy of the
+    // The program started once, as host starts it (host's update scene, GameMain, the player loop over a copy of the
     // shipped host/GameData) up to notification 80005, the login window of the hot-fix DLL. The job tests share it
     // (the program's singletons live as long as the process) and play the hot-fix's part on it.
     public class StartedGame : IDisposable
@@ -25,8 +23,8 @@ namespace Game.Tests
         {
         }
 
-        // prepare runs on the copied data folder before the launcher scene is built (another config, the
-        // platform, objects of the scene)
+        // prepare runs on the copied data folder before the update scene is built (another config, the platform,
+        // the device's files)
         internal StartedGame(Action<string> prepare)
         {
             PlayerLoop.Reset();
@@ -36,19 +34,7 @@ namespace Game.Tests
             Environment.SetEnvironmentVariable("GAME_DATA_DIR", DataDir);
             if (prepare != null) prepare(DataDir);
 
-            new GameObject("UICam").AddComponent<Camera>();
-            GameObject uiCamera = new GameObject("UICamera");
-            uiCamera.tag = "UICamera";
-            uiCamera.AddComponent<Camera>();
-            new GameObject("EventSystem").AddComponent<EventSystem>().transform.SetParent(uiCamera.transform);
-            GameObject uiRoot = new GameObject("UIRoot");
-            uiRoot.tag = "UIRoot";
-            uiRoot.AddComponent<RectTransform>();
-            uiRoot.AddComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;
-            uiRoot.AddComponent<CanvasScaler>();
-            uiRoot.AddComponent<GraphicRaycaster>();
-            uiRoot.transform.SetParent(uiCamera.transform);
-            new GameObject("GameMain").AddComponent<GameMain>();
+            Host.Program.BuildUpdateScene();
             // a new login notification: an earlier start in this process left its own
             object login = FacadeManager.Instance.GetCommandDicVal(80005);
             RunUntil(() => FacadeManager.Instance.GetCommandDicVal(80005) != login, 300);

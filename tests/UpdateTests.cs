@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -12,27 +13,20 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // A start on Android with isupdate on, against the update service stand-in over a folder that offers
-    // resource version 2.0.0.1 (one pack) and the korean language pack. Its own start, after the shared one.
-    public class AndroidUpdateGame : IDisposable
+    // A start on Android against the update service stand-in, its own start after the shared one: serve fills the
+    // service's folder, isupdate is set in config.txt, and the device holds the obb file or not.
+    public abstract class AndroidStart : IDisposable
     {
-        public static readonly byte[] Pack = { 1, 2, 3, 4, 5 };
         public readonly string ServerDir;
         public readonly UpdateServer Server;
         public readonly StartedGame Game;
-        public ProgressRecorder Progress;
         readonly RuntimePlatform oldPlatform = Application.platform;
 
-        public AndroidUpdateGame()
+        protected AndroidStart(Action<string> serve, bool isupdate, bool obb)
         {
             ServerDir = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(ServerDir, "res"));
-            File.WriteAllText(Path.Combine(ServerDir, "version.txt"), "2.0.0.1");
-            File.WriteAllBytes(Path.Combine(ServerDir, "res", "ui_update.assetbundle"), Pack);
-            Directory.CreateDirectory(Path.Combine(ServerDir, "Language", "Android", "korean", "xml"));
-            File.WriteAllText(Path.Combine(ServerDir, "Language", "Android", "korean", "language.txt"), "korean");
-            File.WriteAllText(Path.Combine(ServerDir, "Language", "Android", "korean", "xml", "s_text.txt"), "{}");
-            Directory.CreateDirectory(Path.Combine(ServerDir, "Language", "Android", "thai"));
+            Directory.CreateDirectory(ServerDir);
+            serve(ServerDir);
 
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -45,22 +39,19 @@ namespace Game.Tests
             {
                 string config = Path.Combine(dataDir, "Persistent", "config.txt");
                 File.WriteAllText(config, File.ReadAllText(config)
-                    .Replace("\"isupdate\": false", "\"isupdate\": true")
+                    .Replace("\"isupdate\": false", "\"isupdate\": " + (isupdate ? "true" : "false"))
                     .Replace("127.0.0.1:8081", "127.0.0.1:" + port));
-                // the device holds the english pack only
-                Directory.CreateDirectory(Path.Combine(dataDir, "Persistent", "AssetBundle"));
-                File.WriteAllText(Path.Combine(dataDir, "Persistent", "AssetBundle", "download_version.json"), "[{\"versionName\":\"english\",\"flag\":1}]");
+                // the device's obb folder (UnityGetObbPath) and the obb file it names (UnityGetObbName)
+                if (obb) File.WriteAllBytes(Path.Combine(dataDir, "Persistent", "main.1.obb"), new byte[] { 1 });
                 Application.platform = RuntimePlatform.Android;
-                // the UI camera of the scene with its download progress window
-                GameObject uiCamera = new GameObject("UICamera");
-                uiCamera.tag = "UICamera";
-                GameObject progress = new GameObject("UIWindowDownloadProgress");
-                progress.transform.SetParent(uiCamera.transform);
-                progress.SetActive(false);
-                new GameObject("Text").AddComponent<Text>().transform.SetParent(progress.transform);
-                Progress = new GameObject("ProgressRecorder").AddComponent<ProgressRecorder>();
+                Prepare(dataDir);
             });
             Wait(() => FacadeManager.Instance.GetCommandDicVal(80005) != login);
+        }
+
+        // on the copied data folder, before the scene is built
+        protected virtual void Prepare(string dataDir)
+        {
         }
 
         // steps the player loop while the program waits on the update service, up to 20 s; true if done holds
@@ -81,6 +72,37 @@ namespace Game.Tests
             Application.platform = oldPlatform;
             Server.Dispose();
             Directory.Delete(ServerDir, true);
+        }
+    }
+
+    // isupdate on, the obb present: the service offers resource version 2.0.0.1 (one pack) and the korean
+    // language pack.
+    public class AndroidUpdateGame : AndroidStart
+    {
+        public static readonly byte[] Pack = { 1, 2, 3, 4, 5 };
+        public ProgressRecorder Progress;
+
+        public AndroidUpdateGame() : base(Serve, true, true)
+        {
+        }
+
+        protected override void Prepare(string dataDir)
+        {
+            // the device holds the english pack only
+            Directory.CreateDirectory(Path.Combine(dataDir, "Persistent", "AssetBundle"));
+            File.WriteAllText(Path.Combine(dataDir, "Persistent", "AssetBundle", "download_version.json"), "[{\"versionName\":\"english\",\"flag\":1}]");
+            Progress = new GameObject("ProgressRecorder").AddComponent<ProgressRecorder>();
+        }
+
+        static void Serve(string dir)
+        {
+            File.WriteAllText(Path.Combine(dir, "version.txt"), "2.0.0.1");
+            Directory.CreateDirectory(Path.Combine(dir, "res", "ui_update"));
+            File.WriteAllBytes(Path.Combine(dir, "res", "ui_update", "ui_update.assetbundle"), Pack);
+            Directory.CreateDirectory(Path.Combine(dir, "Language", "Android", "korean", "xml"));
+            File.WriteAllText(Path.Combine(dir, "Language", "Android", "korean", "language.txt"), "korean");
+            File.WriteAllText(Path.Combine(dir, "Language", "Android", "korean", "xml", "s_text.txt"), "{}");
+            Directory.CreateDirectory(Path.Combine(dir, "Language", "Android", "thai"));
         }
     }
 
@@ -127,6 +149,8 @@ namespace Game.Tests
             // the loading window showed the download
             string downloading = SimpleSingleton<SLanguageMoreLanguageMgr>.Instance.GetLanguageChValBykey(more_language.DOWNLOADING);
             Assert.Contains(update.Progress.Seen, p => p.Key == downloading);
+            // the obb file is on the device: the first start's download asked nothing
+            Assert.Null(UnityEngine.Object.FindObjectOfType<DownloadDemo>().ConfigFile);
         }
 
         [Fact]
@@ -135,7 +159,7 @@ namespace Game.Tests
             string dir = Path.Combine(Application.persistentDataPath, "resume") + "/";
             Directory.CreateDirectory(dir);
             File.WriteAllBytes(dir + "ui_update.temp", new byte[] { 1, 2 });
-            HttpDownloadItem item = new HttpDownloadItem(string.Format("http://127.0.0.1:{0}/res/ui_update.assetbundle", update.Server.Port), dir, null);
+            HttpDownloadItem item = new HttpDownloadItem(string.Format("http://127.0.0.1:{0}/res/ui_update/ui_update.assetbundle", update.Server.Port), dir, null);
             bool done = false;
             item.StartDownLoad(() => done = true);
             Assert.True(update.Wait(() => done));
@@ -169,6 +193,84 @@ namespace Game.Tests
             string nothing = SLanguageChMgr.Instance.GetLanguageChValBykey(300139);
             Assert.True(update.Wait(() => tip.gameObject.activeSelf && content.text == nothing));
             Assert.Equal("korean", PlayerPrefs.GetString("Language"));
+        }
+    }
+
+    // isupdate off, the obb file missing: the service offers the obb pack and the language zip, which the first
+    // start's DownloadDemo fetches.
+    public class FirstStartGame : AndroidStart
+    {
+        // big enough that the download takes frames
+        public static readonly byte[] Obb = new byte[8 << 20];
+        public static byte[] Zip;
+
+        public FirstStartGame() : base(Serve, false, false)
+        {
+        }
+
+        static void Serve(string dir)
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "res", "obb"));
+            File.WriteAllBytes(Path.Combine(dir, "res", "obb", "main.1.obb"), Obb);
+            using (MemoryStream zip = new MemoryStream())
+            {
+                using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create))
+                using (StreamWriter entry = new StreamWriter(archive.CreateEntry("xml/s_text.txt").Open()))
+                    entry.Write("{}");
+                Zip = zip.ToArray();
+            }
+            Directory.CreateDirectory(Path.Combine(dir, "res", "language"));
+            File.WriteAllBytes(Path.Combine(dir, "res", "language", "language.zip"), Zip);
+        }
+    }
+
+    [CollectionDefinition("started game: first start")]
+    public class FirstStartCollection : ICollectionFixture<FirstStartGame> { }
+
+    [Collection("started game: first start")]
+    public class FirstStartTests
+    {
+        private readonly FirstStartGame start;
+
+        public FirstStartTests(FirstStartGame start)
+        {
+            this.start = start;
+        }
+
+        [Fact]
+        public void FirstStartWithoutTheObbDownloadsThePacksAndAsksForARestart()
+        {
+            SLanguageMoreLanguageMgr lang = SimpleSingleton<SLanguageMoreLanguageMgr>.Instance;
+            Transform demo = UnityEngine.Object.FindObjectOfType<DownloadDemo>().transform;
+            Transform tip = demo.Find("DownloadTip");
+            Text content = tip.Find("imgBg/txtContent").GetComponent<Text>();
+            Button confirm = tip.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>();
+            // the service's answer: the tip with the size of both packs
+            string size = string.Format(lang.GetLanguageChValBykey(more_language.DATA_ERROR_DOWNLOAD_OBB), Utils.SpaceSizeConversion(FirstStartGame.Obb.Length + FirstStartGame.Zip.Length));
+            Assert.True(start.Wait(() => tip.gameObject.activeSelf && content.text == size));
+            Assert.Equal(lang.GetLanguageChValBykey(more_language.confirm), confirm.GetComponentInChildren<Text>().text);
+
+            confirm.onClick.Invoke();
+            Assert.False(tip.gameObject.activeSelf);
+            Text progress = demo.Find("UIWindowUpdate/textProgress").GetComponent<Text>();
+            HashSet<string> seen = new HashSet<string>();
+            string restart = string.Format(lang.GetLanguageChValBykey(more_language.restart_app), 0f);
+            Assert.True(start.Wait(() =>
+            {
+                seen.Add(progress.text);
+                return tip.gameObject.activeSelf && content.text == restart;
+            }));
+            // the download's progress, then its end
+            Assert.Contains(seen, p => p.EndsWith("%") && p != "100.00%" && p != "100%" && p != "0.00%");
+            Assert.Equal("100%", progress.text);
+            string bundles = Path.Combine(Application.persistentDataPath, "AssetBundle");
+            Assert.Equal(FirstStartGame.Obb, File.ReadAllBytes(Path.Combine(Application.persistentDataPath, "main.1.obb")));
+            Assert.Equal("{}", File.ReadAllText(Path.Combine(bundles, "xml", "s_text.txt")));
+            Assert.False(File.Exists(Path.Combine(bundles, "language.zip")));
+
+            // the restart prompt's confirm quits; nothing starts the program again
+            confirm.onClick.Invoke();
+            Assert.True(Application.QuitRequested);
         }
     }
 }

@@ -1,9 +1,10 @@
 // Stand-in for UnityEngine.AndroidJavaObject and AndroidJavaClass (Unity engine) and the Android device behind
 // them. Off Android there is no Java VM: like Unity on other platforms, making one fails with the JNI
 // null-pointer exception. On Android (Application.platform) the objects are a plain device: a call or field
-// answers from Answers by name, else with what the device has (free space and the obb folder under the data
-// folder, this machine's memory, an object such as UnityPlayer's "currentActivity"), else the type's default; a
-// plain call does nothing, but "applicationQuit" and "UnityRestartApp" end the program (Application.Quit) and
+// answers from its fixed answers by name, else with what the device has (free space and the obb folder under the
+// data folder, whether the obb file is there, the app's resource-update address that config.txt names, this
+// machine's memory, an object such as UnityPlayer's "currentActivity"), else the type's default; a plain call
+// does nothing, but "applicationQuit" and "UnityRestartApp" end the program (Application.Quit) and
 // nothing restarts it. No SDK is behind them: sign-in and billing go through the SDK stand-ins.
 using System;
 using System.Collections.Generic;
@@ -13,14 +14,13 @@ namespace UnityEngine
 {
     public class AndroidJavaObject : IDisposable
     {
-        // the device's answers by method (or field) name: version code 1 of the app, channel "1001", the obb
-        // download not needed, no other package installed; tests may set others
-        public static readonly Dictionary<string, object> Answers = new Dictionary<string, object>
+        // the device's fixed answers by method (or field) name: version code 1 of the app, channel "1001", the obb
+        // file main.1.obb, no other package installed
+        static readonly Dictionary<string, object> Answers = new Dictionary<string, object>
         {
             { "GetVersionCode", 1 },
             { "GetHotFixChanelForUnity", "1001" },
             { "GetLoginChannelForUnity", "unity" },
-            { "UnityDownloadRes", 0 },
             { "UnityGetObbName", "main.1.obb" },
             { "GetDeviceVersionInfoForUnity", "Android" },
             { "size", 0 }
@@ -77,6 +77,11 @@ namespace UnityEngine
                     return (T)(object)new DriveInfo(Path.GetFullPath(Application.persistentDataPath)).AvailableFreeSpace;
                 case "UnityGetObbPath":
                     return (T)(object)(Application.persistentDataPath + "/");
+                // 1: the resources must be downloaded, while the obb file is not in the obb folder
+                case "UnityDownloadRes":
+                    return (T)(object)(File.Exists(Application.persistentDataPath + "/" + Answers["UnityGetObbName"]) ? 0 : 1);
+                case "UnityGetResUpdateURL":
+                    return (T)(object)URL.CHECK_RES_VERSION;
                 case "GetMemory":
                     return (T)(object)(float)SystemInfo.systemMemorySize;
             }
