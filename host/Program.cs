@@ -87,10 +87,12 @@ namespace Host
             // the first start's download of the obb and language packs
             UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Scenes/DownloadDemo")).name = "DownloadDemo";
 
-            // GameMain's object is the main camera, with the logo video on it
+            // GameMain's object is the main camera, with the logo video on it and the Animator that the gacha scene's
+            // camera moves play (GachaSceneHandler)
             GameObject main = new GameObject("GameMain");
             main.tag = "MainCamera";
             main.AddComponent<Camera>();
+            main.AddComponent<Animator>();
             main.AddComponent<CameraBackgroundEffect>();
             main.AddComponent<LogoVideoPlayer>();
             main.AddComponent<GameMain>();

@@ -92,6 +92,9 @@ namespace Game.Tests
             // the gacha scene's content, as the scene new_level_ck holds it
             GameObject scene = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Scenes/level_ck_parent"));
             scene.name = "level_ck_parent";
+            // the scene change's own entering step (ChangeSceneAsync stops at the hot-fix's IsExitLoading): the main
+            // camera moves to the scene's camera holder
+            typeof(SceneMgr).GetMethod("EnterScene", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Singleton<SceneMgr>.Instance, new object[] { SceneMgr.SceneType.GachaScene });
             SimpleSingleton<PlayerInfoManager>.Instance.UpdateEditorGem(1000);
             Heard costs = Listen(234);
             try
@@ -142,6 +145,7 @@ namespace Game.Tests
             {
                 FacadeManager.Instance.RemoveNoteMediator(234, costs);
                 Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGacha));
+                typeof(SceneMgr).GetMethod("ExitScene", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Singleton<SceneMgr>.Instance, new object[] { SceneMgr.SceneType.GachaScene });
                 UnityEngine.Object.Destroy(scene);
             }
             Assert.False(IsOpen<UIWindowGacha>());
