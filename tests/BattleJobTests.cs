@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using com.drarilia.xianxia.protocols.proto;
+using GamePacketData;
+using JalviNor;
 using SOLRAZO.Battle;
 using UnityEngine;
 using Xunit;
@@ -64,15 +66,21 @@ namespace Game.Tests
             return UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find(path).GetComponent<UnityEngine.UI.Text>().text;
         }
 
+        // the map data as the server gives it: the fight of middle map 1011 with its score
+        internal static void MapData(int score)
+        {
+            AllMapInfoResponse maps = new AllMapInfoResponse();
+            AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
+            middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = FightId, score = score });
+            maps.mapsInfo.Add(middle);
+            MapManager.Instance.InitMapManager(maps);
+        }
+
         // Plays a story battle to its end; returns the proxy, still alive (a continuous battle reports and stays).
         SOLRAZOBattleProxy Fight(float attack, float hp)
         {
             BuildScene();
-            AllMapInfoResponse maps = new AllMapInfoResponse();
-            AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
-            middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = FightId });
-            maps.mapsInfo.Add(middle);
-            MapManager.Instance.InitMapManager(maps);
+            MapData(0);
             SmallMapData smallMap = MapManager.Instance.GetNormalSmallMapData(FightId);
 
             BattleFieldManagerFactory.CreateBattleManager(smallMap);
@@ -167,6 +175,42 @@ namespace Game.Tests
                 {
                     Leave(proxy);
                 }
+            }
+        }
+
+        // 118 after a won continuous battle: the awards of the server's end-fight reply show in the window's continue
+        // panel, one cell each. No game server runs: the test hands the program the server's reply.
+        [Fact]
+        public void ContinueInfoShowsTheAwardsOfTheWonBattle()
+        {
+            NetworkMgr.Instance.DisConnectGameServer();
+            SOLRAZOBattleProxy proxy = Fight(5000f, 100000f);
+            try
+            {
+                // the reply to ENDFIGHT_REQUEST, with two awards: item 101 three times, an unknown item
+                EndFightResponse end = new EndFightResponse();
+                end.awardItems.Add(new BagUpdateIndication.Item { itemType = 1, templateId = 101, overlap = 3 });
+                end.awardItems.Add(new BagUpdateIndication.Item { itemType = 1, templateId = 99999, overlap = 1 });
+                DataCenter.packetProcesser.PacketDispatch(new GameMessage { messageType = MessageType.ENDFIGHT_RESPONSE, response = new Response { result = 1, endFightResponse = end } });
+                Singleton<UIMgr>.Instance.RemoveProtoMask((int)MessageType.ENDFIGHT_RESPONSE);
+
+                FacadeManager.Instance.SendNotification(118, BattleResult.WIN);
+                Transform info = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("StaticLayout/UILayoutContinueInfo");
+                Assert.True(info.gameObject.activeSelf);
+                // the unknown item is left out
+                Transform grid = info.Find("scrollRect/grid");
+                Assert.Equal(1, grid.childCount);
+                AwardShowItem cell = grid.GetChild(0).GetComponent<AwardShowItem>();
+                Assert.True(cell.gameObject.activeSelf);
+                Assert.Equal("3", cell.numText.text);
+                Assert.False(string.IsNullOrEmpty(cell.NameTxt.text));
+                Assert.False(cell.addText.transform.parent.gameObject.activeSelf);
+                info.Find("stopbtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+                Assert.False(UIMgr.Instance.CheckMediatorExist(typeof(UIWindowPassBattleNew)));
+            }
+            finally
+            {
+                Leave(proxy);
             }
         }
 

@@ -37,15 +37,12 @@ namespace Game.Tests
             Camera battleCam = null;
             try
             {
+                // the battle scene's own main camera, which its cutscene uses while the battle has GameMain's turned off
                 GameObject main = new GameObject("Main Camera");
                 main.tag = "MainCamera";
                 main.AddComponent<Camera>();
                 new GameObject("BossPosition");
-                AllMapInfoResponse maps = new AllMapInfoResponse();
-                AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
-                middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = 10101 });
-                maps.mapsInfo.Add(middle);
-                MapManager.Instance.InitMapManager(maps);
+                BattleJobTests.MapData(0);
                 BattleFieldManagerFactory.CreateBattleManager(MapManager.Instance.GetNormalSmallMapData(10101));
                 battleCam = Singleton<BattleFieldManager>.Instance.FightCamControl.MyCamera;
 

@@ -37,16 +37,6 @@ namespace Game.Tests
             return SimpleSingleton<GuideControl>.Instance.GuideRunning;
         }
 
-        // the map data as the server gives it: fight 10101 of middle map 1011 with its score
-        static void Maps(int score)
-        {
-            AllMapInfoResponse maps = new AllMapInfoResponse();
-            AllMapInfoResponse.MiddleMapInfo middle = new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 };
-            middle.fightMap.Add(new AllMapInfoResponse.FightMap { id = 10101, score = score });
-            maps.mapsInfo.Add(middle);
-            MapManager.Instance.InitMapManager(maps);
-        }
-
         [Fact]
         public void HintStepOpensTheHintWindowWithItsTextAndItsCloseGoesOn()
         {
@@ -107,10 +97,10 @@ namespace Game.Tests
 
                 // 70002 (each scene change) starts a queued story once its fight has a score
                 guide.LoginCreateGuideAction(0, new List<int> { 7 });
-                Maps(0);
+                BattleJobTests.MapData(0);
                 FacadeManager.Instance.SendNotification(70002, null);
                 Assert.False(Running());
-                Maps(3);
+                BattleJobTests.MapData(3);
                 FacadeManager.Instance.SendNotification(70002, null);
                 Assert.True(Running() && guide.CurStoryID == 7 && HandShown());
             }
@@ -131,7 +121,7 @@ namespace Game.Tests
             try
             {
                 guide.LoginCreateGuideAction(0, new List<int> { 9, 8 });
-                Maps(3);
+                BattleJobTests.MapData(3);
                 FacadeManager.Instance.SendNotification(70002, null);
                 Assert.Equal(8, guide.CurStoryID);
             }
@@ -251,13 +241,13 @@ namespace Game.Tests
             GuideControl guide = SimpleSingleton<GuideControl>.Instance;
             try
             {
-                Maps(0);
+                BattleJobTests.MapData(0);
                 guide.LoginCreateGuideAction(14, new List<int> { 14 });
                 Assert.True(Running() && HandShown());
                 FacadeManager.Instance.SendNotification(70003, null);
                 Assert.True(Running());
 
-                Maps(3);
+                BattleJobTests.MapData(3);
                 FacadeManager.Instance.SendNotification(70003, null);
                 Assert.False(Running());
             }
