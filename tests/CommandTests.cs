@@ -102,6 +102,9 @@ namespace Game.Tests
                 Send(117);
                 Assert.True(IsOpen<UIWindowGacha>());
                 Assert.Equal("仙缘召唤", TextOf(Win<UIWindowGacha>(), "Image/txtTitle"));
+                // its resource bar follows with the gacha's currencies (ticket, gold, gem)
+                Assert.True(game.RunUntil(() => IsOpen<UIWindowResourceBar>(), 30));
+                Assert.Equal(Utils.GetCurrencyNumStr(1002, SimpleSingleton<PlayerInfoManager>.Instance.Gem), TextOf(Win<UIWindowResourceBar>(), "items/item2/num"));
 
                 // the pool's draw costs reach the lanterns
                 Send(235, 1);
