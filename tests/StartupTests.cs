@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // The start as host runs it: the launcher scene, GameMain, the player loop, over a copy of the shipped host/GameData.
+    // The start as host runs it: the update scene, GameMain, the player loop, over a copy of the shipped host/GameData.
     [Collection("started game")]
     public class StartupTests
     {
