@@ -24,13 +24,13 @@ namespace Game.Tests
         }
 
         // hears notifications as a window does
-        class Heard : BaseMediator
+        internal class Heard : BaseMediator
         {
             public readonly List<INotification> Notes = new List<INotification>();
             protected override void HandleNoteFuction(INotification note) { Notes.Add(note); }
         }
 
-        static Heard Listen(int noteType)
+        internal static Heard Listen(int noteType)
         {
             Heard heard = new GameObject("heard").AddComponent<Heard>();
             heard.IsShow = true;
@@ -38,7 +38,7 @@ namespace Game.Tests
             return heard;
         }
 
-        static void Send(int noteType, object body = null)
+        internal static void Send(int noteType, object body = null)
         {
             FacadeManager.Instance.SendNotification(noteType, body);
         }

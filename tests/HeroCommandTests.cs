@@ -1,0 +1,80 @@
+using System;
+using com.drarilia.xianxia.protocols.proto;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The hero commands of CommandFactory that the hot-fix starts by their notification, sent on the started program.
+    [Collection("started game")]
+    public class HeroCommandTests
+    {
+        readonly StartedGame game;
+
+        public HeroCommandTests(StartedGame game)
+        {
+            this.game = game;
+        }
+
+        // a hero of template 1 as the hot-fix hands it over
+        static void AddHero(string id, int star)
+        {
+            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = id, heroTemplateId = 1, level = 1, star = star });
+        }
+
+        [Fact]
+        public void HeroSelectListAsksForTheMaterialList()
+        {
+            CommandTests.Heard list = CommandTests.Listen(447);
+            try
+            {
+                CommandTests.Send(477);
+                Assert.Null(Assert.Single(list.Notes).Body);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(447, list);
+            }
+        }
+
+        [Fact]
+        public void SelectCardAnswersWhetherTheOwnedHeroIsOfTheTemplate()
+        {
+            AddHero("h548", 1);
+            CommandTests.Heard same = CommandTests.Listen(549);
+            try
+            {
+                CommandTests.Send(548, "1#h548");
+                CommandTests.Send(548, "2#h548");
+                Assert.Equal(new object[] { true, false }, same.Notes.ConvertAll(n => n.Body));
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(549, same);
+            }
+        }
+
+        [Fact]
+        public void FiveStarCheckAnswersTheAwakeStateAndProfession()
+        {
+            AddHero("h566a", 5);
+            AddHero("h566b", 4);
+            CommandTests.Heard awake = CommandTests.Listen(567);
+            try
+            {
+                CommandTests.Send(566, "h566a");
+                CheckCurrHeroIsfiveStarCommand.HeroAwakeData five = (CheckCurrHeroIsfiveStarCommand.HeroAwakeData)Assert.Single(awake.Notes).Body;
+                Assert.True(five.isCanJue);
+                Assert.Equal(2, five.hero_profession);
+                CommandTests.Send(566, "h566b");
+                Assert.False(((CheckCurrHeroIsfiveStarCommand.HeroAwakeData)awake.Notes[1].Body).isCanJue);
+                // a hero the player doesn't own gets no answer
+                CommandTests.Send(566, "none");
+                Assert.Equal(2, awake.Notes.Count);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(567, awake);
+            }
+        }
+    }
+}
