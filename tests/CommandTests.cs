@@ -43,22 +43,22 @@ namespace Game.Tests
             FacadeManager.Instance.SendNotification(noteType, body);
         }
 
-        static bool IsOpen<T>() where T : BaseMediator
+        internal static bool IsOpen<T>() where T : BaseMediator
         {
             return Singleton<UIMgr>.Instance.CheckMediatorExist(typeof(T));
         }
 
-        static Transform Win<T>() where T : BaseMediator
+        internal static Transform Win<T>() where T : BaseMediator
         {
             return Singleton<UIMgr>.Instance.GetMediator<T>().transform;
         }
 
-        static string TextOf(Transform t, string path)
+        internal static string TextOf(Transform t, string path)
         {
             return t.Find(path).GetComponent<Text>().text;
         }
 
-        static void Click(Transform t, string path)
+        internal static void Click(Transform t, string path)
         {
             (path == "" ? t : t.Find(path)).GetComponent<Button>().onClick.Invoke();
         }
