@@ -24,13 +24,13 @@ namespace Game.Tests
         }
 
         // hears notifications as a window does
-        class Heard : BaseMediator
+        internal class Heard : BaseMediator
         {
             public readonly List<INotification> Notes = new List<INotification>();
             protected override void HandleNoteFuction(INotification note) { Notes.Add(note); }
         }
 
-        static Heard Listen(int noteType)
+        internal static Heard Listen(int noteType)
         {
             Heard heard = new GameObject("heard").AddComponent<Heard>();
             heard.IsShow = true;
@@ -38,27 +38,27 @@ namespace Game.Tests
             return heard;
         }
 
-        static void Send(int noteType, object body = null)
+        internal static void Send(int noteType, object body = null)
         {
             FacadeManager.Instance.SendNotification(noteType, body);
         }
 
-        static bool IsOpen<T>() where T : BaseMediator
+        internal static bool IsOpen<T>() where T : BaseMediator
         {
             return Singleton<UIMgr>.Instance.CheckMediatorExist(typeof(T));
         }
 
-        static Transform Win<T>() where T : BaseMediator
+        internal static Transform Win<T>() where T : BaseMediator
         {
             return Singleton<UIMgr>.Instance.GetMediator<T>().transform;
         }
 
-        static string TextOf(Transform t, string path)
+        internal static string TextOf(Transform t, string path)
         {
             return t.Find(path).GetComponent<Text>().text;
         }
 
-        static void Click(Transform t, string path)
+        internal static void Click(Transform t, string path)
         {
             (path == "" ? t : t.Find(path)).GetComponent<Button>().onClick.Invoke();
         }
