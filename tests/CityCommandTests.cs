@@ -21,7 +21,6 @@ namespace Game.Tests
         [Fact]
         public void MainCityPlayerStandsUnderItsHangingPointWithTheCameraOnIt()
         {
-            Vector3 camPos = Camera.main.transform.position;
             try
             {
                 CommandTests.Send(221);
@@ -37,7 +36,6 @@ namespace Game.Tests
             {
                 Singleton<AssetResourcesMgr>.Instance.ClearEmtryHangingPoint();
                 Object.Destroy(GameObject.Find("floorCollider"));
-                Camera.main.transform.position = camPos;
             }
         }
 
