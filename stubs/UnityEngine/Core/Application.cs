@@ -12,7 +12,6 @@ namespace UnityEngine
         internal static bool s_QuitRequested;
 
         public static event LogCallback logMessageReceived;
-        public static event LogCallback logMessageReceivedThreaded;
 
         // the one folder all paths live under
         public static string DataRoot
@@ -58,7 +57,6 @@ namespace UnityEngine
         internal static void RaiseLog(string condition, string stackTrace, LogType type)
         {
             if (logMessageReceived != null) logMessageReceived(condition, stackTrace, type);
-            if (logMessageReceivedThreaded != null) logMessageReceivedThreaded(condition, stackTrace, type);
         }
     }
 }

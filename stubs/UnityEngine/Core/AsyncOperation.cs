@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.AsyncOperation, ResourceRequest, AssetBundleRequest, AssetBundleCreateRequest
-// (Unity engine). An operation finishes on the next frame of UnityEngine.PlayerLoop (scene loads wait for
-// allowSceneActivation), then runs its work and the completed event.
+// (Unity engine). An operation finishes on the next frame of UnityEngine.PlayerLoop, then runs its work and the
+// completed event.
 using System;
 
 namespace UnityEngine
@@ -8,7 +8,6 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         bool m_IsDone;
-        float m_Progress;
         Action<AsyncOperation> m_Completed;
         internal Action m_OnFinish;
 
@@ -18,18 +17,12 @@ namespace UnityEngine
         }
 
         public bool isDone { get { return m_IsDone; } }
-        public float progress { get { return m_IsDone ? 1f : m_Progress; } }
-        public bool allowSceneActivation { get; set; } = true;
+        public float progress { get { return m_IsDone ? 1f : 0f; } }
 
         // called once a frame by the player loop
         internal virtual void Tick()
         {
             if (m_IsDone) return;
-            if (!allowSceneActivation)
-            {
-                m_Progress = 0.9f;
-                return;
-            }
             Finish();
         }
 

@@ -49,9 +49,6 @@ namespace UnityEngine.SceneManagement
         static int s_NextHandle = 2;
         static readonly Dictionary<int, string> s_Loaded = new Dictionary<int, string> { { 1, FirstSceneName } };
 
-        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
-        public static event UnityAction<Scene> sceneUnloaded;
-        public static event UnityAction<Scene, Scene> activeSceneChanged;
 
         internal static string NameOf(int handle)
         {
@@ -65,9 +62,7 @@ namespace UnityEngine.SceneManagement
         public static bool SetActiveScene(Scene scene)
         {
             if (!s_Loaded.ContainsKey(scene.handle)) return false;
-            Scene old = GetActiveScene();
             s_ActiveHandle = scene.handle;
-            if (activeSceneChanged != null) activeSceneChanged(old, scene);
             return true;
         }
 
@@ -110,15 +105,11 @@ namespace UnityEngine.SceneManagement
             }
             int handle = s_NextHandle++;
             s_Loaded[handle] = sceneName;
-            Scene scene = new Scene(handle);
             if (mode == LoadSceneMode.Single)
             {
-                Scene old = GetActiveScene();
                 s_ActiveHandle = handle;
                 Time.LevelLoaded();
-                if (activeSceneChanged != null) activeSceneChanged(old, scene);
             }
-            if (sceneLoaded != null) sceneLoaded(scene, mode);
         }
 
         static void Unload(int handle)
@@ -127,12 +118,7 @@ namespace UnityEngine.SceneManagement
             {
                 if (go.transform.parent == null && !go.m_DontDestroyOnLoad && go.m_SceneHandle == handle) go.DestroyNow();
             }
-            string name;
-            if (s_Loaded.TryGetValue(handle, out name))
-            {
-                s_Loaded.Remove(handle);
-                if (sceneUnloaded != null) sceneUnloaded(new Scene(handle));
-            }
+            s_Loaded.Remove(handle);
         }
 
         internal static void Reset()

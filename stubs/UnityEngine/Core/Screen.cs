@@ -26,7 +26,6 @@ namespace UnityEngine
 
         public static int width { get { return s_Width; } }
         public static int height { get { return s_Height; } }
-        public static bool fullScreen { get; set; } = true;
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
 
         public static Resolution currentResolution
@@ -38,7 +37,6 @@ namespace UnityEngine
         {
             s_Width = width;
             s_Height = height;
-            fullScreen = fullscreen;
         }
     }
 

@@ -28,11 +28,10 @@ namespace UnityEngine
             m_LocalScale = other.m_LocalScale;
         }
 
-        public bool hasChanged { get; set; }
 
-        public Vector3 localPosition { get { return m_LocalPosition; } set { m_LocalPosition = value; hasChanged = true; } }
-        public Quaternion localRotation { get { return m_LocalRotation; } set { m_LocalRotation = value.normalized; hasChanged = true; } }
-        public Vector3 localScale { get { return m_LocalScale; } set { m_LocalScale = value; hasChanged = true; } }
+        public Vector3 localPosition { get { return m_LocalPosition; } set { m_LocalPosition = value; } }
+        public Quaternion localRotation { get { return m_LocalRotation; } set { m_LocalRotation = value.normalized; } }
+        public Vector3 localScale { get { return m_LocalScale; } set { m_LocalScale = value; } }
         public Vector3 localEulerAngles { get { return m_LocalRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
 
         public Matrix4x4 localToWorldMatrix
@@ -167,7 +166,6 @@ namespace UnityEngine
                 GameObject go = gameObject;
                 if (!go.m_IsAsset && !p.gameObject.m_IsAsset) go.m_SceneHandle = p.gameObject.m_SceneHandle;
             }
-            hasChanged = true;
         }
 
         public Transform GetChild(int index)
