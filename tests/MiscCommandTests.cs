@@ -1,10 +1,11 @@
 using System.Collections.Generic;
+using System.Linq;
 using com.drarilia.xianxia.protocols.proto;
 using Xunit;
 
 namespace Game.Tests
 {
-    // Notifications 131, 375 and 535, sent on the started program as the hot-fix sends them.
+    // Notifications 131, 375, 535 and 552, sent on the started program as the hot-fix sends them.
     [Collection("started game")]
     public class MiscCommandTests
     {
@@ -71,8 +72,10 @@ namespace Game.Tests
         [Fact]
         public void TeamArrayByIndexSendsThatTeamToTheWindow()
         {
+            PlayerInfoManager player = SimpleSingleton<PlayerInfoManager>.Instance;
+            List<StartFightRequest.TeamPos> before = player.GetArrayTeamWithIndex(0);
             List<StartFightRequest.TeamPos> team = new List<StartFightRequest.TeamPos> { new StartFightRequest.TeamPos { heroId = "h1", type = 1 } };
-            SimpleSingleton<PlayerInfoManager>.Instance.SetNormalFightTeam(team);
+            player.SetNormalFightTeam(team);
             CommandTests.Heard window = CommandTests.Listen(536);
             try
             {
@@ -84,7 +87,29 @@ namespace Game.Tests
             finally
             {
                 FacadeManager.Instance.RemoveNoteMediator(536, window);
-                SimpleSingleton<PlayerInfoManager>.Instance.GetAllTeamPos().Remove(0);
+                player.SetNormalFightTeam(before);
+            }
+        }
+
+        // 553 tells whether a team slot 0-3 holds anyone; the hot-fix sets slot 0, the normal team
+        [Fact]
+        public void CheckHaveTeamAnswersWhetherATeamHoldsAnyone()
+        {
+            PlayerInfoManager player = SimpleSingleton<PlayerInfoManager>.Instance;
+            List<StartFightRequest.TeamPos> before = player.GetArrayTeamWithIndex(0);
+            CommandTests.Heard answer = CommandTests.Listen(553);
+            try
+            {
+                player.SetNormalFightTeam(new List<StartFightRequest.TeamPos>());
+                CommandTests.Send(552);
+                player.SetNormalFightTeam(new List<StartFightRequest.TeamPos> { new StartFightRequest.TeamPos { heroId = "h1", type = 1 } });
+                CommandTests.Send(552);
+                Assert.Equal(new object[] { false, true }, answer.Notes.Select(n => n.Body));
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(553, answer);
+                player.SetNormalFightTeam(before);
             }
         }
     }

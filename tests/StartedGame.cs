@@ -7,6 +7,8 @@ using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
 
+// The engine stand-in keeps its scene in static state: tests must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 [assembly: TestCollectionOrderer("Game.Tests.StartedGameLast", "Game.Tests")]
 
 namespace Game.Tests
