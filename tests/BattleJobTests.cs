@@ -106,11 +106,12 @@ namespace Game.Tests
             return proxy;
         }
 
-        // The battle is torn down as its end states and the scene change back do (proxy, field manager, GameMain
-        // that FightCamManager switched off), so the started program stays usable.
-        void Leave(SOLRAZOBattleProxy proxy)
+        // The battle is torn down so that the started program stays usable: the proxy as the end states tear it down
+        // (BattleDestory), the field manager and GameMain's object, which FightCamManager switched off, as the scene
+        // change back does (SceneMgr's step, past the hot-fix's IsExitLoading, where the change stops in this build).
+        internal static void Leave(StartedGame game, SOLRAZOBattleProxy proxy = null)
         {
-            proxy.BattleDestory();
+            if (proxy != null) proxy.BattleDestory();
             Singleton<BattleFieldManager>.Instance.BattleEnd();
             Singleton<GameMain>.Instance.gameObject.SetActive(true);
             game.RunUntil(() => false, 1);
@@ -173,7 +174,7 @@ namespace Game.Tests
                 }
                 finally
                 {
-                    Leave(proxy);
+                    Leave(game, proxy);
                 }
             }
         }
@@ -210,7 +211,7 @@ namespace Game.Tests
             }
             finally
             {
-                Leave(proxy);
+                Leave(game, proxy);
             }
         }
 
@@ -266,7 +267,7 @@ namespace Game.Tests
                 int seed = fight.theBattle.randomSeed;
                 FrameInfo[] frames = fight.theBattle.FspSystem.GetAllFrame();
                 string end = End(fight);
-                Leave(fight);
+                Leave(game, fight);
                 Assert.StartsWith("WIN", end);
                 Assert.NotEmpty(frames);
                 // the robot battle reports its end to the game server
@@ -283,7 +284,7 @@ namespace Game.Tests
                 }
                 finally
                 {
-                    Leave(replay);
+                    Leave(game, replay);
                 }
             }
         }

@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Reflection;
 using MainCityAI;
 using UnityEngine;
 using Xunit;
@@ -39,20 +38,14 @@ namespace Game.Tests
             }
         }
 
-        // the main city scene's own entering and leaving steps (ChangeSceneAsync stops at the hot-fix's IsExitLoading):
-        // the camera control on the main camera and the NPCs of the scene's group
-        static object SceneStep(string step, params object[] args)
-        {
-            return typeof(SceneMgr).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Singleton<SceneMgr>.Instance, args);
-        }
-
         // 335 (the wind sprite, funcType 1, only) moves the camera in to SFOtherPoint 66, then opens UIWindowWindSprite; its
         // close sends 336, which moves the camera back
         [Fact]
         public void WindSpriteZoomsInOpensItsWindowAndItsCloseZoomsOut()
         {
-            SceneStep("EnterScene", SceneMgr.SceneType.MainCityScene);
-            Singleton<SceneMgr>.Instance.StartCoroutine((IEnumerator)SceneStep("OnEnterScene", "MainCityScene", SceneMgr.SceneType.MainCityScene));
+            // the main city's entering steps: the camera control on the main camera and the NPCs of the scene's group
+            CommandTests.SceneStep("EnterScene", SceneMgr.SceneType.MainCityScene);
+            Singleton<SceneMgr>.Instance.StartCoroutine((IEnumerator)CommandTests.SceneStep("OnEnterScene", "MainCityScene", SceneMgr.SceneType.MainCityScene));
             CommandTests.Heard zoom = CommandTests.Listen(371);
             try
             {
@@ -75,7 +68,7 @@ namespace Game.Tests
             finally
             {
                 FacadeManager.Instance.RemoveNoteMediator(371, zoom);
-                SceneStep("ExitScene", SceneMgr.SceneType.MainCityScene);
+                CommandTests.SceneStep("ExitScene", SceneMgr.SceneType.MainCityScene);
                 AreaNPCManager.Instance.OnSceneDestroy();
             }
         }

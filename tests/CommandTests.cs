@@ -63,6 +63,13 @@ namespace Game.Tests
             (path == "" ? t : t.Find(path)).GetComponent<Button>().onClick.Invoke();
         }
 
+        // a scene's own entering and leaving steps of SceneMgr, as the scene change runs them (ChangeSceneAsync stops
+        // at the hot-fix's IsExitLoading)
+        internal static object SceneStep(string step, params object[] args)
+        {
+            return typeof(SceneMgr).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Singleton<SceneMgr>.Instance, args);
+        }
+
         [Fact]
         public void MaterialSourceShowsTheItemAndItsSourcesSorted()
         {
@@ -92,9 +99,8 @@ namespace Game.Tests
             // the gacha scene's content, as the scene new_level_ck holds it
             GameObject scene = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Scenes/level_ck_parent"));
             scene.name = "level_ck_parent";
-            // the scene change's own entering step (ChangeSceneAsync stops at the hot-fix's IsExitLoading): the main
-            // camera moves to the scene's camera holder
-            typeof(SceneMgr).GetMethod("EnterScene", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Singleton<SceneMgr>.Instance, new object[] { SceneMgr.SceneType.GachaScene });
+            // the scene change's entering step: the main camera moves to the scene's camera holder
+            SceneStep("EnterScene", SceneMgr.SceneType.GachaScene);
             SimpleSingleton<PlayerInfoManager>.Instance.UpdateEditorGem(1000);
             Heard costs = Listen(234);
             try
@@ -148,7 +154,7 @@ namespace Game.Tests
             {
                 FacadeManager.Instance.RemoveNoteMediator(234, costs);
                 Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGacha));
-                typeof(SceneMgr).GetMethod("ExitScene", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Singleton<SceneMgr>.Instance, new object[] { SceneMgr.SceneType.GachaScene });
+                SceneStep("ExitScene", SceneMgr.SceneType.GachaScene);
                 UnityEngine.Object.Destroy(scene);
             }
             Assert.False(IsOpen<UIWindowGacha>());
@@ -230,6 +236,7 @@ namespace Game.Tests
         {
             Send(364, 7);
             Assert.True(IsOpen<UIWindowSetCaptain>());
+            Assert.Equal(7, FacadeManager.Instance.GetCommandDicVal((int)NotificationEnum.SEND_HERO_ID));
             Transform win = Win<UIWindowSetCaptain>();
 
             using (GameServerLogin net = new GameServerLogin(game))
@@ -345,9 +352,7 @@ namespace Game.Tests
         public void HurdleInfoOfALockedMapTipsAndOfAnOpenMapOpensTheHurdle()
         {
             // the server's map info opens middle map 1011 of chapter 101; 1012 stays locked
-            AllMapInfoResponse maps = new AllMapInfoResponse();
-            maps.mapsInfo.Add(new AllMapInfoResponse.MiddleMapInfo { middleMapId = 1011 });
-            MapManager.Instance.InitMapManager(maps);
+            BattleJobTests.MapData(0);
             Heard hurdle = Listen((int)UINoticeType.OPENHURDLEWINDOW);
             try
             {
@@ -390,11 +395,8 @@ namespace Game.Tests
         [Fact]
         public void HeroSkillUpListsTheRaisedSkillsOfTheHeroByName()
         {
-            // the hero as the hot-fix hands it over: hero 1 with its two skills at level 1
-            GetAllHeroesResponse.HeroAndArmyInfo hero = new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "h505", heroTemplateId = 1, level = 1, star = 1 };
-            hero.heroSkills.Add(new Skill { templateId = 910101, level = 1 });
-            hero.heroSkills.Add(new Skill { templateId = 910102, level = 1 });
-            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(hero);
+            // hero 1 with its two skills at level 1
+            HeroCommandTests.AddHero("h505", 1, 910101, 910102);
             Heard skills = Listen(519);
             try
             {

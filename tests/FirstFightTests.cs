@@ -47,7 +47,7 @@ namespace Game.Tests
                 battleCam = Singleton<BattleFieldManager>.Instance.FightCamControl.MyCamera;
 
                 // story 5's finger step (is_finish 1), clicked: it waits for 70005, which the first battle's end sends
-                PlotTests.Dispatch(PlotTests.StoryNode(5));
+                GuideTests.Dispatch(GuideTests.StoryNode(5));
                 Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
                 Assert.True(guide.GuideRunning);
 
@@ -73,8 +73,7 @@ namespace Game.Tests
             {
                 // the server's answer to the story's save, then the scene change back to the login (Utils.ReLogin, the
                 // hot-fix's) that removes the scene's objects and the battle camera kept for it
-                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
-                guide.StopGuide();
+                GuideTests.EndStory();
                 if (battleCam != null) Object.Destroy(battleCam.gameObject);
                 PlayerPrefs.DeleteKey("beforLoginBattle");
                 PlayerPrefs.DeleteKey("BeforeLoginFinish");
@@ -82,9 +81,7 @@ namespace Game.Tests
                 {
                     if (!before.Contains(go)) Object.Destroy(go);
                 }
-                Singleton<BattleFieldManager>.Instance.BattleEnd();
-                Singleton<GameMain>.Instance.gameObject.SetActive(true);
-                game.RunUntil(() => false, 1);
+                BattleJobTests.Leave(game);
             }
         }
     }

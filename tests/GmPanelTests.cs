@@ -57,11 +57,6 @@ namespace Game.Tests
             this.gm = gm;
         }
 
-        static void Click(Transform t, string path)
-        {
-            t.Find(path).GetComponent<Button>().onClick.Invoke();
-        }
-
         [Fact]
         public void F1AndTheLongPressAtTheTopLeftShowTheGmPanel()
         {
@@ -81,10 +76,10 @@ namespace Game.Tests
 
             // the net test screen and back to the menu
             Transform panel = GmGame.Panel().transform;
-            Click(panel, "PluginInGame22/netbutton");
+            CommandTests.Click(panel, "PluginInGame22/netbutton");
             PlayerLoop.Step();
             Assert.True(panel.Find("netTestContent").gameObject.activeSelf);
-            Click(panel, "netTestContent/btnCancle");
+            CommandTests.Click(panel, "netTestContent/btnCancle");
             Assert.False(panel.Find("netTestContent").gameObject.activeSelf);
             Assert.True(panel.Find("PluginInGame22").gameObject.activeSelf);
 
@@ -100,18 +95,18 @@ namespace Game.Tests
                 net.LogIn();
                 GmGame.Tap(KeyCode.F1);
                 Transform panel = GmGame.Panel().transform;
-                Click(panel, "PluginInGame22/add12");
+                CommandTests.Click(panel, "PluginInGame22/add12");
                 Assert.True(panel.Find("pataBox").gameObject.activeSelf);
 
                 // an empty text sends nothing
-                Click(panel, "pataBox/OkBtn");
+                CommandTests.Click(panel, "pataBox/OkBtn");
                 panel.Find("pataBox/inputActivityId").GetComponent<InputField>().text = "3001";
-                Click(panel, "pataBox/OkBtn");
+                CommandTests.Click(panel, "pataBox/OkBtn");
                 Assert.True(net.Run(() => net.Received(MessageType.GM_COMMAND)), "no GM command sent");
                 GameMessage sent = net.Servers.Received.Single(m => m.messageType == MessageType.GM_COMMAND);
                 Assert.Equal(SimpleSingleton<UserInfoManager>.Instance.PlayerId + "#66#3001", sent.command.GMCommand.command);
 
-                Click(panel, "pataBox/abolish");
+                CommandTests.Click(panel, "pataBox/abolish");
                 Assert.False(panel.Find("pataBox").gameObject.activeSelf);
                 GmGame.Tap(KeyCode.F1);
             }

@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // The guide's steps and the notifications its steps wait for (70002, 70003, 70005, 70006), on the started game.
-    // Stories of SCStoryLine (each finger points at the canvas UIRoot): 3 the name window (type 5) then a finger,
+    // The guide's steps and the notifications its steps wait for (70001-70003, 70005, 70006), on the started game.
+    // Stories of SCStoryLine (each finger points at the canvas UIRoot): 1 a finger, 2 a finger waiting for the window
+    // or scene "GuideWait" (70001), 3 the name window (type 5) then a finger,
     // 4 a hint (type 8) then a finger, 5 a finger ended by 70005 (is_finish 1), 6 the teach-cost window (type 5)
     // then a finger waiting for "close_UIWindowGuidTeachCost", 7 a finger queued for 70002 once fight 10101 has a
     // score, 8 and 9 fingers queued for 70002 by level (trigger_type 16), 11 a highlight hint (type 9), 12 a moving
@@ -26,10 +27,36 @@ namespace Game.Tests
             Singleton<NetworkMgr>.Instance.DisConnectGameServer();
         }
 
+        // the server's message handed to the program as the network does
+        internal static void Dispatch(GameMessage msg)
+        {
+            DataCenter.packetProcesser.PacketDispatch(msg);
+        }
+
+        internal static GameMessage StoryNode(int storyId)
+        {
+            return new GameMessage
+            {
+                messageType = MessageType.STORY_NODE_UPDATE_INDICATION,
+                indication = new Indication { updateStoryNodeIndication = new UpdateStoryNodeIndication { storyId = storyId } }
+            };
+        }
+
+        // the server's answer to the story's save, which lifts the request's mask, then the guide stopped
+        internal static void EndStory()
+        {
+            Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
+            SimpleSingleton<GuideControl>.Instance.StopGuide();
+        }
+
+        static UIWindowGuideHand Hand()
+        {
+            return Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>();
+        }
+
         static bool HandShown()
         {
-            UIWindowGuideHand hand = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>();
-            return hand != null && hand.IsShow;
+            return Hand() != null && Hand().IsShow;
         }
 
         static bool Running()
@@ -38,11 +65,51 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void StoryNodeIndicationOpensTheGuideHandAndItsClickEndsTheGuide()
+        {
+            try
+            {
+                Dispatch(StoryNode(1));
+                Assert.True(Running());
+                Assert.True(HandShown());
+
+                Hand().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
+                Assert.False(Hand().IsShow);
+                Assert.False(Running());
+            }
+            finally
+            {
+                SimpleSingleton<GuideControl>.Instance.StopGuide();
+            }
+        }
+
+        [Fact]
+        public void StepWithTriggerWaitsForTheWindowOrSceneItNames()
+        {
+            try
+            {
+                Dispatch(StoryNode(2));
+                Assert.True(Running());
+                Assert.False(HandShown());
+
+                FacadeManager.Instance.SendNotification(70001, "OtherWindow");
+                Assert.False(HandShown());
+
+                FacadeManager.Instance.SendNotification(70001, "GuideWait");
+                Assert.True(HandShown());
+            }
+            finally
+            {
+                SimpleSingleton<GuideControl>.Instance.StopGuide();
+            }
+        }
+
+        [Fact]
         public void HintStepOpensTheHintWindowWithItsTextAndItsCloseGoesOn()
         {
             try
             {
-                PlotTests.Dispatch(PlotTests.StoryNode(4));
+                Dispatch(StoryNode(4));
                 UIWindowGuideHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
                 Assert.True(hint != null && hint.IsShow);
                 // explain_content 1 (SFDialogFight) shows dialog type 9101's text, '|' a line break
@@ -55,7 +122,7 @@ namespace Game.Tests
                 Assert.True(HandShown());
 
                 // stopping the guide closes an open hint
-                PlotTests.Dispatch(PlotTests.StoryNode(4));
+                Dispatch(StoryNode(4));
                 hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHint>();
                 Assert.True(hint.IsShow);
                 SimpleSingleton<GuideControl>.Instance.StopGuide();
@@ -74,7 +141,7 @@ namespace Game.Tests
             try
             {
                 // the teach-cost window (step type 5) goes on at once; its close (the root's button) sends 70006
-                PlotTests.Dispatch(PlotTests.StoryNode(6));
+                Dispatch(StoryNode(6));
                 UIWindowGuidTeachCost cost = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuidTeachCost>();
                 Assert.True(cost != null && cost.IsShow);
                 Assert.NotEmpty(cost.transform.Find("GameObject/titleTxt").GetComponent<Text>().text);
@@ -87,10 +154,10 @@ namespace Game.Tests
                 guide.StopGuide();
 
                 // 70005 (the name window, the pre-login battle) ends a step with is_finish 1, once it has finished
-                PlotTests.Dispatch(PlotTests.StoryNode(5));
+                Dispatch(StoryNode(5));
                 FacadeManager.Instance.SendNotification(70005, null);
                 Assert.True(HandShown());
-                Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
+                Hand().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
                 Assert.True(Running());
                 FacadeManager.Instance.SendNotification(70005, null);
                 Assert.False(Running());
@@ -106,9 +173,7 @@ namespace Game.Tests
             }
             finally
             {
-                // the server's answer to the story's save, which lifts the request's mask
-                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
-                guide.StopGuide();
+                EndStory();
             }
         }
 
@@ -127,8 +192,7 @@ namespace Game.Tests
             }
             finally
             {
-                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
-                guide.StopGuide();
+                EndStory();
             }
         }
 
@@ -142,7 +206,7 @@ namespace Game.Tests
                 try
                 {
                     net.LogIn();
-                    PlotTests.Dispatch(PlotTests.StoryNode(3));
+                    Dispatch(StoryNode(3));
                     UIWindowGiveName win = Singleton<UIMgr>.Instance.GetMediator<UIWindowGiveName>();
                     Assert.True(win != null && win.IsShow);
                     foreach (string path in new[] { "BtnTextGroup/TitleName", "InputGroup/Text", "InputGroup/inputContent/Placeholder", "BtnTextGroup/BtnOK/Text" })
@@ -176,7 +240,7 @@ namespace Game.Tests
         {
             try
             {
-                PlotTests.Dispatch(PlotTests.StoryNode(11));
+                Dispatch(StoryNode(11));
                 UIWindowGuidHighlightHint hint = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuidHighlightHint>();
                 Assert.True(hint != null && hint.IsShow);
                 Assert.False(HandShown());
@@ -197,7 +261,7 @@ namespace Game.Tests
         {
             try
             {
-                PlotTests.Dispatch(PlotTests.StoryNode(12));
+                Dispatch(StoryNode(12));
                 UIWindowGuideHandMove move = Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHandMove>();
                 Assert.True(move != null && move.IsShow);
                 Text text = move.GetComponentInChildren<UILayoutGuideExplain>().transform.Find("hintBG/Text").GetComponent<Text>();
@@ -219,7 +283,7 @@ namespace Game.Tests
         {
             try
             {
-                PlotTests.Dispatch(PlotTests.StoryNode(13));
+                Dispatch(StoryNode(13));
                 UIWindowSkipCutsceneLoading mask = Singleton<UIMgr>.Instance.GetMediator<UIWindowSkipCutsceneLoading>();
                 Assert.True(mask != null && mask.IsShow);
                 Assert.False(HandShown());
@@ -253,8 +317,7 @@ namespace Game.Tests
             }
             finally
             {
-                PlotTests.Dispatch(new GameMessage { messageType = MessageType.STORY_SAVE_NODE_RESPONSE, response = new Response { result = (int)ServerResultCode.SUCCESS } });
-                guide.StopGuide();
+                EndStory();
             }
         }
     }

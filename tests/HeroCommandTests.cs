@@ -15,10 +15,12 @@ namespace Game.Tests
             this.game = game;
         }
 
-        // a hero of template 1 as the hot-fix hands it over
-        static void AddHero(string id, int star)
+        // a hero of template 1 as the hot-fix hands it over, with its skills at level 1
+        internal static void AddHero(string id, int star, params int[] skills)
         {
-            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = id, heroTemplateId = 1, level = 1, star = star });
+            GetAllHeroesResponse.HeroAndArmyInfo hero = new GetAllHeroesResponse.HeroAndArmyInfo { heroId = id, heroTemplateId = 1, level = 1, star = star };
+            foreach (int skill in skills) hero.heroSkills.Add(new Skill { templateId = skill, level = 1 });
+            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(hero);
         }
 
         [Fact]

@@ -3,14 +3,13 @@ using System.Reflection;
 using com.drarilia.xianxia.protocols.proto;
 using JalviNor;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
 {
-    // The guide, the story plots and the music on the started game. The tests play the server's part by dispatching
-    // its messages as the network does, and the hot-fix's part (which story or plot, the scene's objects) through
-    // the calls it makes. No game server runs: the hot-fix's DisConnectGameServer leaves the sends unanswered.
+    // The story plots and the music on the started game. The tests play the server's part by dispatching its messages
+    // as the network does (GuideTests.Dispatch), and the hot-fix's part (which plot) through the calls it makes. No
+    // game server runs: the hot-fix's DisConnectGameServer leaves the sends unanswered.
     [Collection("started game")]
     public class PlotTests
     {
@@ -22,74 +21,13 @@ namespace Game.Tests
             Singleton<NetworkMgr>.Instance.DisConnectGameServer();
         }
 
-        // the server's message handed to the program as the network does
-        internal static void Dispatch(GameMessage msg)
-        {
-            DataCenter.packetProcesser.PacketDispatch(msg);
-        }
-
-        internal static GameMessage StoryNode(int storyId)
-        {
-            return new GameMessage
-            {
-                messageType = MessageType.STORY_NODE_UPDATE_INDICATION,
-                indication = new Indication { updateStoryNodeIndication = new UpdateStoryNodeIndication { storyId = storyId } }
-            };
-        }
-
-        // the music AudioManager has playing, or null
+        // the music AudioManager has playing, or null; its own fields, as the Wwise stand-in keeps no state to read
         static string Music()
         {
             AudioManager audio = SimpleSingleton<AudioManager>.Instance;
             BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
             bool playing = (bool)typeof(AudioManager).GetField("isPlayingMusic", own).GetValue(audio);
             return playing ? (string)typeof(AudioManager).GetField("curPlayingMusic", own).GetValue(audio) : null;
-        }
-
-        static UIWindowGuideHand Hand()
-        {
-            return Singleton<UIMgr>.Instance.GetMediator<UIWindowGuideHand>();
-        }
-
-        [Fact]
-        public void StoryNodeIndicationOpensTheGuideHandAndItsClickEndsTheGuide()
-        {
-            try
-            {
-                Dispatch(StoryNode(1));
-
-                Assert.True(SimpleSingleton<GuideControl>.Instance.GuideRunning);
-                Assert.True(Hand() != null && Hand().IsShow);
-
-                Hand().transform.Find("funBtn").GetComponent<Button>().onClick.Invoke();
-                Assert.False(Hand().IsShow);
-                Assert.False(SimpleSingleton<GuideControl>.Instance.GuideRunning);
-            }
-            finally
-            {
-                SimpleSingleton<GuideControl>.Instance.StopGuide();
-            }
-        }
-
-        [Fact]
-        public void StepWithTriggerWaitsForTheWindowOrSceneItNames()
-        {
-            try
-            {
-                Dispatch(StoryNode(2));
-                Assert.True(SimpleSingleton<GuideControl>.Instance.GuideRunning);
-                Assert.False(Hand() != null && Hand().IsShow);
-
-                FacadeManager.Instance.SendNotification(70001, "OtherWindow");
-                Assert.False(Hand() != null && Hand().IsShow);
-
-                FacadeManager.Instance.SendNotification(70001, "GuideWait");
-                Assert.True(Hand() != null && Hand().IsShow);
-            }
-            finally
-            {
-                SimpleSingleton<GuideControl>.Instance.StopGuide();
-            }
         }
 
         [Fact]
@@ -111,7 +49,7 @@ namespace Game.Tests
                 Assert.True(plots.PlayingCutscene);
                 Assert.Null(GameObject.Find("01_02"));
 
-                Dispatch(new GameMessage
+                GuideTests.Dispatch(new GameMessage
                 {
                     messageType = MessageType.SEE_PLOT_RESPONSE,
                     response = new Response { result = (int)ServerResultCode.SUCCESS, seePlotResponse = new SeePlotResponse { plotId = "01_01" } }

@@ -79,7 +79,6 @@ namespace Game.Tests
     // language pack.
     public class AndroidUpdateGame : AndroidStart
     {
-        public static readonly byte[] Pack = { 1, 2, 3, 4, 5 };
         public ProgressRecorder Progress;
 
         public AndroidUpdateGame() : base(Serve, true, true)
@@ -88,9 +87,10 @@ namespace Game.Tests
 
         protected override void Prepare(string dataDir)
         {
-            // the device holds the english pack only
+            // the device holds the english pack only, and the first two bytes of a pack download cut off
             Directory.CreateDirectory(Path.Combine(dataDir, "Persistent", "AssetBundle"));
             File.WriteAllText(Path.Combine(dataDir, "Persistent", "AssetBundle", "download_version.json"), "[{\"versionName\":\"english\",\"flag\":1}]");
+            File.WriteAllBytes(Path.Combine(dataDir, "Persistent", "AssetBundle", "ui_update.temp"), new byte[] { 9, 9 });
             Progress = new GameObject("ProgressRecorder").AddComponent<ProgressRecorder>();
         }
 
@@ -98,7 +98,7 @@ namespace Game.Tests
         {
             File.WriteAllText(Path.Combine(dir, "version.txt"), "2.0.0.1");
             Directory.CreateDirectory(Path.Combine(dir, "res", "ui_update"));
-            File.WriteAllBytes(Path.Combine(dir, "res", "ui_update", "ui_update.assetbundle"), Pack);
+            File.WriteAllBytes(Path.Combine(dir, "res", "ui_update", "ui_update.assetbundle"), new byte[] { 1, 2, 3, 4, 5 });
             Directory.CreateDirectory(Path.Combine(dir, "Language", "Android", "korean", "xml"));
             File.WriteAllText(Path.Combine(dir, "Language", "Android", "korean", "language.txt"), "korean");
             File.WriteAllText(Path.Combine(dir, "Language", "Android", "korean", "xml", "s_text.txt"), "{}");
@@ -142,7 +142,8 @@ namespace Game.Tests
         {
             HotFixWinData login = FacadeManager.Instance.GetCommandDicVal(80005) as HotFixWinData;
             Assert.NotNull(login);
-            Assert.Equal(AndroidUpdateGame.Pack, File.ReadAllBytes(Persistent("ui_update.assetbundle")));
+            // the cut-off download resumes after the bytes on the device
+            Assert.Equal(new byte[] { 9, 9, 3, 4, 5 }, File.ReadAllBytes(Persistent("ui_update.assetbundle")));
             Assert.Equal("2.0.0.1", Singleton<UpdateVersionMgr>.Instance.localVersionInfo);
             // the pack is recorded as downloaded, so the next start asks for nothing
             Assert.Contains("\"state\":2", File.ReadAllText(Persistent("respackage.info")));
@@ -151,20 +152,6 @@ namespace Game.Tests
             Assert.Contains(update.Progress.Seen, p => p.Key == downloading);
             // the obb file is on the device: the first start's download asked nothing
             Assert.Null(UnityEngine.Object.FindObjectOfType<DownloadDemo>().ConfigFile);
-        }
-
-        [Fact]
-        public void CutOffDownloadResumesFromItsTempFile()
-        {
-            string dir = Path.Combine(Application.persistentDataPath, "resume") + "/";
-            Directory.CreateDirectory(dir);
-            File.WriteAllBytes(dir + "ui_update.temp", new byte[] { 1, 2 });
-            HttpDownloadItem item = new HttpDownloadItem(string.Format("http://127.0.0.1:{0}/res/ui_update/ui_update.assetbundle", update.Server.Port), dir, null);
-            bool done = false;
-            item.StartDownLoad(() => done = true);
-            Assert.True(update.Wait(() => done));
-            Assert.Equal(AndroidUpdateGame.Pack, File.ReadAllBytes(dir + "ui_update.assetbundle"));
-            Assert.Equal(5, item.GetFileLengthByBtes());
         }
 
         [Fact]
