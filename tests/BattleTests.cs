@@ -1,6 +1,4 @@
-using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using IXMENEX.PropertySys;
 using IXMENEX.StableMath;
 using SOLRAZO.Battle;
@@ -8,28 +6,18 @@ using Xunit;
 
 namespace Game.Tests
 {
+    // The rules of a battle's roles, on the started game's shipped battle JSON: role 1 (the hero) and 9201 (the
+    // monster), the formation of global row 1.
+    [Collection("started game")]
     public class BattleTests
     {
-        const int HeroId = 91001;
-        const int EnemyId = 91002;
+        const int HeroId = 1;
+        const int EnemyId = 9201;
+        private readonly StartedGame game;
 
-        // Role rows go where SOLRAZOLocalDataManager.InitAsync would put them from the json tables.
-        static void PutRoleData(SOLRAZORoleData data)
+        public BattleTests(StartedGame game)
         {
-            FieldInfo f = typeof(SOLRAZOLocalDataManager).GetField("allDatasDic", BindingFlags.NonPublic | BindingFlags.Instance);
-            Hashtable all = (Hashtable)f.GetValue(SOLRAZOLocalDataManager.Instance);
-            if (!all.ContainsKey(typeof(SOLRAZORoleData)))
-            {
-                all.Add(typeof(SOLRAZORoleData), new Hashtable());
-            }
-            ((Hashtable)all[typeof(SOLRAZORoleData)])[data.id] = data;
-        }
-
-        static SOLRAZORoleData RoleRow(int id, SOLRAZORoleType type)
-        {
-            // preCD keeps the normal attack cooling down for the whole test.
-            SOLRAZORoleSkillData attack = new SOLRAZORoleSkillData { id = id * 10, type = SOLRAZOSkillType.NORMAL, preCD = 100f };
-            return new SOLRAZORoleData { id = id, roleType = type, _skillDatas = new List<SOLRAZORoleSkillData> { attack } };
+            this.game = game;
         }
 
         static PropertyCompont Props(long maxHp, float physicalVampire)
@@ -45,16 +33,6 @@ namespace Game.Tests
         // A hero and one enemy of wave 1 joined by the battle field (OneBattle.GameStart -> battleManager.Ready).
         static OneBattle JoinTwoRoles(float heroPhysicalVampire = 0f)
         {
-            SOLRAZOLocalDataManager.GlobalData = new SOLRAZOBattleGlobalData
-            {
-                rowRoleNum = 3,
-                battleWaveDis = 10f,
-                battleWaveTimeInterval = 1f,
-                posRects = new Vector3[] { new Vector3(-2f, 0f, 0f), new Vector3(-2f, 0f, 2f), new Vector3(-2f, 0f, -2f) },
-            };
-            PutRoleData(RoleRow(HeroId, SOLRAZORoleType.HERO));
-            PutRoleData(RoleRow(EnemyId, SOLRAZORoleType.ENEMY));
-
             Dictionary<string, SOLRAZORoleAllData> roles = new Dictionary<string, SOLRAZORoleAllData>();
             roles.Add("h1", new SOLRAZORoleAllData { serverId = "h1", roleId = HeroId, posIndex = 1, property = Props(1000, heroPhysicalVampire) });
             roles.Add("e1", new SOLRAZORoleAllData { serverId = "e1", roleId = EnemyId, posIndex = 1, isEnemy = true, property = Props(1000, 0f) });

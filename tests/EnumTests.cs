@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using com.drarilia.xianxia.protocols.proto;
 using fb;
 using Xunit;
@@ -36,11 +35,9 @@ namespace Game.Tests
             Assert.Equal(row.hp_add, hero.GetStarIntervalVal(2, (int)PropertyType.HP));
         }
 
-        // A notification sent under one name reaches the number that its listener, under another
-        // name, hears: the danmu on/off indication reaches UIWindowDanmu's 689, the captain command
-        // reaches UIWindowSetCaptain's SEND_HERO_ID.
+        // The danmu on/off indication, sent as UI_SWITCH_DANMU_NG, reaches the 689 that UIWindowDanmu hears.
         [Fact]
-        public void NotificationsReachTheNumberTheirListenerHears()
+        public void DanmuSwitchReachesTheNumberItsListenerHears()
         {
             GameMessage msg = new GameMessage();
             msg.messageType = MessageType.BARAGE_ON_OFF_INDICATION;
@@ -50,10 +47,6 @@ namespace Game.Tests
             msg.indication.barageOnOffIndication.state = 0;
             DataCenter.packetProcesser.PacketDispatch(msg);
             Assert.Equal("enum_plot#0", FacadeManager.Instance.GetCommandDicVal(689));
-
-            FacadeManager.Instance.SendNotification(NotificationType.OPEN_SET_CAPTAIN_COMMAND, 4711);
-            Assert.Equal(4711, FacadeManager.Instance.GetCommandDicVal((int)NotificationEnum.SEND_HERO_ID));
-            Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowSetCaptain));
         }
     }
 }

@@ -26,6 +26,7 @@ namespace Game.Tests
             Assert.Equal("127.0.0.1", new Uri(URL.SERVER_OUT_LIST_ADDRESS).Host);
             // the tables: a preloaded one, the language text TimeSyncManager.Init resolved, the battle json
             Assert.Equal(5, LocalDataManager.getInstance().GetDatas(typeof(fb.SCHeroTR)).Count);
+            Assert.Null(LocalDataManager.getInstance().GetDataById(999999, typeof(fb.SCHeroTR)));
             Assert.Equal("yyyy-MM-dd", TimeSyncManager.str_yyyynian_MMyue_ddri);
             Assert.Equal(1, SOLRAZOLocalDataManager.GlobalData.id);
         }
