@@ -36,6 +36,8 @@ public class DownloadDemo : MonoBehaviour {
 
     public void Start()
     {
+        tipWindow = this.transform.Find("DownloadTip").GetComponent<TipWindow>();
+        tipWindow.Initial();
         if (Application.platform != RuntimePlatform.WindowsEditor)
         {
             if (Application.platform != RuntimePlatform.Android)
@@ -54,8 +56,6 @@ public class DownloadDemo : MonoBehaviour {
         {
             this.transform.GetChild(i).gameObject.SetActive(false);
         }
-        tipWindow = this.transform.Find("DownloadTip").GetComponent<TipWindow>();
-        tipWindow.Initial();
         tipWindow.transform.gameObject.SetActive(false);
 
 

@@ -18,7 +18,7 @@ public class TipWindow : MonoBehaviour
         txtTitle = transform.Find("imgBg/Image/tip").GetComponent<Text>();
         txtContent = transform.Find("imgBg/txtContent").GetComponent<Text>();
         Button btnExecute = transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>();
-        // DownloadDemo turns the tip off before it is first shown: the button's text is found while inactive
+        // the tip is inactive until it is first shown (so the view holds it): the button's text is found while inactive
         txtConfirm = btnExecute.GetComponentInChildren<Text>(true);
         btnExecute.onClick = new Button.ButtonClickedEvent();
         btnExecute.onClick.AddListener(OnClickBtnExecute);

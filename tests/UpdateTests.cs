@@ -21,6 +21,7 @@ namespace Game.Tests
         public readonly UpdateServer Server;
         public readonly StartedGame Game;
         readonly RuntimePlatform oldPlatform = Application.platform;
+        readonly object login = FacadeManager.Instance.GetCommandDicVal(80005);
 
         protected AndroidStart(Action<string> serve, bool isupdate, bool obb)
         {
@@ -34,7 +35,6 @@ namespace Game.Tests
             probe.Stop();
             Server = UpdateServer.Start(port, ServerDir);
 
-            object login = FacadeManager.Instance.GetCommandDicVal(80005);
             Game = new StartedGame(dataDir =>
             {
                 string config = Path.Combine(dataDir, "Persistent", "config.txt");
@@ -46,7 +46,13 @@ namespace Game.Tests
                 Application.platform = RuntimePlatform.Android;
                 Prepare(dataDir);
             });
-            Wait(() => FacadeManager.Instance.GetCommandDicVal(80005) != login);
+            Wait(Started);
+        }
+
+        // the start is over: a new login window (80005)
+        protected virtual bool Started()
+        {
+            return FacadeManager.Instance.GetCommandDicVal(80005) != login;
         }
 
         // on the copied data folder, before the scene is built
@@ -150,8 +156,10 @@ namespace Game.Tests
             // the loading window showed the download
             string downloading = SimpleSingleton<SLanguageMoreLanguageMgr>.Instance.GetLanguageChValBykey(more_language.DOWNLOADING);
             Assert.Contains(update.Progress.Seen, p => p.Key == downloading);
-            // the obb file is on the device: the first start's download asked nothing
-            Assert.Null(UnityEngine.Object.FindObjectOfType<DownloadDemo>().ConfigFile);
+            // the obb file is on the device: the first start's download asked nothing and shows nothing
+            DownloadDemo demo = UnityEngine.Object.FindObjectOfType<DownloadDemo>();
+            Assert.Null(demo.ConfigFile);
+            Assert.False(demo.transform.Find("UIWindowUpdate").gameObject.activeSelf || demo.transform.Find("DownloadTip").gameObject.activeSelf);
         }
 
         [Fact]
@@ -180,6 +188,41 @@ namespace Game.Tests
             string nothing = "The language pack is up to date. Nothing to download.";
             Assert.True(update.Wait(() => tip.gameObject.activeSelf && content.text == nothing));
             Assert.Equal("korean", PlayerPrefs.GetString("Language"));
+        }
+    }
+
+    // The same start, the pack's file gone from the service after it listed it: its download answers 404.
+    public class MissingPackGame : AndroidUpdateGame
+    {
+        protected override void Prepare(string dataDir)
+        {
+            base.Prepare(dataDir);
+            File.Delete(Path.Combine(ServerDir, "res", "ui_update", "ui_update.assetbundle"));
+        }
+
+        // the start ends at DownloadDemo's tip
+        protected override bool Started()
+        {
+            return UnityEngine.Object.FindObjectOfType<DownloadDemo>().transform.Find("DownloadTip").gameObject.activeSelf;
+        }
+    }
+
+    [CollectionDefinition("started game: missing pack")]
+    public class MissingPackCollection : ICollectionFixture<MissingPackGame> { }
+
+    [Collection("started game: missing pack")]
+    public class MissingPackTests
+    {
+        [Fact]
+        public void APackAnswering404ShowsTheTipWhoseConfirmQuits()
+        {
+            SLanguageMoreLanguageMgr lang = SimpleSingleton<SLanguageMoreLanguageMgr>.Instance;
+            Transform tip = UnityEngine.Object.FindObjectOfType<DownloadDemo>().transform.Find("DownloadTip");
+            Assert.True(tip.gameObject.activeSelf);
+            Assert.Equal(lang.GetLanguageChValBykey(more_language.url_err), tip.Find("imgBg/txtContent").GetComponent<Text>().text);
+            Assert.Equal(lang.GetLanguageChValBykey(more_language.tip), tip.Find("imgBg/Image/tip").GetComponent<Text>().text);
+            tip.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
+            Assert.True(Application.QuitRequested);
         }
     }
 
