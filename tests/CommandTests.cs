@@ -77,15 +77,15 @@ namespace Game.Tests
 
             Assert.True(IsOpen<CommonMaterialSource>());
             Transform win = Win<CommonMaterialSource>();
-            Assert.Equal("灵玉", TextOf(win, "imgBg/Top/txtName"));
-            Assert.Equal("召唤所用\n十连更省", TextOf(win, "imgBg/Top/itemDes"));
+            Assert.Equal("Spirit Jade", TextOf(win, "imgBg/Top/txtName"));
+            Assert.Equal("Used for summons\nTen at once cost less", TextOf(win, "imgBg/Top/itemDes"));
             Assert.Equal("(0/5)", TextOf(win, "imgBg/Top/txtNum"));
             Assert.Equal(Color.red, win.Find("imgBg/Top/txtNum").GetComponent<Text>().color);
             // "1|2#4" gives jumps 1, 2 and 3, sorted by type: shop (1), synthesis (5), immortal (7)
             Transform rows = win.Find("imgBg/Bottom/CommonScrollView/ContentGroup");
             Assert.Equal(3, rows.childCount);
-            Assert.Equal(new[] { "坊市", "炼化", "寻找仙尊" }, new[] { TextOf(rows.GetChild(0), "txtChapterName"), TextOf(rows.GetChild(1), "txtChapterName"), TextOf(rows.GetChild(2), "txtChapterName") });
-            Assert.Equal("坊市购买", TextOf(rows.GetChild(0), "txtPlaceName"));
+            Assert.Equal(new[] { "Market", "Refine", "Seek an Immortal" }, new[] { TextOf(rows.GetChild(0), "txtChapterName"), TextOf(rows.GetChild(1), "txtChapterName"), TextOf(rows.GetChild(2), "txtChapterName") });
+            Assert.Equal("Buy at the market", TextOf(rows.GetChild(0), "txtPlaceName"));
             Assert.False(rows.GetChild(0).Find("btnExecute").gameObject.activeSelf);
             Assert.True(rows.GetChild(2).Find("btnExecute").gameObject.activeSelf);
 
@@ -107,14 +107,14 @@ namespace Game.Tests
             {
                 Send(117);
                 Assert.True(IsOpen<UIWindowGacha>());
-                Assert.Equal("仙缘召唤", TextOf(Win<UIWindowGacha>(), "Image/txtTitle"));
+                Assert.Equal("Fated Summon", TextOf(Win<UIWindowGacha>(), "Image/txtTitle"));
                 // its resource bar follows with the gacha's currencies (ticket, gold, gem)
                 Assert.True(game.RunUntil(() => IsOpen<UIWindowResourceBar>(), 30));
                 Assert.Equal(Utils.GetCurrencyNumStr(1002, SimpleSingleton<PlayerInfoManager>.Instance.Gem), TextOf(Win<UIWindowResourceBar>(), "items/item2/num"));
 
                 // the pool's draw costs reach the lanterns
                 Send(235, 1);
-                Assert.Single(costs.Notes);
+                Assert.Equal("Immortal Jade", ((List<CommonItemData>)Assert.Single(costs.Notes).Body)[0].name);
                 Assert.Equal("100", scene.transform.Find("l_ck_UI_deng/l_ck_UI_deng01_RA/L_ck_fu/priceObj/obj/Text").GetComponent<TextMeshPro>().text);
                 Assert.Equal("900", scene.transform.Find("l_ck_UI_deng/l_ck_UI_deng01_RB/L_ck_fu/priceObj/obj/Text").GetComponent<TextMeshPro>().text);
                 // a pool with no row sends no costs
@@ -188,15 +188,15 @@ namespace Game.Tests
             Send(134, new StoryDialogCommandData { dialogTypeID = 9001, overAction = () => over++ });
             Assert.True(IsOpen<UIWindowStoryDialog>());
             Transform win = Win<UIWindowStoryDialog>();
-            Assert.Equal("少年", TextOf(win, "DyanElement/nameText"));
-            Assert.Equal("此地何处", TextOf(win, "DyanElement/contentText"));
+            Assert.Equal("Youth", TextOf(win, "DyanElement/nameText"));
+            Assert.Equal("Where is this place?", TextOf(win, "DyanElement/contentText"));
             Transform persons = win.Find("StaticElement/personRoot");
             Assert.Equal(2, persons.childCount);
             Assert.Equal(new Vector3(200, 10, 0), persons.GetChild(1).GetComponent<RectTransform>().anchoredPosition3D);
 
             Click(win, "");
-            Assert.Equal("狐仙", TextOf(win, "DyanElement/nameText"));
-            Assert.Equal("公子请留步", TextOf(win, "DyanElement/contentText"));
+            Assert.Equal("Fox Spirit", TextOf(win, "DyanElement/nameText"));
+            Assert.Equal("Young master, please wait!", TextOf(win, "DyanElement/contentText"));
             Assert.Equal(1, persons.childCount);
             Click(win, "");
             Assert.Equal(2, over);
@@ -253,16 +253,16 @@ namespace Game.Tests
         [Fact]
         public void FunctionTipShowsTheFunctionOrNothingForAnUnknownId()
         {
-            Send(414, 999);
+            Send(414, 3);
             Assert.False(IsOpen<UIWindowFunctionTip>());
 
             Send(414, 100);
             Assert.True(IsOpen<UIWindowFunctionTip>());
             Transform win = Win<UIWindowFunctionTip>();
-            Assert.Equal("洞府", TextOf(win, "bg/namebg/Text"));
-            Assert.Equal("在此闭关修炼", TextOf(win, "bg/content"));
-            Assert.Equal("等级10开放", TextOf(win, "bg/tip"));
-            Assert.Equal(200f, win.Find("bg/namebg").GetComponent<RectTransform>().sizeDelta.x);
+            Assert.Equal("Cave Abode", TextOf(win, "bg/namebg/Text"));
+            Assert.Equal("Cultivate here in seclusion", TextOf(win, "bg/content"));
+            Assert.Equal("Opens at level 10", TextOf(win, "bg/tip"));
+            Assert.Equal(600f, win.Find("bg/namebg").GetComponent<RectTransform>().sizeDelta.x);
             Click(win, "BtnClosed");
             Assert.False(IsOpen<UIWindowFunctionTip>());
         }
