@@ -1,22 +1,29 @@
-// The start of the program: does the engine's part and no more. It builds the update scene (the one GameVideo
-// loads, where GameMain starts) with the objects that the code looks up there (the camera "UICam"; the UI camera
-// tagged "UICamera" holding the EventSystem, the canvas tagged "UIRoot" with Canvas and CanvasScaler, the language
-// pack's progress window and the video player; DownloadDemo's object, the view Resources/Scenes/DownloadDemo; the
-// object carrying GameMain, the main camera), then runs the player loop one frame at a time until Application.Quit
-// is called or the frame count given on the command line (default 300) has run. What the canvas shows is printed
-// as it changes: each window that opens under the UI root, its visible texts, and its closing.
+// The start of the program: does the engine's part and no more. It starts at the app's first scene (the engine
+// stand-in's "Launcher") with LogoVideo's object and builds the next scene when one loads: GameVideo's object on
+// "gameVideo", on "UpdateScene" the update scene, where GameMain starts, with the objects that the code looks up there
+// (the camera "UICam"; the UI camera tagged "UICamera" holding the EventSystem, the canvas tagged "UIRoot" with Canvas
+// and CanvasScaler, the language pack's progress window and the video player; DownloadDemo's object, the view
+// Resources/Scenes/DownloadDemo; the object carrying GameMain, the main camera). It runs the player loop one frame at
+// a time until Application.Quit is called or the frame count given on the command line (default 300) has run. What
+// the canvas shows is printed as it changes: each window that opens under the UI root, its visible texts, and its
+// closing.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 namespace Host
 {
     public static class Program
     {
+        // the update scene's UI root, once that scene is loaded
+        private static Transform uiRoot;
+
         private static int Main(string[] args)
         {
             int frames = 300;
@@ -29,18 +36,30 @@ namespace Host
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GAME_DATA_DIR")))
                 Environment.SetEnvironmentVariable("GAME_DATA_DIR", Path.Combine(AppContext.BaseDirectory, "GameData"));
             Console.WriteLine("host: data folder " + Application.DataRoot);
-            Transform uiRoot = BuildUpdateScene();
+            BuildFirstScene();
             int run = 0;
             var shown = new Dictionary<Transform, string[]>();
             while (run < frames && !Application.QuitRequested)
             {
                 PlayerLoop.Step();
                 run++;
-                ReportWindows(uiRoot, shown);
+                if (uiRoot != null) ReportWindows(uiRoot, shown);
             }
             Console.WriteLine("host: ran " + run + " frames" + (Application.QuitRequested ? ", the game quit" : ""));
             if (!Application.QuitRequested) Application.Quit();
             return 0;
+        }
+
+        // The app's first scene: LogoVideo's object, whose movie loads "gameVideo" (GameVideo's object), whose movie
+        // loads "UpdateScene". The start test builds it too.
+        public static void BuildFirstScene()
+        {
+            SceneManager.sceneLoaded += (scene, mode) =>
+            {
+                if (scene.name == "gameVideo") new GameObject("GameVideo").AddComponent<GameVideo>();
+                else if (scene.name == "UpdateScene") uiRoot = BuildUpdateScene();
+            };
+            new GameObject("LogoVideo").AddComponent<LogoVideo>();
         }
 
         // The update scene (the tests build it too): the objects are made in the order the scene lists them,
@@ -99,13 +118,15 @@ namespace Host
             return uiRoot.transform;
         }
 
-        // The windows are the objects two levels below the UI root (the root of UIMgr's windows, then each window).
+        // The windows are the objects below the roots of UIMgr's windows (children of the UI root holding nothing but
+        // their RectTransform) and the overlays that UIMgr puts straight under the UI root (UIWindowLoading, ...).
         private static void ReportWindows(Transform uiRoot, Dictionary<Transform, string[]> shown)
         {
             var now = new HashSet<Transform>();
             foreach (Transform layer in uiRoot)
             {
-                foreach (Transform win in layer)
+                IEnumerable<Transform> wins = layer.GetComponents<Component>().Length > 1 ? new[] { layer } : layer.Cast<Transform>();
+                foreach (Transform win in wins)
                 {
                     if (!win.gameObject.activeInHierarchy) continue;
                     now.Add(win);

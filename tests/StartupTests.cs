@@ -1,23 +1,55 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests
 {
-    // The start as host runs it: the update scene, GameMain, the player loop, over a copy of the shipped host/GameData.
-    [Collection("started game")]
-    public class StartupTests
+    // The start as host runs it: the app's first scene (LogoVideo), the scenes its movies load (GameVideo, then the
+    // update scene with GameMain), the player loop, over a copy of the shipped host/GameData. It starts the program
+    // anew, after the shared started game.
+    [Collection("started game: first scene")]
+    public class StartupTests : IDisposable
     {
-        private readonly StartedGame game;
+        readonly string dataDir = Path.Combine(Path.GetTempPath(), "game-" + Guid.NewGuid().ToString("N"));
+        readonly string oldDataDir = Environment.GetEnvironmentVariable("GAME_DATA_DIR");
+        readonly List<string> seen = new List<string>();
 
-        public StartupTests(StartedGame game)
+        void Log(string text, string stack, LogType type)
         {
-            this.game = game;
+            seen.Add(text);
+        }
+
+        public void Dispose()
+        {
+            Application.logMessageReceived -= Log;
+            PlayerLoop.Reset();
+            Environment.SetEnvironmentVariable("GAME_DATA_DIR", oldDataDir);
+            Directory.Delete(dataDir, true);
         }
 
         [Fact]
-        public void StartReachesTheLoginNotificationWithTablesLoaded()
+        public void StartFromTheFirstSceneReachesTheLoginNotificationWithTablesLoaded()
         {
+            PlayerLoop.Reset();
+            StartedGame.CopyDir(StartedGame.ShippedData(), dataDir);
+            Environment.SetEnvironmentVariable("GAME_DATA_DIR", dataDir);
+            Application.logMessageReceived += Log;
+            object old = FacadeManager.Instance.GetCommandDicVal(80005);
+            Host.Program.BuildFirstScene();
+            SceneManager.sceneLoaded += (scene, mode) => seen.Add("scene " + scene.name);
+            for (int i = 0; i < 300 && FacadeManager.Instance.GetCommandDicVal(80005) == old; i++) PlayerLoop.Step();
+
+            // each movie (none shown by the device stand-in), then the scene it loads, then the start in the update scene
+            string[] steps = { " play video shanpin.mp4: False", "scene gameVideo", " play  video/startmovie.mp4: False", "scene UpdateScene", "打开UIWindowLoginNew界面" };
+            Assert.Equal(steps, seen.Where(steps.Contains));
+            Assert.Equal("UpdateScene", SceneManager.GetActiveScene().name);
+            Assert.Null(UnityEngine.Object.FindObjectOfType<LogoVideo>());
+            Assert.Null(UnityEngine.Object.FindObjectOfType<GameVideo>());
+
             HotFixWinData login = FacadeManager.Instance.GetCommandDicVal(80005) as HotFixWinData;
             Assert.NotNull(login);
             Assert.Equal("TALTANO_HotFix.UIWindowLoginNew", login.winName);
