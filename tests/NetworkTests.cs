@@ -5,10 +5,10 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using com.drarilia.xianxia.protocols.proto;
-using CinemaDirector;
 using GameServer;
 using JalviNor;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
@@ -77,20 +77,25 @@ namespace Game.Tests
         public void DanmuRequestAndAddReachTheirReplies()
         {
             net.LogIn();
-            // the plot as PlayStoryPlot loads it; its comments window opens as CutsceneManager opens it and asks for them
-            GameObject plot = AssetResourcesMgr.Instance.LoadModelGame("01_01");
-            UIMgr.Instance.ShowWindow(typeof(UIWindowDanmu), new UIWindowDanmu.DanmuPageData { cutsceneObj = plot.GetComponent<Cutscene>() }, 0);
+            StoryPlotManager plots = SimpleSingleton<StoryPlotManager>.Instance;
+            // the video plot 01_03, then its next step 01_02, whose need_danmu 0 opens the comments window, which asks for them
+            StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_03")();
             try
             {
-                Assert.True(net.Run(() => servers.Received.Any(m => m.messageType == MessageType.DANMU_REQUEST && m.request.danmuRequest.plotName == "01_01")));
+                Assert.True(net.Run(() => servers.Received.Any(m => m.messageType == MessageType.DANMU_REQUEST && m.request.danmuRequest.plotName == "01_02")));
                 Assert.True(net.Run(() => hotFix.Heard.Contains(689)), "the danmu reply did not reach its handler");
-                FacadeManager.Instance.SendNotification(24, "hello\u000701_01\u00071");
-                Assert.True(net.Run(() => hotFix.Heard.Contains(25)), "the danmu add reply did not reach its handler");
+                FacadeManager.Instance.SendNotification(24, "hello\u000701_02\u00071");
+                // the add's reply brings the text back, drawn as a line in containerDanmu
+                Transform container = UIMgr.Instance.GetMediator<UIWindowDanmu>().transform.Find("GameObject/DyanElement/containerDanmu");
+                Assert.True(net.Run(() => container.Cast<Transform>().Any(line => line.GetComponent<Text>().text == "hello")), "the sent danmu is not drawn");
+                Assert.True(net.Run(() => !plots.PlayingCutscene));
             }
             finally
             {
                 UIMgr.Instance.CloseWindow(typeof(UIWindowDanmu));
-                UnityEngine.Object.Destroy(plot);
+                UnityEngine.Object.Destroy(GameObject.Find("01_02"));
+                // the video stopped the music: the login window's music again
+                SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using com.drarilia.xianxia.protocols.proto;
 using JalviNor;
@@ -7,9 +8,9 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // The story plots and the music on the started game. The tests play the server's part by dispatching its messages
-    // as the network does (GuideTests.Dispatch), and the hot-fix's part (which plot) through the calls it makes. No
-    // game server runs: the hot-fix's DisConnectGameServer leaves the sends unanswered.
+    // The story plots and the music on the started game. The hot-fix's part (which plot) is played through the calls it
+    // makes. The client's plot save runs against the game-server stand-in; the other tests run with no game server: the
+    // hot-fix's DisConnectGameServer leaves the sends unanswered.
     [Collection("started game")]
     public class PlotTests
     {
@@ -34,8 +35,10 @@ namespace Game.Tests
         public void StoryPlotPlaysItsCutsceneSavesAndStartsTheNextPlot()
         {
             StoryPlotManager plots = SimpleSingleton<StoryPlotManager>.Instance;
+            GameServerLogin net = new GameServerLogin(game);
             try
             {
+                net.LogIn();
                 Assert.NotNull(Music());
                 Action play = StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_01");
                 Assert.NotNull(play);
@@ -44,17 +47,9 @@ namespace Game.Tests
                 CinemaDirector.Cutscene first = GameObject.Find("01_01").GetComponentInChildren<CinemaDirector.Cutscene>();
                 Assert.True(plots.PlayingCutscene);
                 Assert.True(game.RunUntil(() => first.RunningTime > 0 && first.State == CinemaDirector.Cutscene.CutsceneState.Inactive, 120));
-                game.RunUntil(() => false, 10);
-                // save_play 0: the next plot waits for the server to save this one
-                Assert.True(plots.PlayingCutscene);
-                Assert.Null(GameObject.Find("01_02"));
-
-                GuideTests.Dispatch(new GameMessage
-                {
-                    messageType = MessageType.SEE_PLOT_RESPONSE,
-                    response = new Response { result = (int)ServerResultCode.SUCCESS, seePlotResponse = new SeePlotResponse { plotId = "01_01" } }
-                });
-                Assert.True(plots.CurStoryPlotFinish("01_01"));
+                // save_play 0: the client saves it; the server's answer records it under its id and starts the next plot
+                Assert.True(net.Run(() => plots.CurStoryPlotFinish("01_01")), "the plot was not recorded as seen");
+                Assert.Contains(net.Servers.Received, m => m.messageType == MessageType.SEE_PLOT_REQUEST && m.request.seePlotRequest.plotIds == "01_01");
                 Assert.Null(StoryPlotFactory.CheckStoryPlot(StoryPlotTriggerType.GUIDE, "01_01"));
 
                 // next_step "1#01_02" plays 01_02, whose music event stops the music; its save_play 1 ends it
@@ -69,6 +64,9 @@ namespace Game.Tests
             {
                 UnityEngine.Object.Destroy(GameObject.Find("01_01"));
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
+                // 01_02 opened its comments window (need_danmu 0), which nothing of the program closes
+                UIMgr.Instance.CloseWindow(typeof(UIWindowDanmu));
+                net.Dispose();
                 // the login window's music again, as SceneMgr plays it there
                 SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }
@@ -93,6 +91,7 @@ namespace Game.Tests
             finally
             {
                 UnityEngine.Object.Destroy(GameObject.Find("01_02"));
+                UIMgr.Instance.CloseWindow(typeof(UIWindowDanmu));
                 // the video stopped the music: the login window's music again
                 SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
             }

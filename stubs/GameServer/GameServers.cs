@@ -136,6 +136,14 @@ namespace GameServer
                     string[] names = { "Lin Feng", "Su Yan", "Mo Chen", "Bai Lu", "Qing Yu" };
                     res.randomNameResponse = new RandomNameResponse { randomName = names[RandomNumberGenerator.GetInt32(names.Length)] };
                     break;
+                // the plot saved as seen, under the id the request names
+                case MessageType.SEE_PLOT_REQUEST:
+                    res.seePlotResponse = new SeePlotResponse { plotId = req.seePlotRequest.plotIds };
+                    break;
+                // the comment added: AddDanmuRequest hands errDesc on as the text to draw
+                case MessageType.DANMU_ADD_REQUEST:
+                    res.errDesc = req.danmuAddRequest.danmuInfo;
+                    break;
                 // no billing stands behind it: a purchase is never paid
                 case MessageType.BUY_GOODS_BY_MIDAS_REQUEST:
                 case MessageType.DELIVERY_GOOD_IS_SUCCESS_REQUEST:
