@@ -39,17 +39,23 @@ namespace Game.Tests
         }
 
         // 335 (the wind sprite, funcType 1, only) moves the camera in to SFOtherPoint 66, then opens UIWindowWindSprite; its
-        // close sends 336, which moves the camera back
+        // close sends 336, which moves the camera back. The sprite carries a bubble of the SCQfjlAction row of the
+        // player's level, with the row's jump button.
         [Fact]
         public void WindSpriteZoomsInOpensItsWindowAndItsCloseZoomsOut()
         {
-            // the main city's entering steps: the camera control on the main camera and the NPCs of the scene's group
+            // the main city's entering steps: the camera control on the main camera and the NPCs of the scene's group;
+            // the scene's canvas that holds the NPCs' heads
+            GameObject canvas = new GameObject("Canvas");
+            new GameObject("LoginScene").transform.SetParent(canvas.transform);
             CommandTests.SceneStep("EnterScene", SceneMgr.SceneType.MainCityScene);
             Singleton<SceneMgr>.Instance.StartCoroutine((IEnumerator)CommandTests.SceneStep("OnEnterScene", "MainCityScene", SceneMgr.SceneType.MainCityScene));
             CommandTests.Heard zoom = CommandTests.Listen(371);
             try
             {
                 Assert.True(game.RunUntil(() => AreaNPCManager.Instance.GetNpcByNpcName("m_902_qfjl") != null, 60));
+                MainCityDemonWeakContent bubble = AreaNPCManager.Instance.NpcUIRootTran.GetComponentInChildren<MainCityDemonWeakContent>();
+                Assert.True(bubble.transform.Find("ImgContentRightBg").gameObject.activeSelf);
                 Vector3 away = Camera.main.transform.position;
                 // another NPC's function type moves nothing
                 CommandTests.Send(335, new MainCityCloserNpcData(typeof(UIWindowWindSprite)));
@@ -70,6 +76,7 @@ namespace Game.Tests
                 FacadeManager.Instance.RemoveNoteMediator(371, zoom);
                 CommandTests.SceneStep("ExitScene", SceneMgr.SceneType.MainCityScene);
                 AreaNPCManager.Instance.OnSceneDestroy();
+                Object.Destroy(canvas);
             }
         }
     }

@@ -370,6 +370,31 @@ namespace Game.Tests
             }
         }
 
+        // 309 (the hot-fix's small-map model data) hangs each open fight at the point that its SCFightManual
+        // fight_model_ai names (model#ai#point, SFOtherPoint 10101) and loads the model there; placing it goes on only
+        // in the custom scene, which only ChangeSceneAsync sets.
+        [Fact]
+        public void SceneModelAiHangsTheFightAtItsPointAndLoadsItsModel()
+        {
+            BattleJobTests.MapData(0);
+            CreatSceneModelAi.SceneModelData data = new CreatSceneModelAi.SceneModelData { sceneType = 0, fightIDs = new List<int> { 10101 } };
+            data.smallMapData = new List<SmallMapData> { MapManager.Instance.GetNormalSmallMapData(10101) };
+            GameObject model = null;
+            try
+            {
+                Send(309, data);
+                Transform point = Singleton<AssetResourcesMgr>.Instance.GetEmtryHandingPoint("10101");
+                Assert.Equal("10101", point.name);
+                Assert.Equal(new Vector3(2, 0, 3), point.position);
+                Assert.True(game.RunUntil(() => (model = GameObject.Find("monster_9201")) != null, 30));
+            }
+            finally
+            {
+                Singleton<AssetResourcesMgr>.Instance.ClearEmtryHangingPoint();
+                if (model != null) UnityEngine.Object.Destroy(model);
+            }
+        }
+
         [Fact]
         public void ResourceBarDataCarriesEachItemsIconAndCount()
         {

@@ -14,8 +14,8 @@ namespace Game.Tests
             this.game = game;
         }
 
-        // A hero's gain from star 1 to star 2 is the shipped SCHeroStar row 2's bonus for each property
-        // (CommonFunction.GetValDataByStar reads the ids that PropertyType names).
+        // A hero's gain from star 3 to star 4 is the rise from SCHeroStar row 3 to row 4 in each property
+        // (CommonFunction.GetValDataByStar reads the ids that PropertyType names; the hero's coefficients are 1).
         [Fact]
         public void StarIntervalIsTheStarRowsBonus()
         {
@@ -23,16 +23,20 @@ namespace Game.Tests
             GetAllHeroesResponse.HeroAndArmyInfo info = new GetAllHeroesResponse.HeroAndArmyInfo();
             info.heroTemplateId = 1;
             info.heroId = "enum-hero";
-            info.star = 2;
+            info.star = 4;
             info.level = 1;
             hero.SetHeroPropertyData(info);
-            SCHeroStarTR row = (SCHeroStarTR)LocalDataManager.getInstance().GetDatas(typeof(SCHeroStarTR))[2];
+            SCHeroStarTR third = (SCHeroStarTR)LocalDataManager.getInstance().GetDatas(typeof(SCHeroStarTR))[3];
+            SCHeroStarTR fourth = (SCHeroStarTR)LocalDataManager.getInstance().GetDatas(typeof(SCHeroStarTR))[4];
 
-            Assert.Equal(row.attack_add, hero.GetStarIntervalVal(2, (int)PropertyType.ATTACK));
-            Assert.Equal(row.armor_add, hero.GetStarIntervalVal(2, (int)PropertyType.ARMOR));
-            Assert.Equal(row.magic_attack_add, hero.GetStarIntervalVal(2, (int)PropertyType.MAGIC));
-            Assert.Equal(row.magic_defence_add, hero.GetStarIntervalVal(2, (int)PropertyType.MAGIC_ANTI));
-            Assert.Equal(row.hp_add, hero.GetStarIntervalVal(2, (int)PropertyType.HP));
+            int[] properties = { (int)PropertyType.ATTACK, (int)PropertyType.ARMOR, (int)PropertyType.MAGIC, (int)PropertyType.MAGIC_ANTI, (int)PropertyType.HP };
+            int[] rises = { fourth.attack_add - third.attack_add, fourth.armor_add - third.armor_add, fourth.magic_attack_add - third.magic_attack_add,
+                fourth.magic_defence_add - third.magic_defence_add, fourth.hp_add - third.hp_add };
+            for (int i = 0; i < properties.Length; i++)
+            {
+                Assert.Equal(rises[i], hero.GetStarIntervalVal(4, properties[i]));
+                Assert.True(hero.GetStarIntervalVal(4, properties[i]) > 0);
+            }
         }
 
         // The danmu on/off indication, sent as UI_SWITCH_DANMU_NG, reaches the 689 that UIWindowDanmu hears.

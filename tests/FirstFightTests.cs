@@ -56,11 +56,14 @@ namespace Game.Tests
                 // the intro dialog, the cutscene, then fight 10004 on the player loop
                 Assert.True(game.RunUntil(() => battle.oneBtt != null && battle.oneBtt.battleManager != null && battle.oneBtt.battleManager.CurrentState == SOLRAZOBattleFiledState.BATTLING, 30 * 60));
                 OneBattle first = battle.oneBtt;
+                // each fight plays its music: m_scene_18; the boss fight's m_scene_19 gives way to the boss's run, m_scene_21
+                Assert.Equal("m_scene_18", PlotTests.Music());
                 Assert.True(game.RunUntil(() => !guide.GuideRunning, 30 * 120));
                 Assert.Equal(SOLRAZOBattleFiledState.OVER, first.battleManager.CurrentState);
 
                 // the boss fight, ended by its hp report (70007 "2#10006275601#<hp>") at a tenth of its hp
                 Assert.True(game.RunUntil(() => battle.oneBtt != first && battle.oneBtt.battleManager != null && battle.oneBtt.battleManager.CurrentState == SOLRAZOBattleFiledState.BATTLING, 30 * 60));
+                Assert.Equal("m_scene_21", PlotTests.Music());
                 Assert.True(game.RunUntil(() => PlayerPrefs.GetInt("beforLoginBattle") == 1, 30 * 120));
                 Assert.Equal(1, PlayerPrefs.GetInt("BeforeLoginFinish"));
                 SOLRAZOBattleRole boss = battle.oneBtt.battleManager.Roles.First(r => r.serverId == "10006275601");

@@ -22,7 +22,7 @@ namespace Game.Tests
         }
 
         // the music AudioManager has playing, or null; its own fields, as the Wwise stand-in keeps no state to read
-        static string Music()
+        internal static string Music()
         {
             AudioManager audio = SimpleSingleton<AudioManager>.Instance;
             BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
