@@ -1,8 +1,8 @@
 /// <summary>
-/// Notification ids; the numbers are a block of their own, apart from NotificationType and the
-/// server's MessageType.
+/// Notification ids. The billboard one hands a battle's bar, buff list or tip to the battle
+/// window, which puts it in its blood layer (UIWindowPassBattleNew, CREAT_BATTLE_BLOOD).
 /// </summary>
 public class DataNotifyType
 {
-    public const int BUILD_TO_FIGHT_BILLBOARD = 82601;
+    public const int BUILD_TO_FIGHT_BILLBOARD = NotificationType.ADD_BATTLE_BLOOD_TO_WINDOW;
 }

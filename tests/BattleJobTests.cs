@@ -101,7 +101,17 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => UIMgr.Instance.CheckMediatorExist(typeof(UIWindowPassBattleNew)) && !string.IsNullOrEmpty(TextOf("DynamicLayout/top/timeText")), 600));
             Transform dynamic = UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("DynamicLayout");
             Assert.Equal("1", dynamic.Find("heroGrid").GetChild(0).name);
-            Assert.True(game.RunUntil(() => dynamic.Find("UILayoutBlood").childCount > 0, 600));
+            // each role's bar sits in the window's blood layer at the role's head as the battle's camera shows it on the
+            // canvas (screen pixels to canvas units about the canvas's centre)
+            Transform root = GameObject.FindGameObjectWithTag("UIRoot").transform;
+            Vector2 canvas = root.GetComponent<RectTransform>().sizeDelta;
+            System.Predicate<SOLRAZORoleViewObject> barAtHead = role =>
+            {
+                Vector3 head = bfm.FightCamControl.MyCamera.WorldToScreenPoint(role.transform.position + Vector3.up * role.roleEntity.localData.height);
+                Vector3 at = new Vector3((head.x / Screen.width - 0.5f) * canvas.x, (head.y / Screen.height - 0.5f) * canvas.y, 0f);
+                return System.Array.Exists(dynamic.Find("UILayoutBlood").GetComponentsInChildren<PassBattleBlood>(), bar => Vector3.Distance(root.InverseTransformPoint(bar.transform.position), at) < 1f);
+            };
+            Assert.True(game.RunUntil(() => Object.FindObjectsOfType<SOLRAZORoleViewObject>().Length == 3 && System.Array.TrueForAll(Object.FindObjectsOfType<SOLRAZORoleViewObject>(), barAtHead), 600));
             Assert.True(game.RunUntil(() => !proxy.enabled, 30 * 120));
             return proxy;
         }

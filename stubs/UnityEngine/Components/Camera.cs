@@ -118,13 +118,17 @@ namespace UnityEngine
 			}
 		}
 
-		// Viewport x, y in 0..1 and z the distance in front of the camera.
+		// Viewport x, y in 0..1 and z the distance in front of the camera; a point in the camera's
+		// plane has no projection and gives (0, 0, 0), as in Unity.
 		public Vector3 WorldToViewportPoint(Vector3 position)
 		{
 			Vector3 view = worldToCameraMatrix.MultiplyPoint3x4(position);
 			Vector4 clip = projectionMatrix * new Vector4(view.x, view.y, view.z, 1f);
-			float w = Mathf.Abs(clip.w) > 1e-12f ? clip.w : 1e-12f;
-			return new Vector3((clip.x / w + 1f) * 0.5f, (clip.y / w + 1f) * 0.5f, -view.z);
+			if (Mathf.Abs(clip.w) < 1e-7f)
+			{
+				return Vector3.zero;
+			}
+			return new Vector3((clip.x / clip.w + 1f) * 0.5f, (clip.y / clip.w + 1f) * 0.5f, -view.z);
 		}
 
 		public Vector3 WorldToScreenPoint(Vector3 position)
