@@ -1,6 +1,7 @@
 using System.Collections;
 using MainCityAI;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
@@ -56,6 +57,7 @@ namespace Game.Tests
                 Assert.True(game.RunUntil(() => AreaNPCManager.Instance.GetNpcByNpcName("m_902_qfjl") != null, 60));
                 MainCityDemonWeakContent bubble = AreaNPCManager.Instance.NpcUIRootTran.GetComponentInChildren<MainCityDemonWeakContent>();
                 Assert.True(bubble.transform.Find("ImgContentRightBg").gameObject.activeSelf);
+                Assert.Equal("Seek an immortal master to guide you?", bubble.transform.Find("ImgContentBg/Text").GetComponent<Text>().text);
                 Vector3 away = Camera.main.transform.position;
                 // another NPC's function type moves nothing
                 CommandTests.Send(335, new MainCityCloserNpcData(typeof(UIWindowWindSprite)));
