@@ -1,7 +1,7 @@
 // The start of the program: does the engine's part and no more. It starts at the app's first scene (the engine
-// stand-in's "Launcher") with LogoVideo's object and builds the next scene when one loads: GameVideo's object on
+// stand-in's "Launcher") with LogoVideo's object and builds the next scene when a frame has loaded one: GameVideo's object on
 // "gameVideo", on "UpdateScene" the update scene, where GameMain starts, with the objects that the code looks up there
-// (the camera "UICam"; the UI camera tagged "UICamera" holding the EventSystem, the canvas tagged "UIRoot" with Canvas
+// (the camera "UICam"; the UI camera tagged "UICamera" holding the EventSystem, the canvas "Canvas" tagged "UIRoot" with Canvas
 // and CanvasScaler, the language pack's progress window and the video player; DownloadDemo's object, the view
 // Resources/Scenes/DownloadDemo; the object carrying GameMain, the main camera). It runs the player loop one frame at
 // a time until Application.Quit is called or the frame count given on the command line (default 300) has run. What
@@ -23,6 +23,8 @@ namespace Host
     {
         // the update scene's UI root, once that scene is loaded
         private static Transform uiRoot;
+        // the scene whose objects are built
+        private static string built;
 
         private static int Main(string[] args)
         {
@@ -41,7 +43,7 @@ namespace Host
             var shown = new Dictionary<Transform, string[]>();
             while (run < frames && !Application.QuitRequested)
             {
-                PlayerLoop.Step();
+                Step();
                 run++;
                 if (uiRoot != null) ReportWindows(uiRoot, shown);
             }
@@ -54,12 +56,20 @@ namespace Host
         // loads "UpdateScene". The start test builds it too.
         public static void BuildFirstScene()
         {
-            SceneManager.sceneLoaded += (scene, mode) =>
-            {
-                if (scene.name == "gameVideo") new GameObject("GameVideo").AddComponent<GameVideo>();
-                else if (scene.name == "UpdateScene") uiRoot = BuildUpdateScene();
-            };
+            built = SceneManager.GetActiveScene().name;
+            uiRoot = null;
             new GameObject("LogoVideo").AddComponent<LogoVideo>();
+        }
+
+        // One frame of the player loop, then the objects of the scene that it loaded, if any.
+        public static void Step()
+        {
+            PlayerLoop.Step();
+            string scene = SceneManager.GetActiveScene().name;
+            if (scene == built) return;
+            built = scene;
+            if (scene == "gameVideo") new GameObject("GameVideo").AddComponent<GameVideo>();
+            else if (scene == "UpdateScene") uiRoot = BuildUpdateScene();
         }
 
         // The update scene (the tests build it too): the objects are made in the order the scene lists them,
@@ -77,7 +87,8 @@ namespace Host
             uiCamera.tag = "UICamera";
             uiCamera.AddComponent<Camera>();
 
-            GameObject uiRoot = new GameObject("UIRoot");
+            // named Canvas: the code finds UIMgr's window root as "Canvas/LoginScene"
+            GameObject uiRoot = new GameObject("Canvas");
             uiRoot.tag = "UIRoot";
             uiRoot.layer = uiLayer;
             uiRoot.AddComponent<RectTransform>();

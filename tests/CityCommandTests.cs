@@ -45,10 +45,7 @@ namespace Game.Tests
         [Fact]
         public void WindSpriteZoomsInOpensItsWindowAndItsCloseZoomsOut()
         {
-            // the main city's entering steps: the camera control on the main camera and the NPCs of the scene's group;
-            // the scene's canvas that holds the NPCs' heads
-            GameObject canvas = new GameObject("Canvas");
-            new GameObject("LoginScene").transform.SetParent(canvas.transform);
+            // the main city's entering steps: the camera control on the main camera and the NPCs of the scene's group
             CommandTests.SceneStep("EnterScene", SceneMgr.SceneType.MainCityScene);
             Singleton<SceneMgr>.Instance.StartCoroutine((IEnumerator)CommandTests.SceneStep("OnEnterScene", "MainCityScene", SceneMgr.SceneType.MainCityScene));
             CommandTests.Heard zoom = CommandTests.Listen(371);
@@ -78,7 +75,6 @@ namespace Game.Tests
                 FacadeManager.Instance.RemoveNoteMediator(371, zoom);
                 CommandTests.SceneStep("ExitScene", SceneMgr.SceneType.MainCityScene);
                 AreaNPCManager.Instance.OnSceneDestroy();
-                Object.Destroy(canvas);
             }
         }
     }

@@ -8,7 +8,7 @@ using Xunit;
 namespace Game.Tests
 {
     // The guide's steps and the notifications its steps wait for (70001-70003, 70005, 70006), on the started game.
-    // Stories of SCStoryLine (each finger points at the canvas UIRoot): 1 a finger, 2 a finger waiting for the window
+    // Stories of SCStoryLine (each finger points at the canvas): 1 a finger, 2 a finger waiting for the window
     // or scene "GuideWait" (70001), 3 the name window (type 5) then a finger,
     // 4 a hint (type 8) then a finger, 5 a finger ended by 70005 (is_finish 1), 6 the teach-cost window (type 5)
     // then a finger waiting for "close_UIWindowGuidTeachCost", 7 a finger queued for 70002 once fight 10101 has a

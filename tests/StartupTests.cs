@@ -40,8 +40,12 @@ namespace Game.Tests
             Application.logMessageReceived += Log;
             object old = FacadeManager.Instance.GetCommandDicVal(80005);
             Host.Program.BuildFirstScene();
-            SceneManager.sceneLoaded += (scene, mode) => seen.Add("scene " + scene.name);
-            for (int i = 0; i < 300 && FacadeManager.Instance.GetCommandDicVal(80005) == old; i++) PlayerLoop.Step();
+            for (int i = 0; i < 300 && FacadeManager.Instance.GetCommandDicVal(80005) == old; i++)
+            {
+                string scene = SceneManager.GetActiveScene().name;
+                Host.Program.Step();
+                if (SceneManager.GetActiveScene().name != scene) seen.Add("scene " + SceneManager.GetActiveScene().name);
+            }
 
             // each movie (none shown by the device stand-in), then the scene it loads, then the start in the update scene
             string[] steps = { " play video shanpin.mp4: False", "scene gameVideo", " play  video/startmovie.mp4: False", "scene UpdateScene", "打开UIWindowLoginNew界面" };

@@ -1,6 +1,5 @@
 // Stand-in for UnityEngine.SceneManagement (Unity engine): scenes hold no content of their own (there are no
-// scene files); loading a scene destroys the root objects not kept by DontDestroyOnLoad and raises sceneLoaded, where
-// the one who runs the engine (host/) builds the scene's objects.
+// scene files); loading a scene destroys the root objects not kept by DontDestroyOnLoad; host/ builds a loaded scene's objects.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -50,7 +49,6 @@ namespace UnityEngine.SceneManagement
         static int s_NextHandle = 2;
         static readonly Dictionary<int, string> s_Loaded = new Dictionary<int, string> { { 1, FirstSceneName } };
 
-        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 
         internal static string NameOf(int handle)
         {
@@ -112,7 +110,6 @@ namespace UnityEngine.SceneManagement
                 s_ActiveHandle = handle;
                 Time.LevelLoaded();
             }
-            if (sceneLoaded != null) sceneLoaded(new Scene(handle), mode);
         }
 
         static void Unload(int handle)
@@ -130,7 +127,6 @@ namespace UnityEngine.SceneManagement
             s_Loaded[1] = FirstSceneName;
             s_ActiveHandle = 1;
             s_NextHandle = 2;
-            sceneLoaded = null;
         }
     }
 }
