@@ -33,9 +33,11 @@ public class ApplyBipMotion2Root : StateMachineBehaviour
         if (motionCurve == null || motionCurve.length < 2)
             return;
 
-        // Restores the entry position so accumulated vertical deltas do not persist after the
+        // Removes the accumulated vertical deltas so they do not persist after the
         // state.
-        animator.transform.position = initPos;
+        Vector3 pos = animator.transform.position;
+        pos.y -= lastValue - motionCurve.keys[0].value;
+        animator.transform.position = pos;
     }
 
     public override void OnStateMove(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
