@@ -80,7 +80,8 @@ public class AwakeTrialCelebrateState : BattleFieldState {
 	public override void Leave()
 	{
 		base.Leave ();
-		_bp.BattleDestory ();
+		if (_bp != null)
+			_bp.BattleDestory ();
 	}
 
 	public class ExpLevel
