@@ -131,7 +131,7 @@ public class BagData
     /// <returns></returns>
     public ItemEquipData GetItemEquipDataByStaticId(int staticId)
     {
-        if (Utils.CollectionIsNullOrEmpty(itemEquipDataDic))
+        if (itemEquipDataDic == null)
         {
             return null;
         }
@@ -819,19 +819,26 @@ public class BagData
                     break;
                 case ItemType.RED_ENVELOPE:
                     UpdateChatRedPacket(_item);
-                    // Built fresh every time, so on removal bagItems.Remove finds the stored
-                    // object only if ItemData compares by value; on update the id_item entry is
-                    // replaced and no object is added to bagItems.
-                    _data = new ItemData(_item.templateId, _item.itemId, _item.itemType);
-                    _data.overlap = _item.overlap;
+                    // Looks up the stored object by itemId, so removals and count changes reach
+                    // the same instance held in bagItems.
                     if (_item.overlap <= 0)
                     {
-                        id_item.Remove(_data.ItemId);
-                        bagItems.Remove(_data);
+                        if (id_item.TryGetValue(_item.itemId, out _data))
+                        {
+                            id_item.Remove(_item.itemId);
+                            bagItems.Remove(_data);
+                        }
+                    }
+                    else if (id_item.TryGetValue(_item.itemId, out _data))
+                    {
+                        _data.overlap = _item.overlap;
                     }
                     else
                     {
+                        _data = new ItemData(_item.templateId, _item.itemId, _item.itemType);
+                        _data.overlap = _item.overlap;
                         id_item[_data.ItemId] = _data;
+                        bagItems.Add(_data);
                     }
                     break;
                 default:
@@ -876,9 +883,9 @@ public class BagData
     /// <param name="_pinfo"></param>
     public void InitItem(GetAllBagInfoResponse _pinfo)
     {
-        // Full sync: the red-envelope and talisman dictionaries are not cleared here, so red
-        // envelopes merge with what is already stored.
+        // Full sync: the talisman dictionary is not cleared here.
         bagItems.Clear();
+        chatRedDataDict.Clear();
         id_item.Clear();
         gemID_gemNum.Clear();
         itemFodderDataDic.Clear();
