@@ -83,9 +83,9 @@ public class BaseRedCheckAdaptor : CrossBindingAdaptor
 		public override bool CheckRed (CParam _parpam, bool hasEvent = false, bool delaySend = false)
 		{
 			if (!mCheckRedVirtualGot) {
-				// Looked up by two parameters although the override takes three. The call below
+				// Looked up by three parameters, matching the override. The call below
 				// passes all three values.
-				mCheckRedVirtualMethod = instance.Type.GetMethod ("CheckRed", 2, false);
+				mCheckRedVirtualMethod = instance.Type.GetMethod ("CheckRed", 3, false);
 				mCheckRedVirtualGot = true;
 			}
 
