@@ -60,6 +60,7 @@ public class BattleArrayModelPosition {
     private Dictionary<string, GoIntoBattleHeroData> battleHeroDict = new Dictionary<string, GoIntoBattleHeroData>();//上阵英雄信息
     private Dictionary<string, BattleModelData> battleHeroModelDict = new Dictionary<string, BattleModelData>();//数据信封
     private Dictionary<int, string> heroPosIndeexDict = new Dictionary<int, string>();//上阵英雄对应空间的UI位置
+    private HashSet<string> loadingHeroSet = new HashSet<string>();
 	public void OpenWinType(int _open_type) {
         openType = _open_type;
         switch (openType)
@@ -161,7 +162,7 @@ public class BattleArrayModelPosition {
                 if ((loadModelCount + updateModelPosCount) >= battleHeroDict.Count) {
                     FacadeManager.Instance.SendNotification(1030, null);
                 }
-            } else {
+            } else if (loadingHeroSet.Add(heroInfo.Key.ToString())) {
                 // The model is not loaded yet and is placed when the async callback runs.
                 LoadHeroModel(battleHeroModelDict[heroInfo.Key.ToString()]);
             }
@@ -194,10 +195,9 @@ public class BattleArrayModelPosition {
         }
 
         // The callback receives _model_data and rebuilds the key from it. It looks up
-        // battleHeroDict by that key, so the hero must still be there when loading ends.
+        // battleHeroDict by that key, drops the model if the hero is gone when loading ends, and
+        // else places it by the hero's latest data.
         AssetResourcesMgr.Instance.LoadModelAsync(prefabName, (GameObject _prefab, object _obj) => {
-            Transform _trans = _prefab.transform;
-            _trans.gameObject.SetActive(true);
             BattleModelData _battle_model_data = (BattleModelData)_obj;
             string _hero_id = string.Empty;
             if (_battle_model_data.isHelpHero) {
@@ -205,6 +205,14 @@ public class BattleArrayModelPosition {
             } else {
                 _hero_id = _battle_model_data.id;
             }
+            loadingHeroSet.Remove(_hero_id);
+            if (!battleHeroDict.ContainsKey(_hero_id)) {
+                GameObject.Destroy(_prefab);
+                return;
+            }
+            _battle_model_data = battleHeroModelDict[_hero_id];
+            Transform _trans = _prefab.transform;
+            _trans.gameObject.SetActive(true);
 
             _trans.transform.position = GetHeroBattlePos(_battle_model_data.pos, _hero_id);
             switch (openType) {
