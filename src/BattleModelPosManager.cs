@@ -34,8 +34,9 @@ public class BattleModelPosManager
 	private List<int> backIds = new List<int>{6,7,8};
 	
 	/// <summary>
-	/// Front takes 0-2 and overflows into the middle. Middle overflows into the back, and the back
-	/// overflows into the middle. Nothing checks whether middle or back are already full.
+	/// Front takes 0-2 and overflows into the middle, then into the back once the middle is full.
+	/// Middle overflows into the back, and the back overflows into the middle; these two overflows
+	/// do not check whether the target row is already full.
 	/// </summary>
 	public int GetModelPosByRow(int _index)
 	{
@@ -46,7 +47,13 @@ public class BattleModelPosManager
 				if(frontNum  > 2){
 					frontNum--;
 					middleNum ++;
-					index = middleNum;
+					if(middleNum > 5){
+						middleNum--;
+						backNum ++;
+						index = backNum;
+					}else{
+						index = middleNum;
+					}
 				}else{
 					index = frontNum;
 				}
