@@ -190,6 +190,12 @@ public class BattleUnitManager
             _heroFormationModels[_index].SetActive(false);
             _heroFormationModels[_index] = null;
         }
+        // A load still pending for this slot no longer belongs to it.
+        foreach (string _pendingId in new List<string>(_heroFormationPosIndexs.Keys))
+        {
+            if (_heroFormationPosIndexs[_pendingId] == _index)
+                _heroFormationPosIndexs.Remove(_pendingId);
+        }
 
         SCHeroTR heroTR = SHeroMgr.Instance.GetHeroDataById(_heroTid);
         string _heroId = string.Empty;
@@ -213,6 +219,13 @@ public class BattleUnitManager
         // UnitInstantOver fills it.
         if (_preLoadHeros.ContainsKey(_heroServerIds))
         {
+            for (int i = 0; i < _heroFormationModels.Length; ++i)
+            {
+                if (i != _index && _heroFormationModels[i] == _preLoadHeros[_heroServerIds])
+                {
+                    _heroFormationModels[i] = null;
+                }
+            }
             _heroFormationModels[_index] = _preLoadHeros[_heroServerIds];
             _heroFormationModels[_index].SetActive(true);
             _heroFormationModels[_index].transform.position = _battleManager.MapData.HeroSpawnPos[_index];
@@ -236,6 +249,12 @@ public class BattleUnitManager
             _heroFormationPosIndexs.Remove(_heroFormationModels[_index].name);
             _heroFormationModels[_index].SetActive(false);
             _heroFormationModels[_index] = null;
+        }
+        // A load still pending for this slot no longer belongs to it.
+        foreach (string _pendingId in new List<string>(_heroFormationPosIndexs.Keys))
+        {
+            if (_heroFormationPosIndexs[_pendingId] == _index)
+                _heroFormationPosIndexs.Remove(_pendingId);
         }
 
 
@@ -288,6 +307,13 @@ public class BattleUnitManager
 
         if (_preLoadHeros.ContainsKey(battleUnitData.id))
         {
+            for (int i = 0; i < _heroFormationModels.Length; ++i)
+            {
+                if (i != _index && _heroFormationModels[i] == _preLoadHeros[battleUnitData.id])
+                {
+                    _heroFormationModels[i] = null;
+                }
+            }
             _heroFormationModels[_index] = _preLoadHeros[battleUnitData.id];
             _heroFormationModels[_index].SetActive(true);
             _heroFormationModels[_index].transform.position = _battleManager.MapData.HeroSpawnPos[_index];
@@ -324,6 +350,15 @@ public class BattleUnitManager
         else
         {
             int _index = _heroFormationPosIndexs[_id];
+            GameObject _prev = _heroFormationModels[_index];
+            if (_prev != null && _prev != _game)
+            {
+                if (_prev.name != _id)
+                {
+                    _heroFormationPosIndexs.Remove(_prev.name);
+                }
+                _prev.SetActive(false);
+            }
             //格子物件绑定
             _heroFormationModels[_index] = _game;
             _game.transform.position = _battleManager.MapData.HeroSpawnPos[_index];
@@ -367,11 +402,11 @@ public class BattleUnitManager
         heroAndMercenaryData.SetCommonPropertyData(_pet.member, 0);
         BattleUnitData battleUnitData = BattleUnitData.UnitDataFromHero(heroAndMercenaryData);
 
-        // Units whose unit_type is not 1 go into the summon table. Add throws there on a duplicate
-        // hero id, while heroes with the same id overwrite the earlier entry.
+        // Units whose unit_type is not 1 go into the summon table. In both tables a unit with the
+        // same id overwrites the earlier entry.
         if (battleUnitData.unit_type != 1)
         {
-            _summonUnitDatas.Add(heroAndMercenaryData.heroId, battleUnitData);
+            _summonUnitDatas[heroAndMercenaryData.heroId] = battleUnitData;
         }
         else
         {
