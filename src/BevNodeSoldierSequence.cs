@@ -42,6 +42,9 @@ public class BevNodeSoldierSequence : BevNode {
 			if (result == BevRunningStatus.Success) {
 				this.mChildNode [currentExecuteAcationIndex].ClearData ();
 				currentExecuteAcationIndex++;
+			} else if (result == BevRunningStatus.failure) {
+				ClearData ();
+				return BevRunningStatus.failure;
 			}
 			// With 3 children, Success from child 2 makes the index 3, so the sequence reports
 			// Success and goes back to Ready.
