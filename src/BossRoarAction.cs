@@ -24,7 +24,7 @@ public class BossRoarAction : BevNodeAIAction
 		string[] sts = _paras.Split('#');
 		m_audioName = sts[0];
 		int delayTime = int.Parse(sts[1]);
-		int isRoar = int.Parse(sts[2]);
+		m_isRoar = int.Parse(sts[2]) != 0;
 		animName = sts[3];
 		m_animCtrl = new AnimControl(_game);
 	}
@@ -33,7 +33,7 @@ public class BossRoarAction : BevNodeAIAction
 	{
 		m_time = 0;
 		isRoar = false;
-		// m_isRoar is never set, so the idle animation plays and DoExcute returns early.
+		// When m_isRoar is not set, the configured animation plays and DoExcute returns early.
 		if (!m_isRoar)
 		{
 			m_animCtrl.PlayAnim(animName, 0, 0);
