@@ -209,7 +209,7 @@ public class CParam : IPooledObjSupporter, IDisposable
     }
 
     /// <summary>
-    /// A present key always goes through Convert.ChangeType, even when the value is already a T.
+    /// A present key whose value is not already a T goes through Convert.ChangeType.
     /// </summary>
     public bool TryGetParameter<T>(string key, out T t)
     {
@@ -221,6 +221,11 @@ public class CParam : IPooledObjSupporter, IDisposable
         {
             t = default(T);
             return false;
+        }
+        if (val is T)
+        {
+            t = (T)val;
+            return result;
         }
         t = (T)Convert.ChangeType(val, typeof(T));
         return result;
