@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -10,6 +11,7 @@ public class CharVisiableController : StateMachineBehaviour
     public float endTime;
 
     bool hided;
+    readonly List<GameObject> hiddenChildren = new List<GameObject>();
 
     public override void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
@@ -53,7 +55,10 @@ public class CharVisiableController : StateMachineBehaviour
             Transform child = tr.GetChild(i);
             // Only direct children are toggled; deeper nodes follow their parent's active state.
             if (child != null && child.gameObject.activeInHierarchy)
+            {
                 child.gameObject.SetActive(false);
+                hiddenChildren.Add(child.gameObject);
+            }
         }
     }
 
@@ -66,8 +71,9 @@ public class CharVisiableController : StateMachineBehaviour
         for (int i = 0; i < count; ++i)
         {
             Transform child = tr.GetChild(i);
-            if (child != null && !child.gameObject.activeInHierarchy)
+            if (child != null && hiddenChildren.Contains(child.gameObject) && !child.gameObject.activeInHierarchy)
                 child.gameObject.SetActive(true);
         }
+        hiddenChildren.Clear();
     }
 }
