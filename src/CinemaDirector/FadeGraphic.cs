@@ -61,13 +61,18 @@ namespace CinemaDirector
                     //Convert the % into a percentage of the fadeOut's time
                     FadeToColor(tint, Color.clear,(timePercentage - 0.75f) / 0.25f);
                 }
+                    //Hold
+                else
+                {
+                    target.color = tint;
+                }
             }
         }
 
         public override void SetTime(float time, float deltaTime)
         {
-            // Outside 0 to Duration the sprite is hidden. In the middle half no colour is written,
-            // so the sprite keeps the last colour set.
+            // Outside 0 to Duration the sprite is hidden. In the middle half the sprite
+            // shows the full tint.
             if (target != null)
             {
                 target.enabled = true;                
