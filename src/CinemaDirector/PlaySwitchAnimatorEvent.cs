@@ -35,7 +35,8 @@ namespace CinemaDirector
             if (isSwitch == false && animator != null)
             {
                 // Above 1 means the current state has run past one full length.
-                if (animator.GetCurrentAnimatorStateInfo(0).normalizedTime > 1)
+                AnimatorStateInfo stateInfo = animator.GetCurrentAnimatorStateInfo(Layer);
+                if (stateInfo.IsName(StateName) && stateInfo.normalizedTime > 1)
                 {
                     animator.Play(NextName, Layer, Normalizedtime);
                     isSwitch = true;
