@@ -34,6 +34,7 @@ public class CommonMaterialSourceCommand : SimpleCommand
         pagedata.icon = data.icon;
         pagedata.item_des = SLanguageMulityMgr.Instance.GetLanguageChValBykey(data.info).Replace("##", "\n");
         pagedata.name = SLanguageMulityMgr.Instance.GetLanguageChValBykey(data.name);
+        pagedata.item_id = data.id;
 
         // The needed and owned counts are filled only when a needed count is given.
         if (datas.Length > 1)
