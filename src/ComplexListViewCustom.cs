@@ -79,7 +79,7 @@ public class ComplexListViewCustom<TComponent, TItem> : MonoBehaviour where TCom
 		// rows fill the view instead of leaving blank space below.
 		int num = showRow - (totalRow - lineIndex) +  1;
 		if (num > 0) {
-			lineIndex = lineIndex - num + 1;
+			lineIndex = Mathf.Max(0, lineIndex - num + 1);
 		}
 		float minPosY = (gridTrans.sizeDelta.y - m_scrollRect.GetComponent<RectTransform>().sizeDelta.y);
 		Vector2 gridPos = gridTrans.anchoredPosition;
