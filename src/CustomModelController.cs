@@ -55,6 +55,10 @@ public class CreatSceneModelAi : SimpleCommand
         MapManager.Instance.haveLoadFightModel.Clear();
 
         bool needInitStoryNpc = false;
+        int loadCount = _sceneModelData.fightIDs.Count;
+        for (int j = 0; j < _sceneModelData.fightIDs.Count; j++)
+            if (_sceneModelData.sceneType == 0 && _sceneModelData.smallMapData[j].Status == (UInt32)fb.ESmallMapStaus.SMALL_MAP_STATUS_LOCK)
+                loadCount--;
         // smallMapData and wlhstMonsterData are indexed by i, so they must line up with fightIDs.
         for (int i = 0; i < _sceneModelData.fightIDs.Count; i++)
         {
@@ -154,10 +158,10 @@ public class CreatSceneModelAi : SimpleCommand
                         Debuger.LogError(fightTr.id + "空挂点不存在！！");
 
                     index++;
-                    // index only reaches Count when every load finished in a valid scene. Locked
-                    // small-map entries are skipped with continue and never load, so with a locked
-                    // entry the story check never runs.
-                    if (index == _sceneModelData.fightIDs.Count)
+                    // index only reaches loadCount when every load finished in a valid scene. Locked
+                    // small-map entries are skipped with continue and never load, so loadCount
+                    // leaves them out.
+                    if (index == loadCount)
                     {
                         //检测剧情是否触发
                         IntStoryParam param = new IntStoryParam();
