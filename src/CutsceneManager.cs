@@ -126,8 +126,9 @@ public class CutsceneManager : MonoBehaviour {
 
         // The callback is cleared after use so it runs at most once per PlayCutsceneBegin.
         if (overCallBack != null) {
-            overCallBack();
+            Action callBack = overCallBack;
             overCallBack = null;
+            callBack();
         }
 
 
@@ -185,10 +186,18 @@ public class CutsceneManager : MonoBehaviour {
                     break;
             }
         }
-        // With no models, playback starts at once. Standalone effects are instantiated only in the
-        // else branch.
+        // With no models, standalone effects are instantiated and playback starts at once.
         if (modelDict.Count <= 0)
         {
+            for (int i = 0; i < effectList.Count; i++)
+            {
+                Transform effectTran = Utils.AddChild(gameObject, Singleton<AssetResourcesMgr>.Instance.LoadEffectPrefab(effectList[i].prefab_name)).transform;
+                if (effectTran != null)
+                {
+                    effectTran.gameObject.SetActive(true);
+                    SetActorTrans(effectTran, effectList[i].gameObject);
+                }
+            }
             PlayCutscene();
         }
         else
