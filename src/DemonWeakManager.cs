@@ -133,6 +133,7 @@ public class DemonWeakManager : SimpleSingleton<DemonWeakManager>
             {
                 demonObj.gameObject.SetActive(false);
                 GameObject.Destroy(demonObj);
+                demonObj = null;
             }
 
             // Deleting the old timer first ensures only one RefreshDemonContent timer is ever
