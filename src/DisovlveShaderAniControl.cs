@@ -42,9 +42,9 @@ public class DisovlveShaderAniControl : MonoBehaviour
         time += Time.deltaTime;
         if (time > delay)
         {
-            // The delay counts as part of time; with duration 2 and time 1, the curve is sampled
-            // at 0.5.
-            float t = curve.Evaluate(time / duration);
+            // The delay is not part of the curve time; with duration 2 and 1 second past the delay,
+            // the curve is sampled at 0.5.
+            float t = curve.Evaluate((time - delay) / duration);
             material.SetFloat("_strength", t);
         }
         float val = material.GetFloat("_strength");
