@@ -55,11 +55,13 @@ public class DrawLineProxyCam : MonoBehaviour
         cam.targetTexture = null;
         gameObject.SetActive(false);
         // ReadPixels reads from the active render texture, so temp must be made active first.
+        RenderTexture prevActive = RenderTexture.active;
         RenderTexture.active = temp;
         if (tarTex.width != Mathf.FloorToInt(size.width) || tarTex.height != Mathf.FloorToInt(size.height))
             tarTex.Resize(Mathf.FloorToInt(size.width), Mathf.FloorToInt(size.height));
         tarTex.ReadPixels(size, 0, 0);
         tarTex.Apply();
+        RenderTexture.active = prevActive;
         RenderTexture.ReleaseTemporary(temp);
     }
 
