@@ -222,11 +222,10 @@ public class EmojiSystem : MonoBehaviour
 		{
 			for (LinkedListNode<EmojiRoot> linkedListNode = this.emojisLL.First; linkedListNode != null; linkedListNode = linkedListNode.Next)
 			{
-				// The owner is cleared so that OnEmojiRecycle will not touch rootDict later. The
-				// emoji child stays attached to the root instead of returning to its pool.
+				// The owner is cleared so that OnEmojiRecycle will not touch rootDict, which is
+				// cleared below. The emoji child returns to its pool.
 				linkedListNode.Value.owner = null;
-				linkedListNode.Value.gameObject.SetActive(false);
-				this.tomb.Push(linkedListNode);
+				this.OnEmojiRecycle(linkedListNode);
 			}
 			this.emojisLL.Clear();
 		}
