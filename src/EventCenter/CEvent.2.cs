@@ -249,8 +249,6 @@ namespace EventCenter
                         {
                             Debuger.LogWarning("Notification Exception");
                             Debuger.LogError(ex.ToString());
-                            // 销毁消息
-                            DestroyEvent(cevent);
                         }
                     }
                 }
