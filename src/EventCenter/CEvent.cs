@@ -205,6 +205,12 @@ namespace EventCenter
                 return false;
             }
 
+            if (objItem is T)
+            {
+                t = (T)objItem;
+                return true;
+            }
+
             t = (T)Convert.ChangeType(objItem, typeof(T));
             return true;
         }
