@@ -49,7 +49,7 @@ public class ExchangeEventCardPrefab : MonoBehaviour {
 		switch(item.quality_type_id){
 		// Quality 0 hides the frame; quality above 5 keeps whatever sprite the prefab had.
 		case 0:
-			edging.gameObject.SetActive(false);
+			edging.enabled = false;
 			break;
 		case 1:
 			edging.sprite = Utils.LoadSprite("ui_iconhui_scs");
