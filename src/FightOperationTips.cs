@@ -70,6 +70,11 @@ public class FightOperationTips : MonoBehaviour {
             hideTimer = null;
         }
         tipsContent.DOKill();
+        if (groupAlpha != null)
+        {
+            groupAlpha.DOKill();
+        }
+        playTip = false;
         mGame.SetActive(false);
     }
 }
