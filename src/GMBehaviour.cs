@@ -464,7 +464,7 @@ public class GMBehaviour : MonoBehaviour
         {
             currCmdData.cmdReplaceParamList.Add(param);
         }
-        if (currTypeLayoutIndex < singleCmdDataList.Count - 1)
+        if (currTypeLayoutIndex + 2 < currCmdData.cmdTypeList.Length)
         {
             currTypeLayoutIndex += 2;
         }
@@ -542,10 +542,16 @@ public class GMBehaviour : MonoBehaviour
         // Option 0 is the "请选择GM命令项" placeholder added before the config lines, so the list index
         // is index - 1.
         currCmdData = singleCmdDataList[index - 1];
+        currTypeLayoutIndex = 0;
+        currCmdData.cmdReplaceParamList.Clear();
         if(currCmdData.cmdTypeList != null && currCmdData.cmdTypeList.Length > 0)
         {
             currType = currCmdData.cmdTypeList[currTypeLayoutIndex];
             RefreshGMTypeDropdown(currType);
+        }
+        else
+        {
+            currType = GMParamType.None;
         }
         if (!string.IsNullOrEmpty(currCmdData.addnumTip))
         {
@@ -564,9 +570,10 @@ public class GMBehaviour : MonoBehaviour
     public void OnClickReset()
     {
         ResetData();
-        // Setting value fires onValueChanged when the value changes, which selects the first
-        // command from the config again.
+        // Setting value fires onValueChanged only when the value changes, so the first command
+        // from the config is selected again by the call below too.
         gmDropList.value = 1;
+        OnSelectGMItem(gmDropList.value);
         gmDropList.RefreshShownValue();
     }
     public void RefreshGMTypeDropdown(string gmParamType)
