@@ -29,7 +29,7 @@ public class GachaSceneHandler : Singleton<GachaSceneHandler>
 
     /// <summary>
     /// The book model is loaded asynchronously, so m_animCtrl is null until the callback has run;
-    /// Update calls it in every state.
+    /// until then Update only spins the disc.
     /// </summary>
     private void Awake()
     {
@@ -68,7 +68,7 @@ public class GachaSceneHandler : Singleton<GachaSceneHandler>
                 Singleton<AssetResourcesMgr>.Instance.AddAlreadyLoadModel(m_objBookModel);
 
                 m_animCtrl = new AnimControl(m_objBookModel, 1f);
-                SwitchAnimType(BookAnimType.STAND);
+                SwitchAnimType(m_bookAnimType);
             }
 
         });
@@ -124,6 +124,11 @@ public class GachaSceneHandler : Singleton<GachaSceneHandler>
     {
         // Spins the disc at 10 degrees per second on the y axis.
         transBaGua.localEulerAngles = new Vector3(0, transBaGua.localEulerAngles.y + Time.smoothDeltaTime * 10, 0);
+
+        if (m_animCtrl == null)
+        {
+            return;
+        }
 
         switch (m_bookAnimType)
         {
