@@ -179,7 +179,7 @@ public class GameMain : Singleton<GameMain> {
         }        
         string versionJson = LitJson.JsonMapper.ToJson(versionInfoDatas);
 		Debuger.Log("languageversion json:"+versionJson);
-		fss = File.OpenWrite(UpdateResVersion.HotFixPath.hotfix_download_version_path);
+		fss = File.Create(UpdateResVersion.HotFixPath.hotfix_download_version_path);
         StreamWriter sw = new StreamWriter(fss);
         if (sw != null)
         {
