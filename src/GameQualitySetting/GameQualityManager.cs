@@ -153,7 +153,14 @@ namespace GameQualitySetting
             // assignments below.
             DeviceQuality renderDeviceQuality = DeviceQuality.High;
             bool spDevice = false;
-            DetectRenderQuality.check_Android(out renderDeviceQuality, out spDevice);
+            if (Application.platform == RuntimePlatform.IPhonePlayer)
+            {
+                renderDeviceQuality = DetectRenderQuality.check_IOS();
+            }
+            else
+            {
+                DetectRenderQuality.check_Android(out renderDeviceQuality, out spDevice);
+            }
 
             GameQualityManager.renderDeviceQuality = renderDeviceQuality;
             GameQualityManager.spDevice = spDevice;
