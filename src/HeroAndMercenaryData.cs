@@ -764,12 +764,11 @@ public class HeroAndMercenaryData
 
 
         //把易变的属性初始化为到达等级后的属性
-        for (int i = 0; i < _skills.Count; i++)
+        for (int i = 0; i < _skills.Count && i < haveSkills.Count; i++)
         {
-            // This loop runs _skills.Count times over haveSkills, which now starts with the normal
-            // attack. It assumes haveSkills holds at least that many entries; if server skills
-            // were dropped as mismatched and few defaults were added, the index can run past the
-            // end and throw.
+            // This loop runs up to _skills.Count times over haveSkills, which now starts with the normal
+            // attack. If server skills were dropped as mismatched and few defaults were added, it
+            // stops at the end of haveSkills.
             haveSkills[i].open_level = -1;
         }
 
