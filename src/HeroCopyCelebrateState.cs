@@ -104,7 +104,10 @@ public class HeroCopyCelebrateState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+        {
+            _bp.BattleDestory();
+        }
     }
 
     public class ExpLevel
