@@ -117,11 +117,10 @@ public class HeroRebirthManager
     public int GetHeroRebirthCondition(int _hero_id, int _rebirth_times)
     {
         int needLv = -1;
-        // Passes _rebirth_times + 1 into a method that adds 1 again, so this reads the row two
-        // steps ahead; returns -1 when that row is absent.
-        if (GetHeroNextRebirthData(_hero_id, _rebirth_times + 1) != null)
+        // Reads the next rebirth row for the current count; returns -1 when that row is absent.
+        if (GetHeroNextRebirthData(_hero_id, _rebirth_times) != null)
         {
-            needLv = GetHeroNextRebirthData(_hero_id, _rebirth_times + 1).need_level;
+            needLv = GetHeroNextRebirthData(_hero_id, _rebirth_times).need_level;
         }
         return needLv;
     }
