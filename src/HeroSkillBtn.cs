@@ -213,7 +213,7 @@ public class HeroSkillBtn : MonoBehaviour
             this.iconImg.sprite = Utils.LoadSprite(heroData.bigIcon, null, true);
         }
         this.heroId = heroData.id;
-        this.iconImg.material = null;
+        this.iconImg.material = (heroData.heroHp <= 0f) ? this.grayMaterial : null;
         this.hero_hp.gameObject.SetActive(true);
         this.iconImg.gameObject.SetActive(true);
         this.heroEnergy.gameObject.SetActive(true);
