@@ -172,10 +172,10 @@ public class YaofuRebirthManager {
 	
 	public int GetHeroRebirthCondition (int _hero_id, int _rebirth_times) {
 		int result = -1;
-		// This already adds one, and GetYaofuNextRebirthData adds another, so a hero at rebirth 2
-		// reads need_level from row 4. Returns -1 when that row is absent.
-		if (GetYaofuNextRebirthData (_hero_id, _rebirth_times + 1) != null) {
-			result = GetYaofuNextRebirthData (_hero_id, _rebirth_times + 1).need_level;			
+		// GetYaofuNextRebirthData adds one, so a hero at rebirth 2
+		// reads need_level from row 3. Returns -1 when that row is absent.
+		if (GetYaofuNextRebirthData (_hero_id, _rebirth_times) != null) {
+			result = GetYaofuNextRebirthData (_hero_id, _rebirth_times).need_level;			
 		}
 		return result;
 	}
