@@ -90,10 +90,18 @@ public class HttpDownloadItem : DownloadItem
                 Debuger.Log(string.Format("[HttpDownloadItem method ExecuteDownload] first download tempSaveFilePath{0} ", _tempSaveFilePath));
             }
             response = (HttpWebResponse)request.GetResponse();
+            if (_curLength > 0 && response.StatusCode == HttpStatusCode.OK)
+            {
+                fileStream.SetLength(0);
+                fileStream.Seek(0, SeekOrigin.Begin);
+                _curLength = 0;
+            }
             stream = response.GetResponseStream();
         }
         catch (Exception e)
         {
+            if (response != null) response.Close();
+            if (fileStream != null) fileStream.Close();
             Debuger.Log(e, ToString());
             download.ShowCatchInfo(more_language.url_err);
             yield break;
@@ -116,6 +124,17 @@ public class HttpDownloadItem : DownloadItem
                 }
                 catch (Exception)
                 {
+                    response.Close();
+                    stream.Close();
+                    fileStream.Close();
+                    download.ShowCatchInfo(more_language.url_err);
+                    yield break;
+                }
+                if (lengthOnce <= 0)
+                {
+                    response.Close();
+                    stream.Close();
+                    fileStream.Close();
                     download.ShowCatchInfo(more_language.url_err);
                     yield break;
                 }
