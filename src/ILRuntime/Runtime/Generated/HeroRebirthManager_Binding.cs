@@ -21,7 +21,7 @@ namespace ILRuntime.Runtime.Generated
         {
             // DeclaredOnly restricts lookups to members declared on HeroRebirthManager itself, so
             // members it inherits are not found here.
-            BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.DeclaredOnly;
+            BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.DeclaredOnly;
             MethodBase method;
             FieldInfo field;
             Type[] args;
