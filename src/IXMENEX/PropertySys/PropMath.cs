@@ -442,7 +442,7 @@ namespace IXMENEX.PropertySys
 
         public void Clone(PropertyCompont other)
         {
-            if (other == null || other.propDict == null || other.propDict.Count < 1)
+            if (other == null || other.propDict == null)
             {
                 return;
             }
