@@ -104,7 +104,7 @@ public class InitStoryDialogCommand : SimpleCommand
                     {
                         imageData.name = singlePic[1];
                         // A missing scale entry falls back to 1.0; a non-numeric one throws.
-                        imageData.scale = scaleArray.Length > m ? float.Parse(scaleArray[m]) : 1.0f;
+                        imageData.scale = scaleArray.Length > m ? float.Parse(scaleArray[m], System.Globalization.CultureInfo.InvariantCulture) : 1.0f;
                         
                     }
                     else
