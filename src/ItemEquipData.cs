@@ -81,7 +81,7 @@ public class ItemEquipData
     #region Public Functions
 
     /// <summary>
-    /// staticId changes without clearing the caches, so the cached rows still describe the previous
+    /// staticId changes clear the caches, so the rows are looked up again for the new
     /// id.
     /// </summary>
     public void UpdateItemEquipData(ItemEquipData other)
@@ -92,6 +92,8 @@ public class ItemEquipData
         }
         this.dyId = other.dyId;
         this.staticId = other.staticId;
+        this.cacheItemStaticData = null;
+        this.cacheEquipStaticData = null;
         this.itemCount = other.itemCount;
     }
 
