@@ -79,6 +79,10 @@ public class ItemFodderData
             throw new NullReferenceException("要更新的对象不存在!");
         }
         this.id = other.id;
+        if (this.staticId != other.staticId)
+        {
+            this.cacheExpCardData = null;
+        }
         this.staticId = other.staticId;
         this.getTime = other.getTime;
         this.itemCount = other.itemCount;
