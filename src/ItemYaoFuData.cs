@@ -102,7 +102,7 @@ public class ItemYaoFuData
 
     /// <summary>
     /// Power = skill power + sum over attributes of cubic growth times a per-type factor + the
-    /// rebirth bonus of the last attribute only, since fightVal is overwritten each loop.
+    /// sum of the rebirth bonuses of all attributes.
     /// </summary>
     public void GetCurrYszFightValue()
     {
@@ -147,9 +147,9 @@ public class ItemYaoFuData
                 int attributeType = int.Parse(attributeArray[i]);
                 string[] growValArray = attribute_growArray[i].Split('#');
 
-                fightVal = GetPromotePropertyVal(staticId, growValArray);
+                fightVal += GetPromotePropertyVal(staticId, growValArray);
 
-                // Attribute types not listed contribute nothing to yszPro but still set fightVal.
+                // Attribute types not listed contribute nothing to yszPro but still add to fightVal.
                 switch (attributeType)
                 {
                     case 101:
@@ -222,16 +222,15 @@ public class ItemYaoFuData
 
         if (vals.Length >= 4)
         {
-            // Unlike GetYaofuProVal, this uses int.Parse, so decimal coefficients throw here.
-            weight = int.Parse(vals[0]) * Mathf.Pow(yfLv, 3) + int.Parse(vals[1]) * Mathf.Pow(yfLv, 2) + int.Parse(vals[2]) * yfLv + int.Parse(vals[3]);
+            // Like GetYaofuProVal, this uses float.Parse, so decimal coefficients are accepted.
+            weight = float.Parse(vals[0]) * Mathf.Pow(yfLv, 3) + float.Parse(vals[1]) * Mathf.Pow(yfLv, 2) + float.Parse(vals[2]) * yfLv + float.Parse(vals[3]);
         }
 
         // rebirth is passed as an offset added to YaofuRebirth, not as an absolute level.
         weight += GetPromotePropertyVal(StaticId, vals, rebirth);
 
-        // Round-tripping through a string throws FormatException whenever weight has a fractional
-        // part or exceeds int range.
-        return int.Parse(weight.ToString());
+        // The fractional part of weight is truncated.
+        return (int)weight;
     }
 
     private int GetCurrYszSkillValue()
@@ -331,6 +330,10 @@ public class ItemYaoFuData
             throw new System.NullReferenceException("要更新的对象不存在!");
         }
         this.dyId = other.dyId;
+        if (this.staticId != other.staticId)
+        {
+            this.cacheYaoFuStaticData = null;
+        }
         this.staticId = other.staticId;
         this.level = other.level;
         this.exp = other.exp;
