@@ -12,10 +12,14 @@ namespace JalviNor
 		/// </summary>
 		private readonly EventWaitHandle waitHandle = new EventWaitHandle (false, EventResetMode.ManualReset);
 		private readonly object lockObject = new object ();
+		private bool closed;
 
 		public void Close() {
 			// This releases all waiters, and with an empty queue they return default(ITEM).
-			waitHandle.Set ();
+			lock (lockObject) {
+				closed = true;
+				waitHandle.Set ();
+			}
 		}
 
 		public int Count {
@@ -27,20 +31,26 @@ namespace JalviNor
 		public void Submit(ITEM item) {
 			lock (lockObject) {
 				queue.Enqueue (item);
+				waitHandle.Set ();
 			}
-			waitHandle.Set ();
 		}
 
 
 		public ITEM GetItem() {
-			waitHandle.WaitOne ();
-			ITEM item = default(ITEM);
-			lock (lockObject) {
-				if (queue.Count > 0)
-					item = queue.Dequeue ();
-				if(queue.Count < 1)
-					waitHandle.Reset();
-				return item;
+			while (true) {
+				waitHandle.WaitOne ();
+				ITEM item = default(ITEM);
+				lock (lockObject) {
+					bool found = queue.Count > 0;
+					if (found)
+						item = queue.Dequeue ();
+					else if (closed)
+						return item;
+					if(queue.Count < 1)
+						waitHandle.Reset();
+					if (found)
+						return item;
+				}
 			}
 		}
 
