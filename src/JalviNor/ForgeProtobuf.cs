@@ -70,6 +70,8 @@ namespace JalviNor
                 //更新协议
                 if (UpdateProto(msg, val, info, curFullFieldName)) { continue; }
 
+                if (val is Array) { continue; }
+
                 //递归伪造列表对象
                 if ((val.GetType().IsGenericType) && val.GetType().GetGenericTypeDefinition() == typeof(List<>))
                 {
@@ -78,6 +80,7 @@ namespace JalviNor
                     for (int i = 0; i < count; i++)
                     {
                         object obj = t.GetProperty("Item").GetValue(val, new object[] { i });
+                        if (obj is string) { continue; }
                         Forge(indent + 2, curFullFieldName + "/" + i, obj);
                     }
                     continue;
