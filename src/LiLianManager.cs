@@ -1063,10 +1063,10 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
                 LiLianServerData liLianServerData = GetLiLianServerDataById(openEmpowerment.id);
                 if (liLianServerData == null)
                 {
-                    // An id not in the cache is created as OPEN and cached, even without static
+                    // An id not in the cache is created as OPEN and cached only when it has static
                     // data.
                     liLianServerData = CreateLiLianServerData(openEmpowerment.id, LILIAN_SERVERDATA_OPEN, openEmpowerment.fightId);
-                    if (liLianServerData != null)
+                    if (liLianServerData != null && liLianServerData.CacheStaticTR != null)
                     {
                         cacheLiLianMap[liLianServerData.StaticId] = liLianServerData;
                     }
