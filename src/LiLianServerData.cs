@@ -83,7 +83,9 @@ public class LiLianServerData
 		}
 		staticId = other.staticId;
 		// Clearing the cache makes the next access load the row for the new staticId. The state
-		// and the fight id are kept as they were.
+		// and the fight id are taken from the new entry.
 		cacheStaticTR = null;
+		liLianState = other.liLianState;
+		smallFightId = other.smallFightId;
 	}
 }
