@@ -69,13 +69,13 @@ public class BasicDataLoader
 	/// </summary>
 	public void Clean()
 	{
-		// Clean empties the existing Hashtable rather than dropping it. After Clean, GetData
-		// returns that empty table and does not reload, while GetTB does rebuild tbObject from
-		// dataSrc.
+		// Clean empties the existing Hashtable and then drops it. After Clean, GetData reloads
+		// the table and GetTB rebuilds tbObject from dataSrc.
 		if (dataTable != null)
 		{
 			dataTable.Clear();
 		}
+		dataTable = null;
 		tbObject = null;
 	}
 }
