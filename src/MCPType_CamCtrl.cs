@@ -329,6 +329,10 @@ public class MCPType_CamCtrl : UnityEngine.MonoBehaviour, ICamCtrl
     public void CloserNpcGuide(Vector3 targetPos, Action _callBack)
     {
         this.closerAction = _callBack;
+        if (!this.isCloser)
+        {
+            this.oldCamPos = mTrans.position;
+        }
         SimpleSingleton<AudioManager>.Instance.PlayVoice("s_camera_lens");
         mTrans.DOMove(targetPos, 0.5f).OnComplete(CloserNpcOver);
 
