@@ -254,7 +254,7 @@ public class MailDataSort : IComparer<MailSingleData>
         {
             return -1;
         }
-        else if (a.SendTime == b.SendTime)
+        else if (a.isRead == b.isRead)
         {
             if (a.SendTime > b.SendTime)
             {
@@ -262,7 +262,7 @@ public class MailDataSort : IComparer<MailSingleData>
             }
             else
             {
-                return 1;
+                return a.SendTime < b.SendTime ? 1 : 0;
             }
         }
         else
