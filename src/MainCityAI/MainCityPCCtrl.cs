@@ -94,8 +94,8 @@ namespace MainCityAI
         }
 
         /// <summary>
-        /// Disabling the component also stops Update. The agent's isStopped stays true after
-        /// ContinueMotionAction.
+        /// Disabling the component also stops Update. ContinueMotionAction clears the agent's
+        /// isStopped flag again.
         /// </summary>
         public void StopMotionAction()
         {
@@ -111,6 +111,8 @@ namespace MainCityAI
         public void ContinueMotionAction()
         {
             enabled = true;
+            if (nma != null)
+                nma.isStopped = false;
         }
     }
 }
