@@ -17,9 +17,9 @@ namespace MainCityBehaviors
 
         public override void OnAwake()
         {
-            // This assigns a new SharedInt with value 0, which replaces any shared variable bound
+            // This sets the value of the SharedInt to 0, keeping any shared variable bound
             // in the designer.
-            usedInt = 0;
+            usedInt.Value = 0;
         }
 
         public override TaskStatus OnUpdate()
