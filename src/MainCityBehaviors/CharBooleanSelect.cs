@@ -9,9 +9,11 @@ namespace MainCityBehaviors
     {
         public SharedBool curEvent;
 
+        private bool childDone = false;
+
         public override void OnStart()
         {
-
+            childDone = false;
         }
 
         public override void OnBehaviorComplete()
@@ -33,7 +35,7 @@ namespace MainCityBehaviors
             }
 
 
-            return true;
+            return !childDone;
         }
 
         public override int CurrentChildIndex()
@@ -48,6 +50,7 @@ namespace MainCityBehaviors
             {
                 return;
             }
+            childDone = true;
         }
     }
 }
