@@ -65,6 +65,7 @@ namespace MainCityBehaviors
         {
             // When charName resolves to a character, it is followed and tarPos is overwritten;
             // otherwise the tarPos set in the inspector is used.
+            target = null;
             var go = MainCityBehavioursUtilities.GetCharGameObjectByName(charName.Value);
             if (go != null)
             {
