@@ -52,9 +52,9 @@ namespace MainCityBehaviors
             }
 
             // Duration is measured in degrees of yaw per second, e.g. a 90° difference at speed 45
-            // gives 2 s. Raw euler values are subtracted, so 350° to 10° counts as 340°, and a
+            // gives 2 s. The shortest yaw difference is used, so 350° to 10° counts as 20°, and a
             // speed of 0 divides by zero.
-            duration = Mathf.Abs(startRotate.eulerAngles.y - endRotate.eulerAngles.y) / speed;
+            duration = Mathf.Abs(Mathf.DeltaAngle(startRotate.eulerAngles.y, endRotate.eulerAngles.y)) / speed;
             startTime = Time.time;
 
             tweenFin = false;
