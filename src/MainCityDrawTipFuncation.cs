@@ -77,15 +77,15 @@ public class MainCityDrawTipFuncation : MainCityNPCBaseFuncation
         {
             return;
         }
-        // Any sign-in state other than CAN_NOT_DRAW hides the icon with animation instead of
+        // The CAN_NOT_DRAW sign-in state hides the icon with animation instead of
         // opening the panel.
-        if (SimpleSingleton<PlayerInfoManager>.Instance.DrawState != (int)com.drarilia.xianxia.protocols.proto.DrawState.CAN_NOT_DRAW)
+        if (SimpleSingleton<PlayerInfoManager>.Instance.DrawState == (int)com.drarilia.xianxia.protocols.proto.DrawState.CAN_NOT_DRAW)
         {
             SetShow(false, false);
             return;
         }
 
-        // Notification 641 is sent only when the state is CAN_NOT_DRAW.
+        // Notification 641 is sent only when the state is not CAN_NOT_DRAW.
         FacadeManager.Instance.SendNotification(641, null);
     }
 
