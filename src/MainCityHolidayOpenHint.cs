@@ -23,6 +23,7 @@ public class MainCityHolidayOpenHint : MainCityNPCBaseFuncation
         }
         base.Awake();
         text = transform.Find("Text").GetComponent<UnityEngine.UI.Text>();
+        CEventMgr.Instance.AddObserver(OnSceneChanged, "EVENT_ON_SCENE_CHANGED");
     }
     #endregion
 
