@@ -423,8 +423,8 @@ public class MapManager
         SimpleSingleton<FunctionButtonManager>.Instance.CheckHaveOpenFunctionBtn();
     }
     /// <summary>
-    /// This action-driven version always treats a new chapter as easy. It also forces the star
-    /// score onto the battle.
+    /// This action-driven version builds a new chapter with the middle map's own difficulty. It also
+    /// forces the star score onto the battle.
     /// </summary>
     public void UpdataMapInfoByAction(int _middle_map_id, int _fight_map_id, int _residue_time, int _customs_state, int star)
     {
@@ -432,10 +432,11 @@ public class MapManager
         {
             SCMiddlemapTR _middleMap = (SCMiddlemapTR)LocalDataManager.getInstance().GetDataById(_middle_map_id, typeof(SCMiddlemapTR));
             SFChapterTR _chapterTr = (SFChapterTR)LocalDataManager.getInstance().GetDataById(_middleMap.big_map_id, typeof(SFChapterTR));
-            if (GetChapterData(_middleMap.big_map_id, MapType.EASY) == null)
+            MapType _newMapType = _middleMap.difficulty_type_id == 1 ? MapType.EASY : MapType.HARD;
+            if (GetChapterData(_middleMap.big_map_id, _newMapType) == null)
             {
-                CreateMiddleMap(_middleMap, MapType.EASY);
-                if (_chapterTr != null && _chapterTr.if_show != 0) {
+                CreateMiddleMap(_middleMap, _newMapType);
+                if (_newMapType == MapType.EASY && _chapterTr != null && _chapterTr.if_show != 0) {
                     SetCurOpenAndFightChapterData(_middleMap.big_map_id, 1);
                 }
             }
@@ -636,8 +637,9 @@ public class MapManager
 
     public bool CheckCurrSmallMapFightIsOpen()
     {
-        // CurrSmallMapData is null once every battle is scored, and this line then throws.
-        return Instance.CurrSmallMapData.Status == MapStatus.OPEN;
+        // CurrSmallMapData is null once every battle is scored, and the answer is then false.
+        SmallMapData _currSmallMap = Instance.CurrSmallMapData;
+        return _currSmallMap != null && _currSmallMap.Status == MapStatus.OPEN;
     }
     public bool CheckNormalSmallMapDataIsOpen(int _small_map_id)
     {
