@@ -32,9 +32,10 @@ public class MidMapSingleItem : MonoBehaviour
                     {
                         if (transform.GetChild(i).GetChild(j).name.Contains("wanmei") || transform.GetChild(i).GetChild(j).name.Contains("new"))
                         {
-                            // A matching grandchild without a MeshRenderer adds null here and
-                            // makes the loop below throw.
-                            renders.Add(transform.GetChild(i).GetChild(j).GetComponent<MeshRenderer>());
+                            // A matching grandchild without a MeshRenderer is skipped.
+                            MeshRenderer grandRender = transform.GetChild(i).GetChild(j).GetComponent<MeshRenderer>();
+                            if (grandRender != null)
+                                renders.Add(grandRender);
                         }
                     }
                 }
