@@ -77,13 +77,14 @@ public class MissionToggleMenu : MonoBehaviour
               int missionClassificationid= int.Parse(MyToggle.name) + 2;
                 FacadeManager.Instance.SendNotification(123, missionClassificationid);
             }
-            // Setting isOn here calls OnValueChanged again with the same value; a repeated true is
-            // ignored by the toggle, so there is no loop.
+            // SetToggleState sets isOn without calling OnValueChanged again.
             SetToggleState(changed);
         }
         public void SetToggleState(bool changed)
         {
+            MyToggle.onValueChanged.RemoveListener(OnValueChanged);
             MyToggle.isOn = changed;
+            MyToggle.onValueChanged.AddListener(OnValueChanged);
             if (isOpen)
             {
                 // The Color components run from 0 to 1, so the 255 values are clamped and show as

@@ -42,6 +42,11 @@ namespace UnityEngine.Events
 			}
 		}
 
+		protected void RemoveCall(Delegate call)
+		{
+			m_Calls.Remove(call);
+		}
+
 		// A copy, so that a listener may add listeners while the event runs.
 		protected Delegate[] Calls()
 		{
@@ -72,6 +77,11 @@ namespace UnityEngine.Events
 		public void AddListener(UnityAction<T0> call)
 		{
 			AddCall(call);
+		}
+
+		public void RemoveListener(UnityAction<T0> call)
+		{
+			RemoveCall(call);
 		}
 
 		public void Invoke(T0 arg0)
