@@ -17,7 +17,7 @@ public class NieYuPrecon : BevNodePrecondition
 		environmentState = int.Parse (_senderList [0]);
 		playerState = int.Parse (_senderList [1]);
 		if (_senderList.Length > 2){
-			probability = float.Parse (_senderList [2]);
+			probability = float.Parse (_senderList [2], System.Globalization.CultureInfo.InvariantCulture);
 		}
 	}
 
