@@ -14,6 +14,8 @@ public class PlayMapWanMeiOrNewIcon : MonoBehaviour {
     private GameObject newObj;
     //New位置
     private Transform newTran;
+    private bool newShifted;
+    private bool wanmeiShifted;
 
     /// <summary>
     /// Types: 1 shows the perfect icon after a delay, 2 shows it at once, 3 shows "new"; any other
@@ -30,9 +32,12 @@ public class PlayMapWanMeiOrNewIcon : MonoBehaviour {
         {
             newObj = newTran.gameObject;
             newObj.SetActive(false);
-            // Each call shifts the found child 0.08 further along z, so repeated calls keep moving
-            // it.
-            newTran.transform.localPosition += new Vector3(0,0,0.08f);
+            // The found child is shifted 0.08 along z once only.
+            if (!newShifted)
+            {
+                newTran.transform.localPosition += new Vector3(0,0,0.08f);
+                newShifted = true;
+            }
         }
 
 
@@ -40,7 +45,11 @@ public class PlayMapWanMeiOrNewIcon : MonoBehaviour {
         {
             wanmeiObj = wanmeiTran.gameObject;
             wanmeiObj.SetActive(false);
-            wanmeiTran.transform.localPosition += new Vector3(0, 0, 0.08f);
+            if (!wanmeiShifted)
+            {
+                wanmeiTran.transform.localPosition += new Vector3(0, 0, 0.08f);
+                wanmeiShifted = true;
+            }
         }
 
         switch (_isShowType)
