@@ -105,8 +105,9 @@ public class PluginAddMind : MonoBehaviour
     /// </summary>
     private void GetItemId()
     {
-        // If any input is missing or no row matches, itemId keeps its old value, which can come
-        // from an earlier combination, since only OnEnable resets it.
+        // If any input is missing or no row matches, itemId is cleared to -1, so no earlier
+        // combination is kept.
+        itemId = -1;
         if (suitId > 0 && pos > 0 && star > 0 && allMind != null)
         {
             int count = allMind.Count;
