@@ -367,7 +367,7 @@ public class PokemonDataManager : SimpleSingleton<PokemonDataManager>
         Dictionary<int, int> equipDic = _data.equipDic;
         // The keys are copied first because assigning to a Dictionary while enumerating its Keys
         // throws.
-        List<int> allKeys = new List<int>( equipDic.Keys);
+        List<int> allKeys = equipDic == null ? new List<int>() : new List<int>( equipDic.Keys);
         for( int i = 0; i < allKeys.Count; i ++)
         {
             // Slots are kept but emptied to 0, so the slot count survives the star-up.
@@ -459,7 +459,17 @@ public class PokemonDataManager : SimpleSingleton<PokemonDataManager>
         }
         SinglePokemonData _data = allPokemonDic[_id];
         Dictionary<int, int> equipDic = _data.equipDic;
+        if( equipDic == null)
+        {
+            equipDic = new Dictionary<int, int>();
+            _data.equipDic = equipDic;
+        }
         Dictionary<int,float> prop= _data.attributeDic;
+        if( prop == null)
+        {
+            prop = new Dictionary<int, float>();
+            _data.attributeDic = prop;
+        }
 
         for( int i = 0; i < _equips.Count; i ++)
         {
@@ -478,7 +488,7 @@ public class PokemonDataManager : SimpleSingleton<PokemonDataManager>
             {
                 continue;
             }
-            // prop is assumed non-null; a companion unlocked without attributes throws here.
+            // prop is created above when the companion was unlocked without attributes.
             InitPokemonAddProp( prop_back, prop);
             // Replacing an equip in a slot adds the new attributes without removing the old ones.
             if(  equipDic.ContainsKey( index))
@@ -735,7 +745,7 @@ public class PokemonDataManager : SimpleSingleton<PokemonDataManager>
         }
         else
         {
-            _data.equipDic.Add( _index, _equipId);
+            _data.equipDic[_index] = _equipId;
         }
     }
 
