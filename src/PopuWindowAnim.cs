@@ -28,15 +28,15 @@ public class PopuWindowAnim : MonoBehaviour, IPlayAnim
 
     public void PlayAnim(bool playVoice=true,Action _action=null)
     {                  
-        playOverCallBack = _action;
         // A request during playback never restarts the animation; the new callback simply runs at
         // once.
         if (isPlayAnim)//动画正在播放，直接调用回调完毕，并返回
         {
-            if (playOverCallBack != null)
-                playOverCallBack();
+            if (_action != null)
+                _action();
             return;
         }
+        playOverCallBack = _action;
         if (animControl == null)
         {
             animControl = this.GetOrAddComponent<Animator>();
