@@ -78,7 +78,7 @@ public class QuickList<T>
         {
             return;
         }
-        System.Array.Copy(tempBuffer, shadowArr, shadowArr.Length);
+        System.Array.Copy(tempBuffer, shadowArr, Math.Min(tempBuffer.Length, shadowArr.Length));
     }
 
     public T[] ToShadowArr()
