@@ -188,9 +188,8 @@ namespace ResourceSys
         {
             if (allAsyncOperation.Count <= 0) return;
 
-            // Callbacks may start new loads and change the dictionary; the count check stops the
-            // enumeration before the changed collection is used, and remaining items are handled
-            // on later frames.
+            // Finished keys are gathered first; callbacks run only after the enumeration ends and
+            // their item has left the dictionary, so they may start new loads, even for the same path.
             int length = allAsyncOperation.Count;
             using (Dictionary<string, AsyncItem>.Enumerator ator = allAsyncOperation.GetEnumerator())
             {
@@ -203,10 +202,6 @@ namespace ResourceSys
                         if (item != null && item.asyncOpt.isDone)
                         {
                             _tempRemove.Add(ator.Current.Key);
-                            DoResAsyncDone(item);
-                            // Destroy also clears asyncOpt, but the key is already queued and the
-                            // finally block removes it from the map.
-                            item.Destroy();
                             if (length != allAsyncOperation.Count) break;
                         }
                     }
@@ -217,7 +212,14 @@ namespace ResourceSys
                     {
                         for (int i = 0; i < _tempRemove.Count; i++)
                         {
-                            allAsyncOperation.Remove(_tempRemove[i]);
+                            AsyncItem done;
+                            if (allAsyncOperation.TryGetValue(_tempRemove[i], out done))
+                            {
+                                allAsyncOperation.Remove(_tempRemove[i]);
+                                DoResAsyncDone(done);
+                                // Destroy also clears asyncOpt; the key has already left the map.
+                                done.Destroy();
+                            }
                         }
                         _tempRemove.Clear();
                     }
