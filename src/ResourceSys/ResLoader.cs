@@ -68,7 +68,7 @@ namespace ResourceSys
 
             if (cRes != null && cRes.bundle != null)
             {
-                ret = ((AssetBundle)cRes.bundle).LoadAllAssets(type);
+                ret = type == null ? ((AssetBundle)cRes.bundle).LoadAllAssets() : ((AssetBundle)cRes.bundle).LoadAllAssets(type);
             }
             else
             {
@@ -78,13 +78,17 @@ namespace ResourceSys
 
                 if (abPath != null)
                 {
-                    ret = abPath.LoadAllAssets(type);
+                    ret = type == null ? abPath.LoadAllAssets() : abPath.LoadAllAssets(type);
 
                     if (useCache && ret != null)
                     {
                         // Caching the bundle means it is not unloaded here; when caching is off,
-                        // the loaded bundle stays loaded.
+                        // the bundle is unloaded and the loaded assets are kept.
                         cacheMgr.CreateCache(sb.ToString() + ResUtils.AB_SUFFIXS[(int)resType], abPath, CacheType.AB, abPath);
+                    }
+                    else
+                    {
+                        abPath.Unload(false);
                     }
                 }
             }
