@@ -102,7 +102,7 @@ namespace ResourceSys
 		public static string GetAudioUpdatePath()
 		{
 			string path = string.Empty;
-            path = Application.persistentDataPath + "!assets/audio/";
+            path = Application.persistentDataPath + "/AssetBundle/audio/";
             return path;
 
 		}
