@@ -38,9 +38,9 @@ public class RobotProperty
             + MathFormula.CalculateStarAdd(MathFormula.ParseMathFormula1(tr_char_data.attack_star_coefficient), CommonFunction.GetValDataByStar(_robot_star_lev, 101), _robot_star_lev);    // star 101
         fina_pro.armor = MathFormula.CalculateMathFormula1Value(MathFormula.ParseMathFormula1(tr_char_data.armor), _robot_lev)
             + MathFormula.CalculateStarAdd(MathFormula.ParseMathFormula1(tr_char_data.armor_star_coefficient), CommonFunction.GetValDataByStar(_robot_star_lev, 103), _robot_star_lev);        // star 103
-        // magic_defence's level part is read from the magic_attack column, while its star part
+        // magic_defence's level part is read from the magic_defence column, while its star part
         // uses magic_defence_star_coefficient.
-        fina_pro.magic_defence = MathFormula.CalculateMathFormula1Value(MathFormula.ParseMathFormula1(tr_char_data.magic_attack), _robot_lev)
+        fina_pro.magic_defence = MathFormula.CalculateMathFormula1Value(MathFormula.ParseMathFormula1(tr_char_data.magic_defence), _robot_lev)
             + MathFormula.CalculateStarAdd(MathFormula.ParseMathFormula1(tr_char_data.magic_defence_star_coefficient), CommonFunction.GetValDataByStar(_robot_star_lev, 104), _robot_star_lev);   // star 104    
 
         return fina_pro;
