@@ -37,9 +37,9 @@ public class SFightCameraMgr : DBAbstract
                 SFFightCameraTR tr = de.Value as SFFightCameraTR;
                 if (tr != null)
                 {
-                    // Hashtable.Add throws on a repeated key, so two rows sharing a scene_name
-                    // stop loading here and isLoad stays false.
-                    scene_Id.Add(tr.scene_name, tr);
+                    // The indexer replaces a repeated key, so of two rows sharing a scene_name
+                    // only one is kept.
+                    scene_Id[tr.scene_name] = tr;
                 }
             }
             // Set only after indexing finishes, so a throw above leaves the load to be retried on
