@@ -124,7 +124,9 @@ public class SHeroWakeUpMgr : DBAbstract
         LoadData();
         if (cache.ContainsKey(_id))
         {
-            return (List<SCHeroWakeUpTR>)cache[_id];
+            List<SCHeroWakeUpTR> sorted = new List<SCHeroWakeUpTR>((List<SCHeroWakeUpTR>)cache[_id]);
+            sorted.Sort(SortedSheroWakeUpByHeroStaticId);
+            return sorted;
         }
 
         return null;
