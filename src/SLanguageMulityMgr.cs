@@ -24,8 +24,8 @@ public class SLanguageMulityMgr : DBAbstract
     private static SLanguageMulityMgr instance;
 
     /// <summary>
-    /// Shared across calls. The default branch leaves it untouched, so a language value that no
-    /// case matches returns whatever the previous lookup set.
+    /// Shared across calls. The default branch clears it, so a language value that no
+    /// case matches returns the key.
     /// </summary>
     private string languageThrans = string.Empty;
 
@@ -99,6 +99,7 @@ public class SLanguageMulityMgr : DBAbstract
                     languageThrans = cache[_key].thai;
                     break;
                 default:
+                    languageThrans = string.Empty;
                     break;
             }
             if (string.IsNullOrEmpty(languageThrans))
