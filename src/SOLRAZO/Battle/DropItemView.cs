@@ -25,7 +25,7 @@ namespace SOLRAZO.Battle
         public string GetRecycleType()
         {
             // Pool key is the object name without the clone suffix; the match is case-sensitive.
-            return gameObject.name.Replace("(clone)", string.Empty);
+            return gameObject.name.Replace("(Clone)", string.Empty);
         }
 
         public virtual void Init(StartFightResponse.Reward rewardData, SOLRAZORoleViewManager battleViewManager, SOLRAZORoleViewObject view , Vector3 targetPos)
