@@ -112,8 +112,8 @@ namespace SOLRAZO.Battle
 		}
 		public string GetRecycleType ()
 		{
-			// Pool key is the object name with "(clone)" removed.
-			return this.gameObject.name.Replace ("(clone)", string.Empty);
+			// Pool key is the object name with "(Clone)" removed.
+			return this.gameObject.name.Replace ("(Clone)", string.Empty);
 		}
 	}
 }
