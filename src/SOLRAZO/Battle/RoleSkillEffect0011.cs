@@ -64,10 +64,10 @@ namespace SOLRAZO.Battle
                  || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
             // Passing hitType by reference lets the helper set the hit type that Release later
             // reports.
-            finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType,
+            finalDamage = SOLRAZOBattleAssistFunction.GetFinalPhysicalDamage(TheBattle.battleManager, sender, owner, baseFinalDamage, isNormalSkill, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isHitPercentage);
             // The stored damage is at least 1.
-            finalDamage = Math.Max(1, baseFinalDamage);
+            finalDamage = Math.Max(1, finalDamage);
         }
 
         public override void AddEventListener()
