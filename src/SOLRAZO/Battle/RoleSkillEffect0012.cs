@@ -59,10 +59,10 @@ namespace SOLRAZO.Battle
             bool isHitPercentage = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING
                 || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
             // hitType is filled by the magic damage helper through the reference parameter.
-            finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType,
+            finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, baseFinalDamage, isNormalSkill, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isHitPercentage);
             // The stored damage is at least 1.
-            finalDamage = Math.Max(1, baseFinalDamage);
+            finalDamage = Math.Max(1, finalDamage);
         }
 
         public override void AddEventListener()
