@@ -116,20 +116,21 @@ namespace SOLRAZO.Battle
             }
             // Only the last matched effect is remembered, and Dead later undoes the boost on that
             // one alone.
-            effect = (SOLRAZORoleSkillEffectBase)args[1];
-            if (effect == null)
+            SOLRAZORoleSkillEffectBase added = (SOLRAZORoleSkillEffectBase)args[1];
+            if (added == null)
             {
                 return;
             }
             // Only effects sent by the owner are boosted.
-            if (effect.sender != owner)
+            if (added.sender != owner)
             {
                 return;
             }
-            if (checkSkillIds != null && checkSkillIds.Contains(effect.belongSkill.localData.id))
+            if (checkSkillIds != null && checkSkillIds.Contains(added.belongSkill.localData.id) && effectTypes.Contains(added.data.typeId))
             {
                 //属性加成
-                AddeffectExt(effect);
+                AddeffectExt(added);
+                effect = added;
             }
 
         }
