@@ -121,11 +121,11 @@ namespace SOLRAZO.Battle
             if (!string.IsNullOrEmpty(tipName))
                 TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.SHOW_HEARTSOUL_TIP, new object[] { SOLRAZOBattleEvent.SHOW_HEARTSOUL_TIP, this.owner, tipName });
 
-            // getDamage is negative, so on a negative hpChange adding the product lessens it:
+            // getDamage is negative, so on a negative hpChange subtracting the product lessens it:
             // -1000 damage at effectPct 0.5 shifts hpChange by 500 toward zero.
             if (trigger.hpChange < 0)
             {
-                trigger.hpChange += (long)(getDamage * this.effectPct);
+                trigger.hpChange -= (long)(getDamage * this.effectPct);
             }
             else
             {
