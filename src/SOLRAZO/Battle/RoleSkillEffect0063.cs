@@ -86,9 +86,8 @@ namespace SOLRAZO.Battle
             SOLRAZOBattleRole target = (SOLRAZOBattleRole)args[2];
             SOLRAZORoleSkillEffectBase effectBase = (SOLRAZORoleSkillEffectBase)args[3];
 
-            // This runs before the null check below, so a missing effectBase or belongSkill throws
-            // here when isSkill is 1.
-            if (this.isSkill == 1 && effectBase.belongSkill.localData.id != this.skillId)
+            // When isSkill is 1, a missing effectBase or belongSkill counts as not matching the skill.
+            if (this.isSkill == 1 && (effectBase == null || effectBase.belongSkill == null || effectBase.belongSkill.localData.id != this.skillId))
                 return;
 
             // Effects from this effect's own skill are ignored so its own debuffs do not keep
