@@ -147,9 +147,9 @@ namespace SOLRAZO.Battle
                 if (tmp[i] == owner)
                     continue;
 
-                // Each other holder takes sendDamage * damageSendPct as type 6; e.g. -1000 * 0.3 =
-                // -300. effectValuse1 is not used here.
-                tmp[i].OpreateHp((Int64)(sendDamage * damageSendPct), sender, hitSkill, SOLRAZOSkillEffectHitType.NORMAL, 6);
+                // Each other holder takes effectValuse1 as type 6; e.g. -1000 * 0.3 =
+                // -300, plus the final-value modifier.
+                tmp[i].OpreateHp(effectValuse1, sender, hitSkill, SOLRAZOSkillEffectHitType.NORMAL, 6);
             }
 
             // Cleared so a later Release without a fresh hit does nothing.
