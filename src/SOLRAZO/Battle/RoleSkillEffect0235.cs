@@ -82,7 +82,7 @@ namespace SOLRAZO.Battle
 			{
 				// Release runs only while reduceDamage is negative, so this arms it for this one
 				// hit.
-				reduceDamage = -1;
+				reduceDamage = (int)System.Math.Max(owner.hpChange, -CurrentShieldNum());
 				Release();
 				Triggered = true;
 			}
@@ -98,11 +98,10 @@ namespace SOLRAZO.Battle
 			{
 				return false;
 			}
-			// reduceDamage is always 0 by this point after the re-arm, so the running total is
-			// unchanged here.
+			// reduceDamage holds the (negative) part of this hit the shield absorbs.
 			alreadyReduceDamage += reduceDamage;
-			// The whole hit is cancelled and shown as absorbed.
-			owner.hpChange = 0;
+			// The absorbed part of the hit is cancelled and shown as absorbed.
+			owner.hpChange -= reduceDamage;
 			owner.effectHitType = SOLRAZOSkillEffectHitType.ABSORB;
 			reduceDamage = 0;
 			if(CurrentShieldNum() <= 0)
