@@ -67,7 +67,7 @@ namespace SOLRAZO.Battle
 			}
 			// effectArr is null when effectInfo is missing; empty or malformed layers play
 			// nothing.
-			if (layer < effectArr.Length && !string.IsNullOrEmpty(effectArr[layer]))
+			if (effectArr != null && layer < effectArr.Length && !string.IsNullOrEmpty(effectArr[layer]))
             {
 				string[] _dataArr = effectArr[layer].Split('#');
 				if(_dataArr.Length>=2)
