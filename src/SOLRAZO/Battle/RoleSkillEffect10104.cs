@@ -76,7 +76,7 @@ namespace SOLRAZO.Battle
         public override bool Release()
         {
             // Without a configured counter effect there is nothing to cycle on.
-            if (this.checkEffectId == 0)
+            if (this.checkEffectId == 0 || effectList.Count == 0)
                 return false;
             if (!base.Release())
                 return false;
