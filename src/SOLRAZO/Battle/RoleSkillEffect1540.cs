@@ -75,9 +75,9 @@ namespace SOLRAZO.Battle
             {
                 if(trigger.hpChange < 0)
                 {
-                    // Adding refDamage times effectPct shifts the attacker's pending change. It is
+                    // Subtracting refDamage times effectPct shifts the attacker's pending change. It is
                     // clamped at 0, so damage is cancelled but never turned into healing.
-                    trigger.hpChange = trigger.hpChange + (long)(refDamage * effectPct);
+                    trigger.hpChange = trigger.hpChange - (long)(refDamage * effectPct);
                     if(trigger.hpChange > 0)
                     {
                         trigger.hpChange = 0;
