@@ -111,8 +111,8 @@ namespace SOLRAZO.Battle
             //获得敌方队伍
             for (int i = 0; i < allList.Count; i++)
             {
-                // Targets roles of the ENEMY battle type regardless of which side the owner is on.
-                if (allList[i].battleType == SOLRAZORoleBattleType.ENEMY)
+                // Targets roles whose battle type differs from the owner's side.
+                if (allList[i].battleType != owner.battleType)
                 {
                     list.Add(allList[i]);
                 }
