@@ -169,8 +169,8 @@ namespace SOLRAZO.Battle
                 // 0.1 passes on a roll of 0.45.
                 if (probability >= 1 || probability > 0 && TheBattle.battleManager.random.Rnd() < probability + fAddprobability)
                 {
-                    // The condition counts effects by id on the sender, not on the owner.
-                    if (sender.GetNumEffect(checkEffectId) > 0)
+                    // The condition counts effects by id on the owner, not on the sender.
+                    if (owner.GetNumEffect(checkEffectId) > 0)
                     {
                         // The effect is added through the looked-up skill, with the sender as
                         // caster.
