@@ -103,9 +103,9 @@ namespace SOLRAZO.Battle
             List<SOLRAZOBattleRole> roles = TheBattle.battleManager.LiveInBattleNowRoles;
             for (int i = 0; i < roles.Count; i++)
             {
-                // The edge distance is compared with sqrDis, which is distance squared, so the
-                // reach is distance² units rather than distance.
-                if (roles[i].battleType != owner.battleType && IXMENEX.StableMath.Vector3.Distance(owner.Position,roles[i].Position) - (owner.localData.radius + roles[i].localData.radius) < sqrDis)
+                // The edge distance is compared with distance, so the
+                // reach is distance units.
+                if (roles[i].battleType != owner.battleType && IXMENEX.StableMath.Vector3.Distance(owner.Position,roles[i].Position) - (owner.localData.radius + roles[i].localData.radius) < distance)
                 {
                     enemys.Add(roles[i]);
                 }
