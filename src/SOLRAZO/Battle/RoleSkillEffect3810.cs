@@ -24,6 +24,7 @@ namespace SOLRAZO.Battle
             int propFrom = 0;
             float propPct = 0;
 
+            effectData = _data;
             var effectJson = data.jsonObject;
             if (effectJson == null)
             {
@@ -100,8 +101,8 @@ namespace SOLRAZO.Battle
             if (effectType > 0)
             {
                 List<SOLRAZORoleSkillEffectBase> mark = owner.GetEffectByType(effectType);
-                // Removal also requires effectData, which this class only declares and never
-                // assigns, so the bonus branch depends on it being set.
+                // Removal also requires effectData, which the constructor takes from the effect data,
+                // so the bonus branch depends on it being set.
                 if (mark.Count > 0 && effectData != null)
                 {
                     for (int i = 0; i < mark.Count; i++)
