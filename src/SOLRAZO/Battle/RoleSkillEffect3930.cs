@@ -73,8 +73,8 @@ namespace SOLRAZO.Battle
             }
             else if (trigger.hpChange > 0)
             {
-                // For a pending heal the difference is applied in reverse to the heal total.
-                trigger.hpChange = trigger.hpChange + (refDamage - critDamage);
+                // For a pending heal the extra loss reduces the heal total.
+                trigger.hpChange = trigger.hpChange + (critDamage - refDamage);
             }
             trigger.effectHitType = SOLRAZOSkillEffectHitType.CRIT;//暴击
             trigger = null;
