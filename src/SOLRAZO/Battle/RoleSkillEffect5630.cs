@@ -90,8 +90,8 @@ namespace SOLRAZO.Battle
             // holds.
             List<SOLRAZORoleSkillEffectBase> existEffects = owner.GetEffectById(addEffect1.id);
 
-            // Release stops only when the count equals maxNum exactly.
-            if (existEffects.Count == maxNum)
+            // Release stops once the count reaches maxNum.
+            if (existEffects.Count >= maxNum)
             {
                 return false;
             }
@@ -124,7 +124,7 @@ namespace SOLRAZO.Battle
 
 
             // Example: 4 bleeding roles and 1 existing copy give 3 new sets.
-            int addNum = bleedNum - existEffects.Count;
+            int addNum = System.Math.Min(bleedNum, maxNum) - existEffects.Count;
 
             if (addNum <=0)
             {
