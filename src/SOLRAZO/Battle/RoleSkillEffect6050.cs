@@ -109,9 +109,9 @@ namespace SOLRAZO.Battle
             {
                 if (effect != null && effect.belongSkill!=null && effect.belongSkill.localData.id == checkSkillId)
                 {
-                    // Only sets Triggered when checkSkillId equals skillId and canLoop is off; the
-                    // release itself happens later in Update.
-                    if (checkSkillId == skillId && !canLoop && readyTime>=2)//第2次才生效
+                    // Sets Triggered only when checkSkillId equals skillId: on every such hit when
+                    // canLoop is on, otherwise after two readies. The release happens later in Update.
+                    if (checkSkillId == skillId && (canLoop || readyTime>=2))//第2次才生效
                     {
                         Triggered = true;
                     }
