@@ -60,10 +60,10 @@ namespace SOLRAZO.Battle
                 return false;
             if (owner.caller != null && owner.caller.currentState != SOLRAZORoleState.DIE && owner.caller.currentState != SOLRAZORoleState.DESTORY)
             {
-                // For example, 1000 at 0.2 gives 200. That amount is added to the owner's pending
-                // change and also applied to the caller with hit type SHARE.
+                // For example, 1000 at 0.2 gives 200. That amount is taken off the owner's pending
+                // change and applied to the caller instead, with hit type SHARE.
                 long shareDamage = (long)(damage * percentage);
-                trigger.hpChange += shareDamage;
+                trigger.hpChange -= shareDamage;
                 Debuger.LogError("鸟分担伤害");
                 owner.caller.OpreateHp(shareDamage, owner, this, SOLRAZOSkillEffectHitType.SHARE, 5);
             }
