@@ -458,8 +458,8 @@ namespace SOLRAZO.Battle
             // owner.
             if(changeValue < 0 && TheBattle.battleManager.random.Rnd() < (probability + fAddprobability) && target.hpChange < 0)
             {
-                // The pending change is replaced by the value of the event with its sign flipped.
-                target.hpChange = -changeValue;
+                // The pending loss is cancelled.
+                target.hpChange = 0;
             }
         }
 
