@@ -117,6 +117,7 @@ namespace SOLRAZO.Battle
 					// it is doing a normal attack.
 					if (edcbattleRole.currentSkill == null || edcbattleRole.currentSkill.PlayOver || edcbattleRole.currentSkill.localData.type == SOLRAZOSkillType.NORMAL)
 					{
+						this.currentSkillRole = null;
 						foreach (SOLRAZORoleSkill edcroleSkill in edcbattleRole.GetAllSkill())
 						{
 							if (edcroleSkill != null && edcroleSkill.CurrentState == SOLRAZOSkillState.READY && edcroleSkill.localData != null && edcroleSkill.localData.type == SOLRAZOSkillType.MANUAL)
@@ -125,8 +126,8 @@ namespace SOLRAZO.Battle
 								break;
 							}
 						}
-						// currentSkillRole is never cleared, so once set this branch runs for the
-						// first role that passes the checks above.
+						// currentSkillRole is cleared for each role, so this branch runs only when
+						// that role has a ready manual skill.
 						if (this.currentSkillRole != null)
 						{
 							this.eventManager.BroadcastEvent(SOLRAZOBattleEvent.SOMEONE_USE_MANUAL_SKILL, new object[]
@@ -165,6 +166,7 @@ namespace SOLRAZO.Battle
 					{
 						continue;
 					}
+					this.currentSkillRole = null;
 					foreach (SOLRAZORoleSkill edcroleSkill in edcbattleRole.GetAllSkill())
 					{
 						if (edcroleSkill != null && edcroleSkill.CurrentState == SOLRAZOSkillState.READY && edcroleSkill.localData != null && edcroleSkill.localData.type == SOLRAZOSkillType.MANUAL)
