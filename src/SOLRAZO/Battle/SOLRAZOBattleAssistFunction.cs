@@ -126,19 +126,19 @@ namespace SOLRAZO.Battle
                         {
                             // The four row cases return at once. Their result bypasses the area
                             // test, the fallback and the ally or enemy filter below.
-                            return TheBattle.GetRowRolesByType(TheBattle,SOLRAZORoleBattleType.PLAYER,-1,num,false);
+                            return TheBattle.GetRowRolesByType(TheBattle,sender.battleType,sender.battleType == SOLRAZORoleBattleType.PLAYER ? -1 : 1,num,false);
                         }
                     case SOLRAZOCheckTargetBasePosType.TEAM_BACK_ROW:
                         {
-                            return TheBattle.GetRowRolesByType(TheBattle,SOLRAZORoleBattleType.PLAYER,1,num,false); 
+                            return TheBattle.GetRowRolesByType(TheBattle,sender.battleType,sender.battleType == SOLRAZORoleBattleType.PLAYER ? 1 : -1,num,false); 
                         }
                     case SOLRAZOCheckTargetBasePosType.ENEMY_FRONT_ROW:
                         {
-                            return TheBattle.GetRowRolesByType(TheBattle,SOLRAZORoleBattleType.ENEMY,1,num,false);
+                            return TheBattle.GetRowRolesByType(TheBattle,sender.battleType == SOLRAZORoleBattleType.PLAYER ? SOLRAZORoleBattleType.ENEMY : SOLRAZORoleBattleType.PLAYER,sender.battleType == SOLRAZORoleBattleType.PLAYER ? 1 : -1,num,false);
                         }
                     case SOLRAZOCheckTargetBasePosType.ENWMY_BACK_ROW:
                         {
-                            return TheBattle.GetRowRolesByType(TheBattle,SOLRAZORoleBattleType.ENEMY,-1,num,false); 
+                            return TheBattle.GetRowRolesByType(TheBattle,sender.battleType == SOLRAZORoleBattleType.PLAYER ? SOLRAZORoleBattleType.ENEMY : SOLRAZORoleBattleType.PLAYER,sender.battleType == SOLRAZORoleBattleType.PLAYER ? -1 : 1,num,false); 
                         }
                 }
 
@@ -1192,9 +1192,11 @@ namespace SOLRAZO.Battle
 			if (closet != null) {
 				StableMath.Vector3 targetPos = StableMath.Vector3.zero;
 				targetPos.y = closet.Position.y;
-				// The sign term gives +1 or -1 by which side the closest role is on. The returned
-				// y is that role's y, and z is left at 0.
-				targetPos.x = closet.Position.x + (closet.Position.x - selfX) / System.Math.Abs (closet.Position.x - selfX) * (distance / 2);
+				// The sign term gives +1 or -1 by which side the closest role is on; at the same x
+				// the caller's facing decides. The returned y is that role's y, and z is left at 0.
+				float diffX = closet.Position.x - selfX;
+				float sign = diffX != 0 ? diffX / System.Math.Abs (diffX) : ((self.Direction == SOLRAZORoleDirection.RIGHT) ? 1f : -1f);
+				targetPos.x = closet.Position.x + sign * (distance / 2);
 				return targetPos;
 			} else {
 				return self.Position + ((self.Direction == SOLRAZORoleDirection.RIGHT) ? 
@@ -1264,8 +1266,12 @@ namespace SOLRAZO.Battle
                 indexTemp = SOLRAZOLocalDataManager.GlobalData.posRects.Length - 1;
             }
             StableMath.Vector3 tempPos = SOLRAZOLocalDataManager.GlobalData.posRects[indexTemp];
-            // Only x is replaced, and it comes from the table without the field origin. y and z
-            // keep the origin offset added above.
+            if (battle != null && battle.battleManager != null)
+            {
+                tempPos = tempPos + battle.battleManager.BattleFieldOrigin;
+            }
+            // Only x is replaced, and it includes the field origin like y and z, which keep the
+            // origin offset added above.
             offsetPos.x = tempPos.x;
 
             return offsetPos;
