@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using IXMENEX.StableMath;
 using Vector3 = UnityEngine.Vector3;
 using DG.Tweening;
@@ -458,10 +459,10 @@ namespace SOLRAZO.Battle
             {
                 rotation_amounts = shakeData.rotation_amount.Split('#');
             }
-            // float.Parse uses the current culture, so a decimal point may fail to parse on some
-            // device locales.
-            shake_amount = new Vector3(string.IsNullOrEmpty(amounts[0]) ? 0 : float.Parse(amounts[0]), string.IsNullOrEmpty(amounts[1]) ? 0 : float.Parse(amounts[1]), string.IsNullOrEmpty(amounts[2]) ? 0 : float.Parse(amounts[2]));
-            rotation_amount = new Vector3(string.IsNullOrEmpty(rotation_amounts[0]) ? 0 : float.Parse(rotation_amounts[0]), string.IsNullOrEmpty(rotation_amounts[1]) ? 0 : float.Parse(rotation_amounts[1]), string.IsNullOrEmpty(rotation_amounts[2]) ? 0 : float.Parse(rotation_amounts[2]));
+            // float.Parse uses the invariant culture, so a decimal point parses the same on every
+            // device locale.
+            shake_amount = new Vector3(string.IsNullOrEmpty(amounts[0]) ? 0 : float.Parse(amounts[0], CultureInfo.InvariantCulture), string.IsNullOrEmpty(amounts[1]) ? 0 : float.Parse(amounts[1], CultureInfo.InvariantCulture), string.IsNullOrEmpty(amounts[2]) ? 0 : float.Parse(amounts[2], CultureInfo.InvariantCulture));
+            rotation_amount = new Vector3(string.IsNullOrEmpty(rotation_amounts[0]) ? 0 : float.Parse(rotation_amounts[0], CultureInfo.InvariantCulture), string.IsNullOrEmpty(rotation_amounts[1]) ? 0 : float.Parse(rotation_amounts[1], CultureInfo.InvariantCulture), string.IsNullOrEmpty(rotation_amounts[2]) ? 0 : float.Parse(rotation_amounts[2], CultureInfo.InvariantCulture));
             float distance = shakeData.distance;
             float speed = shakeData.speed;
             float decay = shakeData.decay;
