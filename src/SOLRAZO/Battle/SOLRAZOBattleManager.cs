@@ -777,9 +777,9 @@ namespace SOLRAZO.Battle
 			
 			if (roleBattleType == SOLRAZORoleBattleType.PLAYER)
             {
-				// For PLAYER, the snapshot list itself is returned rather than a filtered copy, so
-				// it may also contain enemies that were alive at the end.
-				return AliveList;
+				// For PLAYER, a filtered copy of the snapshot is returned, so it holds only the
+				// players that were alive at the end.
+				return AliveList.FindAll(r => r.battleType == roleBattleType);
             }
 
             var list = new List<SOLRAZOBattleRole>();
@@ -872,11 +872,11 @@ namespace SOLRAZO.Battle
             }
             int posIndex1 = 0;
             SOLRAZORolePosType posType1 = data.posType;
-            // posIndex / rowRoleNum gives the row of the front-most ally. The summon goes into
+            // (posIndex - 1) / rowRoleNum gives the row of the front-most ally. The summon goes into
             // that row if it is further back than its own preferred row. With rowRoleNum 3,
             // posIndex 7 gives row 2.
-            if (target.posIndex / SOLRAZOLocalDataManager.GlobalData.rowRoleNum > (int)data.posType)
-                posType1 = (SOLRAZORolePosType)(target.posIndex/SOLRAZOLocalDataManager.GlobalData.rowRoleNum);
+            if ((target.posIndex - 1) / SOLRAZOLocalDataManager.GlobalData.rowRoleNum > (int)data.posType)
+                posType1 = (SOLRAZORolePosType)((target.posIndex - 1)/SOLRAZOLocalDataManager.GlobalData.rowRoleNum);
             posIndex1 = GetRowEmptyPos(posType1, tems);
             // If the chosen row is full, the other rows 0 to 2 are tried in order. The result may
             // stay -1 if all rows are full.
@@ -1009,9 +1009,9 @@ namespace SOLRAZO.Battle
         /// <returns></returns>
         public SOLRAZOBattleRole GetFrontRoleByType(SOLRAZORoleBattleType roleBattleType)
         {
-            // The search starts from a new role instead of null, so the null check never matches.
-            // The result is never null.
-            SOLRAZOBattleRole target = new SOLRAZOBattleRole();
+            // The search starts from null. If no live role is found, a new blank role is returned,
+            // so the result is never null.
+            SOLRAZOBattleRole target = null;
             List<SOLRAZOBattleRole> roleList = GetLiveNowRolesByType(roleBattleType);
             for (int i = 0; i < roleList.Count; i++)
             {
@@ -1037,7 +1037,7 @@ namespace SOLRAZO.Battle
                 }
 
             }
-            return target;
+            return target ?? new SOLRAZOBattleRole();
         }
 
         /// <summary>
@@ -1047,7 +1047,7 @@ namespace SOLRAZO.Battle
         /// <returns></returns>
         public SOLRAZOBattleRole GetBackRoleByType(SOLRAZORoleBattleType roleBattleType)
         {
-            SOLRAZOBattleRole target = new SOLRAZOBattleRole();
+            SOLRAZOBattleRole target = null;
             List<SOLRAZOBattleRole> roleList = GetLiveNowRolesByType(roleBattleType);
             for (int i = 0; i < roleList.Count; i++)
             {
@@ -1073,7 +1073,7 @@ namespace SOLRAZO.Battle
                 }
 
             }
-            return target;
+            return target ?? new SOLRAZOBattleRole();
         }
 
         /// <summary>
@@ -1172,8 +1172,8 @@ namespace SOLRAZO.Battle
                         continue;
                     int posIndex = 0;
                     SOLRAZORolePosType posType = tempdiedroles[i].localData.posType; ;
-                    if (target.posIndex / SOLRAZOLocalDataManager.GlobalData.rowRoleNum > (int)tempdiedroles[i].localData.posType)
-                        posType = (SOLRAZORolePosType)(target.posIndex / SOLRAZOLocalDataManager.GlobalData.rowRoleNum);
+                    if ((target.posIndex - 1) / SOLRAZOLocalDataManager.GlobalData.rowRoleNum > (int)tempdiedroles[i].localData.posType)
+                        posType = (SOLRAZORolePosType)((target.posIndex - 1) / SOLRAZOLocalDataManager.GlobalData.rowRoleNum);
                     posIndex = GetRowEmptyPos(posType, team);
                     for (int k = 0; k < 3; k++)
                     {
