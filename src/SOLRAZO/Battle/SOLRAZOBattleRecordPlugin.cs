@@ -25,6 +25,7 @@ namespace SOLRAZO.Battle
 		{
 			if (this.eventManager != null)
 			{
+				this.eventManager.RemoveEventListener(SOLRAZOBattleEvent.SOMEONE_DELETE, new Action<object[]>(this.OnDead));
 			}
 		}
 
