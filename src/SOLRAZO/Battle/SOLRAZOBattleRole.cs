@@ -1264,7 +1264,7 @@ namespace SOLRAZO.Battle
             // covers the whole stand-up. For example, 2 s gives 2.3 s.
             float invincibleTime = localData.standUpTimer > 0 ? localData.standUpTimer : 1f;
             //复活无敌效果
-            AddEffect(GetSkillById(effectSkillId), SkillEffectFactory.CreateInvincibleEffectData(invincibleTime+0.3f), this);
+            AddEffect(GetSkillById(effectSkillId) ?? SkillEffectFactory.GetVirtualSkill(1), SkillEffectFactory.CreateInvincibleEffectData(invincibleTime+0.3f), this);
             // The opposing side is marked dirty so its roles retarget.
             TheBattle.battleManager.OnEnvDirt(battleType == SOLRAZORoleBattleType.PLAYER ? SOLRAZORoleBattleType.ENEMY : SOLRAZORoleBattleType.PLAYER);
         }
@@ -1279,7 +1279,7 @@ namespace SOLRAZO.Battle
             BreakCurrentSkill();
             TriggerPassiveSkill();
             TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.SONEONE_AWAKE, new object[] { SOLRAZOBattleEvent.SONEONE_AWAKE, this });
-            TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.SOMEONE_REVIVE_TO_UI, new object[] { SOLRAZOBattleEvent.SOMEONE_REVIVE, battleType, serverId, hp });
+            TheBattle.eventManager.BroadcastEvent(SOLRAZOBattleEvent.SOMEONE_REVIVE_TO_UI, new object[] { SOLRAZOBattleEvent.SOMEONE_REVIVE_TO_UI, battleType, serverId, currentHpPersent });
             TheBattle.battleManager.OnEnvDirt(battleType == SOLRAZORoleBattleType.PLAYER ? SOLRAZORoleBattleType.ENEMY : SOLRAZORoleBattleType.PLAYER);
         }
 
