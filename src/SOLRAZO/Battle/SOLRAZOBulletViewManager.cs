@@ -125,6 +125,10 @@ namespace SOLRAZO.Battle
                         var fly = go.AddComponent<SOLRAZOBezierBulletView>();
                         bulletView = fly;
                     }
+                    else
+                    {
+                        GameObject.Destroy(go);
+                    }
                 }
                 if (bulletView != null)
                 {
