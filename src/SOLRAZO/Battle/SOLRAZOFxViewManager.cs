@@ -133,8 +133,7 @@ namespace SOLRAZO.Battle
         /// </summary>
         private SOLRAZOFxViewBase CreateFxByRoleObject(SOLRAZORoleViewObject role, EDCSEffectData data, int pos_stand)
         {
-            // A pooled instance keeps the component and basedView it was given when it was first
-            // created.
+            // A pooled instance keeps the component it was given when it was first created.
             SOLRAZOFxViewBase fx = recycle.Pop(data.prefab_name) as SOLRAZOFxViewBase;
             if (fx == null)
             {
@@ -165,6 +164,15 @@ namespace SOLRAZO.Battle
                         break;
                 }
 
+            }
+            switch (data.fxType)
+            {
+                case SOLRAZOFxType.STATIC:
+                    (fx as SOLRAZOFxStaticView).basedView = role;
+                    break;
+                case SOLRAZOFxType.BASED_SKILL: //位置有关的
+                    (fx as SOLRAZOFxBasedSkillView).basedView = role;
+                    break;
             }
             return fx;
         }
@@ -330,6 +338,10 @@ namespace SOLRAZO.Battle
             {
                 return;
             }
+            if (roleView == null)
+            {
+                return;
+            }
             // A point of any other type leaves the effect at the world origin.
             Vector3 point = Vector3.zero;
             if (args[1] is UnityEngine.Vector3)
@@ -479,6 +491,10 @@ namespace SOLRAZO.Battle
                             break;
                     }
 
+                }
+                if (fxView == null)
+                {
+                    continue;
                 }
                 switch (fx_data.fxType)
                 {
