@@ -348,7 +348,7 @@ namespace SOLRAZO.Battle
         /// </summary>
         private void UpdateSkill()
         {
-            if (currentSkill == null)
+            if (currentSkill == null || currentAnimData == null)
             {
                 return;
             }
@@ -1002,8 +1002,8 @@ namespace SOLRAZO.Battle
             animator = changeModel.transform.GetComponentInChildren<Animator>();
 
             // A skill already in progress is restarted on the new animator, using avatarAnimName
-            // when the skill defines one.
-            if (currentState == SOLRAZORoleState.USING_SKILL && currentSkill != null)
+            // when the skill defines one. A skill without anim data plays nothing.
+            if (currentState == SOLRAZORoleState.USING_SKILL && currentSkill != null && currentSkill.localData.animData != null)
             {
                 currentAnimData = currentSkill.localData.animData;
                 if (!string.IsNullOrEmpty(currentAnimData.avatarAnimName))
