@@ -27,8 +27,8 @@ public class SOLRAZOArenaPlaybackFaileState : BattleFieldState
     {
         _bp = GameObject.FindObjectOfType<SOLRAZOBattleProxyArenaPlayBack>();
 
-        // If no replay proxy or battle exists, Enter returns early. Leave still calls
-        // BattleDestory on whatever _bp holds.
+        // If no replay proxy or battle exists, Enter returns early. Leave calls
+        // BattleDestory only when a proxy was found.
         if (_bp == null || _bp.theBattle == null)
         {
             Debuger.LogError("Cannot Find SOLRAZOBattleProxy!!!");
@@ -50,7 +50,8 @@ public class SOLRAZOArenaPlaybackFaileState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
 /// <summary>
