@@ -136,7 +136,7 @@ public class SOLRAZOBattleCharPreloadCash : MonoBehaviour
             preloadCount[n] = tempPreloadCount;
             return true;
         }
-        GameObject goSrc = stackObj.Peek();
+        GameObject goSrc = stackObj.Count > 0 ? stackObj.Peek() : null;
         if (goSrc == null)
         {
             return false;
@@ -169,9 +169,10 @@ public class SOLRAZOBattleCharPreloadCash : MonoBehaviour
                 }
             }
         }
-        // preloadCount is left as it is, so counts from before the clear still apply to later
+        // preloadCount is cleared as well, so counts from before the clear do not apply to later
         // AddCharGo calls.
         charCash.Clear();
+        preloadCount.Clear();
 
     }
 
