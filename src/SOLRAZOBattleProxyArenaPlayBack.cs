@@ -149,8 +149,8 @@ public class SOLRAZOBattleProxyArenaPlayBack : SOLRAZOBattleProxy
             {
                 unit.pos = playBackData.defencePos[i].position;
             }
-            // Null units are still added to the list. They are filtered later through the position
-            // maps.
+            // Null units are still added to the list. They are skipped later, when the roles are
+            // built.
             defenceList.Add(unit);
         }
 
@@ -177,7 +177,7 @@ public class SOLRAZOBattleProxyArenaPlayBack : SOLRAZOBattleProxy
         foreach (var item in defenceList)
         {
             // Only units that got a position slot become roles.
-            if (!roleMap.ContainsKey(item.id))
+            if (item == null || !roleMap.ContainsKey(item.id))
                 continue;
             var data = new SOLRAZORoleAllData();
             data.serverId = item.id;
@@ -252,7 +252,7 @@ public class SOLRAZOBattleProxyArenaPlayBack : SOLRAZOBattleProxy
             var item = enemyList[i];
             // The enemyMap null check is always false here, because the method already returned
             // when enemyMap was null.
-            if (enemyMap == null || !enemyMap.ContainsKey(item.id))
+            if (item == null || enemyMap == null || !enemyMap.ContainsKey(item.id))
                 continue;
             var data = new SOLRAZORoleAllData();
             data.serverId = item.id;
