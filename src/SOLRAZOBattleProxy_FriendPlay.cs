@@ -154,7 +154,7 @@ public class SOLRAZOBattleProxy_FriendPlay : SOLRAZOBattleProxy
 		}
 
 		foreach (var myHero in myDatas) {
-			if (!myPos.ContainsKey (myHero.id))
+			if (myHero == null || !myPos.ContainsKey (myHero.id))
 				continue;
 			
 
@@ -222,7 +222,7 @@ public class SOLRAZOBattleProxy_FriendPlay : SOLRAZOBattleProxy
 			new SOLRAZORolePosData[enemyDatas.Count]
 		};
 		for (var i = 0; i < enemyDatas.Count; i++) {
-			if (enemyPos == null || !enemyPos.ContainsKey (enemyDatas [i].id))
+			if (enemyDatas [i] == null || enemyPos == null || !enemyPos.ContainsKey (enemyDatas [i].id))
 				continue;
 
 
