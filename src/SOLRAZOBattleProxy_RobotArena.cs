@@ -148,7 +148,8 @@ public class SOLRAZOBattleProxy_RobotArena : SOLRAZOBattleProxy
 			BattleUnitData unitData = UnitHandle.GetUnitData(arenaData.DefencePos[i].heroId);
 			if (unitData != null)
 				unitData.pos = arenaData.DefencePos[i].position;
-			defenceList.Add(unitData);
+			if (unitData != null)
+				defenceList.Add(unitData);
 		}
 
 		for (int i = 0; i < arenaData.EnemyFightTeam.Count; i++)
@@ -156,7 +157,8 @@ public class SOLRAZOBattleProxy_RobotArena : SOLRAZOBattleProxy
 			BattleUnitData unitData = UnitHandle.GetUnitData(arenaData.EnemyFightTeam[i].heroId);
 			if (unitData != null)
 				unitData.pos = arenaData.EnemyFightTeam[i].position;
-			AttackList.Add(unitData);
+			if (unitData != null)
+				AttackList.Add(unitData);
 		}
 		
 		Dictionary<string, int> selfPos = SOLRAZOBattleDataUtilities.GetRolePos(defenceList);
