@@ -76,7 +76,7 @@ public class SOLRAZOBattleProxy_StrongHold : SOLRAZOBattleProxy
 		//装备战斗回放所需的玩家数据
 		foreach (BattleUnitData tempData in PlayerList)
 		{
-			if (!selfPos.ContainsKey(tempData.id))
+			if (tempData == null || !selfPos.ContainsKey(tempData.id))
 				continue;
 			SOLRAZORoleAllData roleData = new SOLRAZORoleAllData();
 			//赋值基础信息
@@ -252,7 +252,7 @@ public class SOLRAZOBattleProxy_StrongHold : SOLRAZOBattleProxy
 			for (int i = 0; i < EnemyList.Count; i++)
 			{
 				BattleUnitData tempData = EnemyList[i];
-				if (enemyPos == null || !enemyPos.ContainsKey(tempData.id))
+				if (tempData == null || enemyPos == null || !enemyPos.ContainsKey(tempData.id))
 				{
 					continue;
 				}
