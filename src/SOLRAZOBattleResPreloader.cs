@@ -481,8 +481,11 @@ public class SOLRAZOBattleResPreloader
         {
             GameObject temp;
             GameObject o = Singleton<AssetResourcesMgr>.Instance.LoadModeleAB(name);
-            temp = MonoBehaviourInstance.Instantiate(o) as GameObject;
-            SOLRAZOBattleCharPreloadCash.Instance.CacheCharGo(name, temp);
+            if (o != null)
+            {
+                temp = MonoBehaviourInstance.Instantiate(o) as GameObject;
+                SOLRAZOBattleCharPreloadCash.Instance.CacheCharGo(name, temp);
+            }
         }
 
         if (!loadedABName.Contains(name))
