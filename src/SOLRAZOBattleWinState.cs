@@ -30,8 +30,8 @@ public class SOLRAZOBattleWinState : BattleFieldState {
 	private Dictionary<string , ExpLevel> saveOldData = new Dictionary<string , ExpLevel>();
 	private Vector3 offsetVal = new Vector3( 1.21f , 0.51f , -11.1f );
 	/// <summary>
-	/// Template id mapped to the total count dropped. It is a field, so it keeps totals from
-	/// earlier calls to Enter on the same instance.
+	/// Template id mapped to the total count dropped. It is cleared at the start of each call to
+	/// Enter.
 	/// </summary>
 	private Dictionary<int , int> rewardIdDic = new Dictionary<int , int>();
 	private string playVoiceName = string.Empty;
@@ -54,6 +54,7 @@ public class SOLRAZOBattleWinState : BattleFieldState {
 		// 记录掉落道具的奖励。
 		if(battleManager != null)
 		{
+			rewardIdDic.Clear();
 			List<StartFightResponse.Reward> rList = battleManager.DropReward;
 			if(rList != null && rList.Count > 0)
 			{
@@ -126,8 +127,8 @@ public class SOLRAZOBattleWinState : BattleFieldState {
         param.AddParam( CParam.P3 , battleManager );
         param.AddParam( CParam.P4 , rewardIdDic );
         param.AddParam( CParam.P5 , playVoiceName );
-        // isFristCross is only set by the send methods, so here it still holds any earlier value,
-        // or false on first entry.
+        // A score of zero or less means the map has not been cleared before.
+        isFristCross = _bp.CurrentSmallMapData.GetFightMapIndiDataScore() <= 0;
         param.AddParam( CParam.P6 , isFristCross );
         param.AddParam( CParam.P7 , showChar );
         param.AddParam( CParam.P8 , offsetVal );
