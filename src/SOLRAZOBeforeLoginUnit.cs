@@ -251,7 +251,7 @@ public class SOLRAZOBeforeLoginUnit
             return;
         }
 
-        string [] skils = cellinfo.skill.Split('|');
+        string [] skils = cellinfo.skill.Split(new char[] { '|' }, System.StringSplitOptions.RemoveEmptyEntries);
         List<int> skillIds = null;
         List<int> skillLvs = null;
         if (skils.Length > 0)
