@@ -274,8 +274,8 @@ public class SOLRAZOLocalDataManager
     }
 
     /// <summary>
-    /// Clean empties the shared tables in place but leaves hadInitOver true, so InitAsync will not
-    /// reload them.
+    /// Clean empties the shared tables in place and resets hadInitOver, so InitAsync will reload
+    /// them.
     /// </summary>
     public void Clean()
     {
@@ -283,7 +283,11 @@ public class SOLRAZOLocalDataManager
         if (skillEffectDict != null) skillEffectDict.Clear();
         if (fxDataDict != null) fxDataDict.Clear();
         if (bulletDataDict != null) bulletDataDict.Clear();
+        skillEffectDict = null;
+        fxDataDict = null;
+        bulletDataDict = null;
         if (GlobalData != null) GlobalData = null;
+        hadInitOver = false;
     }
 
     /// <summary>
