@@ -133,7 +133,7 @@ public class ScrollViewSize : MonoBehaviour
         float screenHeight = heightVal;
 
         var layOutGroup = this.GetComponent<UnityEngine.UI.VerticalLayoutGroup>();
-        totalVal = layOutGroup.spacing * (cellNum - 1) + layOutGroup.padding.top + layOutGroup.padding.bottom;
+        totalVal = layOutGroup.spacing * (cellNum - 1);
 
         float realTotalVal = screenHeight + totalVal + layOutGroup.padding.top + layOutGroup.padding.bottom;
 
