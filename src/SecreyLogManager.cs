@@ -717,6 +717,34 @@ public class SecreyLogManager
         logData.treatment.HeroCureTotal =  GetHeroLogParamStrByParam("HeroCureTotal"); 
 
         logData.bossAndEnemy = new EndFightRequest.BossAndEnemy();
+        logData.bossAndEnemy.EnemyCount = secreyLogData.EnemyCount;
+        logData.bossAndEnemy.BossCount = secreyLogData.BossCount;
+        logData.bossAndEnemy.BossAttackCount = secreyLogData.BossAttackCount;
+        logData.bossAndEnemy.BossTimeTotal = secreyLogData.BossTimeTotal;
+        logData.bossAndEnemy.EnemyTimeTotal = secreyLogData.EnemyTimeTotal;
+        logData.bossAndEnemy.BossUseSkillCount = secreyLogData.BossUseSkillCount;
+        logData.bossAndEnemy.BossAttackMax = secreyLogData.BossAttackMax;
+        logData.bossAndEnemy.BossAttackMin = secreyLogData.BossAttackMin;
+        logData.bossAndEnemy.BossSkillDamageMax = secreyLogData.BossSkillDamageMax;
+        logData.bossAndEnemy.BossSkillDamageMin = secreyLogData.BossSkillDamageMin;
+        logData.bossAndEnemy.BossAttackTotal = secreyLogData.BossAttackTotal;
+        logData.bossAndEnemy.BossHPMax = secreyLogData.BossHPMax;
+        logData.bossAndEnemy.BossHPMin = secreyLogData.BossHPMin;
+        logData.bossAndEnemy.BossHurtMax = secreyLogData.BossHurtMax;
+        logData.bossAndEnemy.BossHurtMin = secreyLogData.BossHurtMin;
+        logData.bossAndEnemy.BossHurtTotal = secreyLogData.BossHurtTotal;
+        logData.bossAndEnemy.EnemyAttackCount1 = secreyLogData.EnemyAttackCount1;
+        logData.bossAndEnemy.EnemyUseSkillCount = secreyLogData.EnemyUseSkillCount;
+        logData.bossAndEnemy.EnemyAttackMax = secreyLogData.EnemyAttackMax;
+        logData.bossAndEnemy.EnemyAttackMin = secreyLogData.EnemyAttackMin;
+        logData.bossAndEnemy.EnemySkillDamageMax1 = secreyLogData.EnemySkillDamageMax1;
+        logData.bossAndEnemy.EnemySkillDamageMin1 = secreyLogData.EnemySkillDamageMin1;
+        logData.bossAndEnemy.EnemyAttackTotal = secreyLogData.EnemyAttackTotal;
+        logData.bossAndEnemy.EnemyHPMax = secreyLogData.EnemyHPMax;
+        logData.bossAndEnemy.EnemyHPMin = secreyLogData.EnemyHPMin;
+        logData.bossAndEnemy.EnemyHurtMax1 = secreyLogData.EnemyHurtMax1;
+        logData.bossAndEnemy.EnemyHurtMin1 = secreyLogData.EnemyHurtMin1;
+        logData.bossAndEnemy.EnemyHurtTotal1 = secreyLogData.EnemyHurtTotal1;
 
         logData.skillUse.SecPauseTimeTotal = secreyLogData.SecPauseTimeTotal;
 
