@@ -58,7 +58,8 @@ public class ShouChaoStrikeEndState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
 
     }
 }
