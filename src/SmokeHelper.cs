@@ -15,7 +15,7 @@ public class SmokeHelper : MonoBehaviour
 
 	[Header("转向速度")]
 	[Range(10, 50)]
-	public float lerpSpeed = 0.1f;
+	public float lerpSpeed = 10f;
 
 	void Awake()
 	{
