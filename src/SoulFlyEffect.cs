@@ -263,9 +263,12 @@ public class SoulFlyEffect : MonoBehaviour
 
     void HideEffect()
     {
-        flyEffect.SetActive(false);
-        initEffect.SetActive(false);
-        finEffect.SetActive(false);
+        if (flyEffect != null)
+            flyEffect.SetActive(false);
+        if (initEffect != null)
+            initEffect.SetActive(false);
+        if (finEffect != null)
+            finEffect.SetActive(false);
 
         // onFin runs only after every phase node has been hidden.
         if (onFin != null)
