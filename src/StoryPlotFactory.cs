@@ -5,8 +5,8 @@ using fb;
 // 剧情触发工厂
 public class StoryPlotFactory {
     /// <summary>
-    /// Static field: the lambda below reads it when it runs, not when it is created. A later
-    /// CheckStoryPlot call before the action runs changes which plot plays.
+    /// Static field: holds the plot found by the latest CheckStoryPlot call. The lambda below
+    /// keeps its own copy taken when it is created.
     /// </summary>
     private static SFPlotMainTR plotTR;
 
@@ -39,7 +39,8 @@ public class StoryPlotFactory {
 
         Action _action = null;
         if (plotTR != null) {
-            _action = () => new PlayStoryPlot(plotTR);
+            SFPlotMainTR _plot = plotTR;
+            _action = () => new PlayStoryPlot(_plot);
         }
 
         // null means there is no plot to play for this trigger.
