@@ -44,8 +44,8 @@ public class TimeSyncManager : MonoBehaviour
     public static String str_yyyynian_MMyue_ddri = "yyyy年-MM月-dd日";
 
     /// <summary>
-    /// Ticks from 0001-01-01 to 1970-01-01 00:00 UTC. Adding it to a Unix-epoch tick count gives
-    /// DateTime.Ticks, and subtracting it goes the other way.
+    /// Ticks from 0001-01-01 to 1970-01-01 08:00 UTC, as Utils' base (+8 time zone). Adding it to a
+    /// Unix-epoch tick count gives DateTime.Ticks of the +8 wall clock.
     /// </summary>
     public const long STANDARD_JAVA_UTC_TIME_TICKS = 621356256000000000L;
     public enum TIME_FORMAT_STYLE : byte
@@ -746,6 +746,7 @@ public class TimeSyncManager : MonoBehaviour
             case TIME_FORMAT_STYLE.CHINA_COUNT_DOWN:
             case TIME_FORMAT_STYLE.CHINA_SHOW_TIME:
             case TIME_FORMAT_STYLE.ENGLISH_COUNT_DOWN:
+            case TIME_FORMAT_STYLE.ENGLISH_COUNT_DOWN_NO_SECOND:
             case TIME_FORMAT_STYLE.CHINA_MINUTE_FENZHONG:
             case TIME_FORMAT_STYLE.TEAM_SPORT_SHOW_TIME:
                 TimeSpan span = TimeSpan.FromMilliseconds((double)(serverTime));
@@ -877,11 +878,11 @@ public class TimeSyncManager : MonoBehaviour
     }
 
     // 获取当前时间戳 -> C# Time
-    // @returns DateTime.Ticks - STANDARD_JAVA_UTC_TIME_TICKS 
+    // @returns DateTime.Ticks - STANDARD_JAVA_UTC_TIME_NO_TIME_ZONE.Ticks
     // @return 单位是.Net的计时单位
 	public long GetLocalCSharpTimeStamp()
 	{
-		long value = DateTime.UtcNow.Ticks - STANDARD_JAVA_UTC_TIME_TICKS;
+		long value = DateTime.UtcNow.Ticks - STANDARD_JAVA_UTC_TIME_NO_TIME_ZONE.Ticks;
         return value;
 	}
 
