@@ -47,7 +47,7 @@ namespace TwTaltanoSDK
                 Debuger.LogError("[DataReportHandler] Execute isOpenReport is False!!!");
                 return;
             }
-            if (_param.Length < 2)
+            if (_param.Length < 3)
             {
                 Debuger.LogError("[DataReportHandler] Execute Param Length Err!!!");
                 return;
@@ -68,6 +68,12 @@ namespace TwTaltanoSDK
             if (modelExecuteId == 0)
             {
                 Debuger.LogError("[DataReportHandler] Execute executeID Err!!!");
+                return;
+            }
+
+            if (modelTR == null)
+            {
+                Debuger.LogError("[DataReportHandler] Execute modelTR Err!!!");
                 return;
             }
 
@@ -202,9 +208,12 @@ namespace TwTaltanoSDK
                 valroVo = null;
             }
             DataReport = null;
-            // The timer is deleted, but the field keeps the old reference.
+            // The timer is deleted and the field is cleared.
             if (SendValroVoRp != null)
+            {
                 Singleton<TimeManager>.Instance.DeleteTimer(SendValroVoRp);
+                SendValroVoRp = null;
+            }
 
             if(appFly != null)
             {
