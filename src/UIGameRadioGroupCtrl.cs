@@ -331,8 +331,10 @@ public class UIGameRadioGroupCtrl : MonoBehaviorBase
         gridActiveRoot.gameObject.SetActive(enable);
         // The mask's button and its raycast target follow the grid, so clicks pass through to the
         // rest of the UI while the grid is closed.
-        maskButton.enabled = enable;
-        maskButtonImg.raycastTarget = enable;
+        if(maskButton != null) {
+            maskButton.enabled = enable;
+            maskButtonImg.raycastTarget = enable;
+        }
         if(enable) {
             // On open, this control is moved to the end of its siblings so the mask and the grid
             // draw above, and catch clicks before, the other siblings.
@@ -428,7 +430,7 @@ public class UIGameRadioGroupCtrl : MonoBehaviorBase
     /// </summary>
     /// <param name="index"></param>
     public void SetRadioSelectIndex(int index) {
-        if(gridLayout == null) {
+        if(gridLayout == null || allContentUsed == null) {
             return;
         } 
         //保持安全
@@ -482,9 +484,9 @@ public class UIGameRadioGroupCtrl : MonoBehaviorBase
             if (itemTran == null) {
                 continue;
             }
-            // Uses activeInHierarchy, unlike the lookups above, so nothing is found while the grid
+            // Uses activeSelf, like the lookups above, so items are found while the grid
             // root is hidden.
-            if (!itemTran.gameObject.activeInHierarchy) {
+            if (!itemTran.gameObject.activeSelf) {
                 continue;
             }
             UIGameRadioItemCtrl itemCtrl = itemTran.GetComponent<UIGameRadioItemCtrl>();
