@@ -187,6 +187,9 @@ public class UILayoutBattleArrayDynamic : MonoBehaviour
                         idBaseDic[oldId].Trans.name = data.heroList[i].templedId.ToString();
                         idBaseDic[newId].UpdateData(data.heroList[newCarIndex], RaceType.Hero);
                         idBaseDic[newId].Trans.name = data.heroList[newCarIndex].templedId.ToString();
+                        BaseItem swapItem = idBaseDic[oldId];
+                        idBaseDic[oldId] = idBaseDic[newId];
+                        idBaseDic[newId] = swapItem;
                     }
                     else
                     {
