@@ -243,6 +243,7 @@ public class UILayoutHeiyanTaDynamic : MonoBehaviour
         int fightId;//战斗组id
         int id;
         int costEnergy;
+        bool isOpen;
         string storyBeforFight;
         string afterfightStory;
         public override void Initial()
@@ -271,6 +272,10 @@ public class UILayoutHeiyanTaDynamic : MonoBehaviour
         void OnFightBtnClick()
         {
             SimpleSingleton<AudioManager>.Instance.PlayVoice("s_move");
+            if (!isOpen)
+            {
+                return;
+            }
             //判断体力是否足够
             if (SimpleSingleton<PlayerInfoManager>.Instance.CurrentStamina >= costEnergy)
             {
@@ -300,6 +305,7 @@ public class UILayoutHeiyanTaDynamic : MonoBehaviour
             id = _data.id;
             fightId = _data.fightId;//战斗组id
             costEnergy = _data.costEnergy;
+            isOpen = _data.isOpen;
             storyBeforFight = _data.storyBeforFight;
             afterfightStory = _data.afterFightStory;
             //
