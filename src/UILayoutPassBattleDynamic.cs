@@ -260,6 +260,11 @@ public class UILayoutPassBattleDynamic : MonoBehaviour
         }
         else if (a.range == b.range)
         {
+            if (a.heroData == null || b.heroData == null)
+            {
+                return a.heroData == b.heroData ? 0 : (a.heroData == null ? 1 : -1);
+            }
+
             if (a.heroData.tempId > b.heroData.tempId)
             {
                 return -1;
@@ -282,9 +287,9 @@ public class UILayoutPassBattleDynamic : MonoBehaviour
     /// </summary>
     public void CreatHeroAndSoldierBtns(List<BattleSkillAndSoldierButton> allData)
     {
-        // The dictionary is replaced on each call, but heroTagPos is not cleared, so calling this
-        // again with the same hero ids makes Add throw.
+        // The dictionary is replaced and heroTagPos is cleared on each call.
         heroBtns = new Dictionary<string, SkillAndSoldier>();
+        heroTagPos.Clear();
 
         allData.Sort(SortBattleButton);
 
@@ -363,11 +368,11 @@ public class UILayoutPassBattleDynamic : MonoBehaviour
     /// </summary>
     public void ResetHeroBtnData()
     {
-        // Empty slots hold a null skillBtn, so reaching one here throws; only safe when every
-        // shown slot carries a hero.
+        // Empty slots hold a null skillBtn and are skipped here.
         var tmp_dic = heroBtns.GetEnumerator();
         while (tmp_dic.MoveNext())
         {
+            if (tmp_dic.Current.Value.skillBtn == null) continue;
             tmp_dic.Current.Value.skillBtn.ResetWinData();
         }
 
