@@ -515,7 +515,7 @@ public class UIMgr : Singleton<UIMgr>
         if (backBigNodeList.Count > 0)
         {
             int topBigNodeID = backBigNodeList[backBigNodeList.Count - 1];
-            List<int> childsNode = curBigNodeIncludeLayer[topBigNodeID];
+            List<int> childsNode = curBigNodeIncludeLayer.ContainsKey(topBigNodeID) ? curBigNodeIncludeLayer[topBigNodeID] : new List<int>();
             int childCount = childsNode.Count;
 
             // The top big node is reopened only when it was shown directly (notif type 0);
@@ -610,12 +610,18 @@ public class UIMgr : Singleton<UIMgr>
                 }
                 backBigNodeList.Add(data.backBigNodeID);
                 AddChildNode(data.backBigNodeID, _notif_type);
-                // Opening a big-node window destroys every window in the queue, front first.
+                // Opening a big-node window destroys every other window in the queue, front first.
                 int count = _queue.Count;
                 for (int i = 0; i < count; i++)
                 {
                     if (_queue.Count > 0)
                     {
+                        if (_queue.First.Value == _type)
+                        {
+                            _queue.RemoveFirst();
+                            _queue.AddLast(_type);
+                            continue;
+                        }
                         mediatorControllerDataDict[_queue.First.Value].Destroy();
                         _queue.RemoveFirst();
                     }
@@ -685,7 +691,8 @@ public class UIMgr : Singleton<UIMgr>
                     int backID = backBigNodeList[backBigNodeList.Count - 1];
                     // The notif type is removed from the top big node's children; the window id
                     // stays in winIDByNotifID.
-                    curBigNodeIncludeLayer[backID].Remove(notifType);
+                    if (curBigNodeIncludeLayer.ContainsKey(backID))
+                        curBigNodeIncludeLayer[backID].Remove(notifType);
                 }
             }
         }
@@ -700,9 +707,9 @@ public class UIMgr : Singleton<UIMgr>
         {
             int preBackIndex = backBigNodeList[backBigNodeList.Count - 2];
 
-            // Indexer access throws if the previous big node never recorded a child, because
-            // AddChildNode creates an entry only for a nonzero notif type.
-            List<int> childsNode = curBigNodeIncludeLayer[preBackIndex];
+            // The previous big node may have no entry if it never recorded a child, because
+            // AddChildNode creates an entry only for a nonzero notif type; an empty list is used then.
+            List<int> childsNode = curBigNodeIncludeLayer.ContainsKey(preBackIndex) ? curBigNodeIncludeLayer[preBackIndex] : new List<int>();
             int childCount = childsNode.Count;
 
             int curBackIndex = backBigNodeList[backBigNodeList.Count - 1];
