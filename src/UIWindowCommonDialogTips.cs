@@ -164,11 +164,11 @@ public class UIWindowCommonDialogTips : BaseMediator
         isReplace = _isReplace;
         isCloseWindow = _emptyClick;
         isTwoShow = _isTwoShow;
-        // SingleButton leaves btnOk in whatever state the last call left it; None hides both
-        // buttons, so a dialog shown as None keeps btnOk hidden until a DoubleButton call.
+        // SingleButton shows only btnOk; None hides both buttons.
         if (type == DialogType.SingleButton)
         {
             btnCancel.gameObject.SetActive(false);
+            btnOk.gameObject.SetActive(true);
         }
         else
         {
@@ -242,8 +242,8 @@ public class UIWindowCommonDialogTips : BaseMediator
     }
 
     /// <summary>
-    /// Variant that shows the small text label instead of the main one; it ignores isReplace and,
-    /// unlike ShowCommonTips, never touches btnOk's visibility.
+    /// Variant that shows the small text label instead of the main one; it ignores isReplace and
+    /// always shows btnOk.
     /// </summary>
     public void ShowSmallCommonTips(string strTips, DialogType type = DialogType.SingleButton, Action okFunc = null, Action cancelFunc = null,
        Action closeFunc = null, string strTitle = null, string strOk = null, string strCancel = null, bool hasCloseBtn = true,
@@ -259,6 +259,7 @@ public class UIWindowCommonDialogTips : BaseMediator
         {
             btnCancel.gameObject.SetActive(true);
         }
+        btnOk.gameObject.SetActive(true);
         this.okCallback = okFunc;
         this.cancelCallback = cancelFunc;
         this.closelCallback = closeFunc;
