@@ -238,6 +238,7 @@ public class UIWindowDanmu : BaseMediator
 			this.ClosedDanmuCallBack();
 		}
 		this.nShowCnt = 1;
+		this.danmuCountDownVal = 0;
 		this.storySpeed = 1f;
 		this.SetPause(false);
 		this.indexArr = Utils.RandomSortNumber(13);
@@ -412,11 +413,10 @@ public class UIWindowDanmu : BaseMediator
 		// Running time is rounded to two decimals. For example, 3.456 becomes 3.46.
 		this.runTimeVal = float.Parse(this.cutsceneObj.RunningTime.ToString("F2"));
 		// Catches up one second per pass. After a frame gap from 2.1 to 5.3, the loop runs for
-		// counters 2, 3, 4 and 5, yet each call spawns the lines for second 5 only, since the
-		// argument is (int)runTimeVal.
+		// counters 3, 4 and 5, and each call spawns the lines for the second of its counter.
 		while (this.danmuState == 1 && this.runTimeVal > (float)this.danmuCountDownVal)
 		{
-			this.CreateDanmu((float)((int)this.runTimeVal), string.Empty);
+			this.CreateDanmu((float)this.danmuCountDownVal, string.Empty);
 			this.danmuCountDownVal++;
 		}
 	}
