@@ -314,6 +314,10 @@ public class UIWindowGuideHand:BaseMediator
         {
             GameObject.FindObjectOfType<SOLRAZOBattleProxy>().GameContinue();
         }
+        if (GameObject.Find("battleRoot") != null && GameObject.Find("battleRoot").GetComponent<SOLRAZOBeforeLoginBattle>())
+        {
+            GameObject.Find("battleRoot").GetComponent<SOLRAZOBeforeLoginBattle>().GameContinue();
+        }
         CloseWindow();
     }
     private void EventTriggerUpCallBack(EventTriggerListener listener, PointerEventData eventData)
