@@ -139,6 +139,10 @@ public class UIWindowLoginNotice : BaseMediator
     /// </summary>
     private void EndScroll(PointerEventData eventData)
     {
+        if (allSprites == null || allSprites.Count < 2)
+        {
+            return;
+        }
         _scroll.StopMovement();
         float endPosX = moveContent.anchoredPosition.x;
         if (endPosX > iconWidth / 2)
@@ -266,6 +270,7 @@ public class UIWindowLoginNotice : BaseMediator
             {
                 if (allSprites.Count == 1)
                 {
+                    currentIndex = 0;
                     lastDotImage = allDotImage[currentIndex];
                     lastDotImage.color = new Color(125f / 255, 136f / 255, 122f / 255);
                     middleIcon.sprite = allSprites[currentIndex].imgSprite;
