@@ -104,11 +104,11 @@ public class UIWindowPassBattleCasting : MonoBehaviour
                     GameObject go = currDyncImage[i];
                     go.transform.SetParent(DyncImageTomb);
                     go.SetActive(false);
-                    if (!dyncImageCash.ContainsKey(currDyncName))
+                    if (!dyncImageCash.ContainsKey(go.name))
                     {
-                        dyncImageCash.Add(currDyncName, new Queue<GameObject>());
+                        dyncImageCash.Add(go.name, new Queue<GameObject>());
                     }
-                    dyncImageCash[currDyncName].Enqueue(go);
+                    dyncImageCash[go.name].Enqueue(go);
                 }
             }
             currDyncImage.Clear();
@@ -225,12 +225,12 @@ public class UIWindowPassBattleCasting : MonoBehaviour
             if (go1 == null)
             {
                 go1 = Singleton<AssetResourcesMgr>.Instance.LoadUIGameObject(assName,true,true);
-                go1.name = assName;
+                if (go1 != null) go1.name = assName;
             }
             if (go2 == null)
             {
                 go2 = Singleton<AssetResourcesMgr>.Instance.LoadUIGameObject(assName,true,true);
-                go2.name = assName;
+                if (go2 != null) go2.name = assName;
             }
 
             // Both instances are recorded before setup so the next call returns them to the pool.
