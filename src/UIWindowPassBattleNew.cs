@@ -126,6 +126,7 @@ public class UIWindowPassBattleNew : BaseMediator
         // Each show starts unpaused, so START_BATLLINE first acts as a pause request until a
         // PASSBATTLE_PUAESE_STATUS_CHANGE says otherwise.
         battlePause = false;
+        allMonsterDamage = 0;
         fightType = data.topBaseData.fightType;
         u_passBattleDynamic.DoUpdate(data);
         u_passBattleStatic.DoUpdate(data.topBaseData);
@@ -533,6 +534,7 @@ public class UIWindowPassBattleNew : BaseMediator
                 // battle does not show the previous run's drops.
                 RewardIdList.Clear();
                 AddAwardIndexs.Clear();
+                allMonsterDamage = 0;
                 u_passBattleDynamic.ResetHeroBtnData();
                 int value1 = PlayerPrefs.GetInt(string.Format("fight_speed_{0}", SimpleSingleton<UserInfoManager>.Instance.PlayerId), 1);
                 // The saved speed read just above is always overwritten with 2, so the PlayerPrefs
@@ -604,8 +606,8 @@ public class UIWindowPassBattleNew : BaseMediator
 
     void UpdateAllMonsterDamage(object[] args)
     {
-        // Only three-element payloads are counted. Damage accumulates across calls and is never
-        // reset in this class, so it sums for the life of the window. args[2] must be boxed as
+        // Only three-element payloads are counted. Damage accumulates across calls until the
+        // window is shown again or the battle data is reset. args[2] must be boxed as
         // long, or the unboxing cast throws.
         if (args == null || args.Length != 3) return;
         long curDamage = (long)args[2];
