@@ -34,9 +34,8 @@ public class UniWebViewEdgeInsets {
 	/// <param name="inset2">Inset2.</param>
 	public static bool operator ==(UniWebViewEdgeInsets inset1, UniWebViewEdgeInsets inset2) 
 	{
-		// Equals is called on the left operand, so a null left operand throws
-		// NullReferenceException. A null right operand yields false.
-		return inset1.Equals(inset2);
+		// Two null operands are equal. A single null operand yields false.
+		return object.Equals(inset1, inset2);
 	}
 	
 	/// <summary>
@@ -46,7 +45,7 @@ public class UniWebViewEdgeInsets {
 	/// <param name="inset1">Inset1.</param>
 	/// <param name="inset2">Inset2.</param>
 	public static bool operator !=(UniWebViewEdgeInsets inset1, UniWebViewEdgeInsets inset2) {
-		return !inset1.Equals(inset2);
+		return !object.Equals(inset1, inset2);
 	}
 
 	/// <summary>
@@ -94,6 +93,9 @@ public struct UniWebViewMessage {
 			scheme = spliter[0];
 			string rest = string.Empty;
 			for(int i=1; i<spliter.Length; i++){
+			    if (i > 1) {
+			        rest += "://";
+			    }
 			    rest += spliter[i];
 			}
 		    // Only the text between the first and second '?' is read as the query.
