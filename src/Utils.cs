@@ -3888,8 +3888,8 @@ public class Utils
 
     /// <summary>
     /// serverTime is in milliseconds. Countdown styles read it as a duration, and the date styles
-    /// read it as a Java timestamp. DAY_HOUR_MIN_CHINA passes it straight to GetDayHourMinTime,
-    /// which reads it as seconds.
+    /// read it as a Java timestamp. DAY_HOUR_MIN_CHINA converts it to seconds for
+    /// GetDayHourMinTime.
     /// </summary>
     public static string GetTimeStr(long serverTime, TIME_FORMAT_STYLE style)
     {
@@ -3918,7 +3918,7 @@ public class Utils
                 }
             case TIME_FORMAT_STYLE.DAY_HOUR_MIN_CHINA:
                 {
-                    return GetDayHourMinTime(serverTime);
+                    return GetDayHourMinTime(serverTime / 1000);
                 }
             case TIME_FORMAT_STYLE.str_yyyy_MM_dd_HH_mm_ss:
                 {
