@@ -72,6 +72,11 @@ public class ArenaDefendUnitHandle : SimpleSingleton<ArenaDefendUnitHandle> {
 			unitModels[_index].SetActive(false);
 			unitModels[_index] = null;
 		}
+		// A load still pending for this slot no longer belongs to it.
+		foreach(string _pendingId in new List<string>(idIndexDic.Keys)){
+			if(idIndexDic[_pendingId] == _index)
+				idIndexDic.Remove(_pendingId);
+		}
 		// An empty id leaves the slot empty and only sends the effect notice.
 		if(string.IsNullOrEmpty(_heroId)){
 			SendUnitEffectNotice(_index,0);
@@ -124,6 +129,8 @@ public class ArenaDefendUnitHandle : SimpleSingleton<ArenaDefendUnitHandle> {
 			_game.SetActive(false);
 		}else{
 			int _index = idIndexDic[_modelId];
+			if(unitModels[_index] != null && unitModels[_index] != _game)
+				unitModels[_index].SetActive(false);
 			unitModels[_index] = _game;
 			if(_index >= heroSpawnPos.Length){
 				_index -= 3;
