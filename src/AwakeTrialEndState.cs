@@ -37,7 +37,8 @@ public class AwakeTrialEndState : BattleFieldState {
 	public override void Leave()
 	{
 		base.Leave ();
-		// If Enter returned early, _bp is null here and this call throws.
-		_bp.BattleDestory ();
+		// Skipped when Enter found no proxy.
+		if (_bp != null)
+			_bp.BattleDestory ();
 	}
 }
