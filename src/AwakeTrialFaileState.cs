@@ -44,7 +44,8 @@ public class AwakeTrialFaileState : BattleFieldState {
 	public override void Leave()
 	{
 		base.Leave ();
-		_bp.BattleDestory ();
+		if (_bp != null)
+			_bp.BattleDestory ();
 	}
 
 }
