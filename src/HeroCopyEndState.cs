@@ -46,12 +46,13 @@ public class HeroCopyEndState : BattleFieldState
 
 
     /// <summary>
-    /// `Leave` assumes `Enter` found a proxy, since `_bp` is not null-checked here.
+    /// `Leave` destroys the battle only when `Enter` found a proxy.
     /// </summary>
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 
 }
