@@ -54,7 +54,8 @@ public class HeroCopyFaileState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 
 }
