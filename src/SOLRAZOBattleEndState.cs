@@ -247,7 +247,8 @@ public class SOLRAZOBattleEndState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
     /// <summary>
     /// Payload for notification 11. The awards and minds dictionaries come directly from
