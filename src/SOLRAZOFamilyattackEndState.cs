@@ -41,7 +41,8 @@ public class SOLRAZOFamilyattackEndState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        // Assumes Enter found a proxy; otherwise this throws.
-        _bp.BattleDestory();
+        // Skipped when Enter found no proxy.
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
