@@ -72,7 +72,8 @@ public class SOLRAZOFriendPlayCelebrateState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 
    
