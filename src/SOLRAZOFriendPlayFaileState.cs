@@ -33,7 +33,8 @@ public class SOLRAZOFriendPlayFaileState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        // Assumes Enter found a proxy; otherwise this throws.
-        _bp.BattleDestory();
+        // Skipped when Enter found no proxy.
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
