@@ -83,6 +83,7 @@ public class SOLRAZOHundredAttackWinState : BattleFieldState
     {
         base.Leave();
 
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
