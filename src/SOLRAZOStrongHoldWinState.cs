@@ -79,6 +79,7 @@ public class SOLRAZOStrongHoldWinState : BattleFieldState
     {
         base.Leave();
 
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
