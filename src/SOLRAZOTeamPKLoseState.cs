@@ -67,6 +67,7 @@ public class SOLRAZOTeamPKLoseState : BattleFieldState
     {
         base.Leave();
 
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
