@@ -67,6 +67,7 @@ public class SOLRAZOTeamPKWinState : BattleFieldState
     {
         base.Leave();
 
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
