@@ -70,6 +70,7 @@ public class ShouChaoStrikeLostState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
