@@ -60,7 +60,8 @@ public class XinHaiBossAttackEndState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
 
     }
 
