@@ -52,6 +52,7 @@ public class XinHaiBossAttackLostState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
