@@ -59,7 +59,8 @@ public class XinHaiCopyEndState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
 
     }
 }
