@@ -51,7 +51,8 @@ public class XinHaiCopyLostState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        _bp.BattleDestory();
+        if (_bp != null)
+            _bp.BattleDestory();
 
     }
 
