@@ -82,7 +82,8 @@ public class XinHaiCopyWinState : BattleFieldState
     public override void Leave()
     {
         base.Leave();
-        // Leave reads _bp without a check, so it assumes Enter found a proxy.
-        _bp.BattleDestory();
+        // Skipped when Enter found no proxy.
+        if (_bp != null)
+            _bp.BattleDestory();
     }
 }
