@@ -298,5 +298,29 @@ namespace Game.Tests
                 }
             }
         }
+
+        // The formation refreshed again while its hero's model still loads places one model on the slot.
+        [Fact]
+        public void FormationRefreshedWhileTheModelLoadsPlacesOneModel()
+        {
+            BuildScene();
+            BattleArrayModelPosition poses = new BattleArrayModelPosition();
+            poses.OpenWinType(0);
+            BattleArrayModelPosition.BattleModelData[] team = { new BattleArrayModelPosition.BattleModelData { templateID = 1, id = "h1", pos = 0 } };
+            poses.UpAndDownTheBattle(team);
+            poses.UpAndDownTheBattle(team);
+            try
+            {
+                Assert.True(game.RunUntil(() => poses.GetAllLoadedHeroModel().Count == 1, 100));
+                game.RunUntil(() => false, 10);
+                string model = poses.GetAllLoadedHeroModel()[0].name;
+                Assert.Single(Object.FindObjectsOfType<Transform>(), t => t.parent == null && t.name == model);
+                Assert.Equal("h1", Assert.Single(poses.GetBattlePosition()).Value);
+            }
+            finally
+            {
+                poses.OnlyClearModel();
+            }
+        }
     }
 }
