@@ -94,6 +94,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MaterialSourceJumpCarriesTheItemAndItsNeededCount()
+        {
+            Heard jump = Listen((int)GameCommand.Perform_JUMP);
+            try
+            {
+                Send(73, "101#5");
+                Transform rows = Win<CommonMaterialSource>().Find("imgBg/Bottom/CommonScrollView/ContentGroup");
+                Click(rows.GetChild(2), "btnExecute");
+                PerformJumpData data = (PerformJumpData)Assert.Single(jump.Notes).Body;
+                Assert.Equal(101, data.need_item_id);
+                Assert.Equal(5, data.need_num);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator((int)GameCommand.Perform_JUMP, jump);
+                Singleton<UIMgr>.Instance.CloseWindow(typeof(CommonMaterialSource));
+            }
+        }
+
+        [Fact]
         public void GachaOpensShowsItsCostsAndTheLanternClickRequestsTheDraw()
         {
             // the gacha scene's content, as the scene new_level_ck holds it
