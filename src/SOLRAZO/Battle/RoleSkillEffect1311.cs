@@ -68,10 +68,10 @@ namespace SOLRAZO.Battle
             for (int i = 0; i < role_List.Count; i++)
             {
                 // Only roles on the owner's side count. The edge-to-edge gap (centre distance
-                // minus both radii) is compared against sqDis, not distance. The owner itself
+                // minus both radii) is compared against distance. The owner itself
                 // always passes, because its own gap is negative.
                 if (role_List[i].battleType == owner.battleType
-                        && IXMENEX.StableMath.Vector3.Distance(owner.Position,role_List[i].Position) - (owner.localData.radius + role_List[i].localData.radius) < sqDis)
+                        && IXMENEX.StableMath.Vector3.Distance(owner.Position,role_List[i].Position) - (owner.localData.radius + role_List[i].localData.radius) < distance)
                 {
                     roles.Add(role_List[i]);
                 }
