@@ -194,7 +194,7 @@ public class SOLRAZOBattleProxyChampionshipPlayBack : SOLRAZOBattleProxy
 
         foreach (var item in defenceList)
         {
-            if (!roleMap.ContainsKey(item.id))
+            if (item == null || !roleMap.ContainsKey(item.id))
                 continue;
             var data = new SOLRAZORoleAllData();
             data.serverId = item.id;
@@ -270,7 +270,7 @@ public class SOLRAZOBattleProxyChampionshipPlayBack : SOLRAZOBattleProxy
         for (int i = 0; i < enemyList.Count; i++)
         {
             var item = enemyList[i];
-            if (enemyMap == null || !enemyMap.ContainsKey(item.id))
+            if (item == null || enemyMap == null || !enemyMap.ContainsKey(item.id))
                 continue;
             var data = new SOLRAZORoleAllData();
             data.serverId = item.id;
