@@ -122,8 +122,7 @@ public class SOLRAZOBattleProxy_TeamPK : SOLRAZOBattleProxy
             {
                 bud.pos = arenaData.DefencePos[i].position;
             }
-            // A null unit data is still added. The loops below read item.id on every entry, so a
-            // null here would throw there.
+            // A null unit data is still added. The loops below skip it.
             _roles.Add(bud);
         }
         List<BattleUnitData> _enemy = new List<BattleUnitData>();
@@ -146,7 +145,7 @@ public class SOLRAZOBattleProxy_TeamPK : SOLRAZOBattleProxy
         foreach (var item in _roles)
         {
             // Units without a position entry are left out of the battle.
-            if (!roleWithPos.ContainsKey(item.id))
+            if (item == null || !roleWithPos.ContainsKey(item.id))
             {
                 continue;
             }
@@ -224,7 +223,7 @@ public class SOLRAZOBattleProxy_TeamPK : SOLRAZOBattleProxy
         for (int i = 0; i < _enemy.Count; i++)
         {
             BattleUnitData item = _enemy[i];
-            if (enemeyWithPos == null || !enemeyWithPos.ContainsKey(item.id))
+            if (item == null || enemeyWithPos == null || !enemeyWithPos.ContainsKey(item.id))
             {
                 continue;
             }
