@@ -92,6 +92,17 @@ namespace Game.Tests
             Assert.Equal(SOLRAZORoleState.IDLE, enemy.currentState);
         }
 
+        // Once the battle starts (the players and wave 1 in the field), the front role of a side (the base of the
+        // TEAMFRONT and ENEMYFRONT targets) is its live role nearest the other side: the hero, the enemy.
+        [Fact]
+        public void FrontRoleOfEachSideIsItsLiveRole()
+        {
+            OneBattle battle = JoinTwoRoles();
+            battle.battleManager.Start();
+            Assert.Same(Role(battle, SOLRAZORoleBattleType.PLAYER), battle.battleManager.GetFrontRoleByType(SOLRAZORoleBattleType.PLAYER));
+            Assert.Same(Role(battle, SOLRAZORoleBattleType.ENEMY), battle.battleManager.GetFrontRoleByType(SOLRAZORoleBattleType.ENEMY));
+        }
+
         // Lifesteal: a physical hit (damage type 1) gives the sender PhysicalVampire of the damage back,
         // a magic hit (2) gives MagicVampire, which is 0 here.
         [Fact]
