@@ -103,6 +103,29 @@ namespace Game.Tests
             Assert.Same(Role(battle, SOLRAZORoleBattleType.ENEMY), battle.battleManager.GetFrontRoleByType(SOLRAZORoleBattleType.ENEMY));
         }
 
+        // Effect 22 (probability 1) cancels a hit on its holder: the hp stays, it is not healed by the hit's amount.
+        [Fact]
+        public void DamageCancelEffectKeepsTheHpWithoutHealing()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            enemy.OpreateHp(-300, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(700, enemy.CurrentHp);
+
+            SOLRAZORoleSkillEffectData cancel = new SOLRAZORoleSkillEffectData
+            {
+                id = 9022, typeId = 22, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+                jsonString = "[{\"probability\":\"1\"}]",
+            };
+            enemy.AddEffect(hero.GetAllSkill()[0], cancel, enemy);
+            enemy.OpreateHp(-200, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(700, enemy.CurrentHp);
+        }
+
         // Lifesteal: a physical hit (damage type 1) gives the sender PhysicalVampire of the damage back,
         // a magic hit (2) gives MagicVampire, which is 0 here.
         [Fact]
