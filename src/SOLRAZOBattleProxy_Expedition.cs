@@ -153,7 +153,7 @@ public class SOLRAZOBattleProxy_Expedition : SOLRAZOBattleProxy
 		// Heroes missing from the position map are skipped. Duplicate server ids would make
 		// Dictionary.Add throw.
 		foreach (var myHero in myDatas) {
-			if (!myPos.ContainsKey (myHero.id))
+			if (myHero == null || !myPos.ContainsKey (myHero.id))
 				continue;
 			
 
@@ -246,7 +246,7 @@ public class SOLRAZOBattleProxy_Expedition : SOLRAZOBattleProxy
 		};
 
 		for (var i = 0; i < enemyDatas.Count; i++) {
-			if (enemyPos == null || !enemyPos.ContainsKey (enemyDatas [i].id))
+			if (enemyDatas [i] == null || enemyPos == null || !enemyPos.ContainsKey (enemyDatas [i].id))
 				continue;
 
 
