@@ -233,9 +233,9 @@ public class SOLRAZOBeforeLoginCreateUnit
             }
 
             // Skill strings have the form "id#level|id#level". Each entry needs a '#' and two
-            // integers, or Split or int.Parse throws. Split never returns an empty array, so the
-            // null lists are never kept.
-            string[] skils = cellinfo.skill.Split('|');
+            // integers, or Split or int.Parse throws. Empty entries are dropped, so an empty
+            // string keeps the null lists.
+            string[] skils = cellinfo.skill.Split(new char[] { '|' }, System.StringSplitOptions.RemoveEmptyEntries);
             List<int> skillIds = null;
             List<int> skillLvs = null;
             if (skils.Length > 0)
