@@ -50,6 +50,14 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void BeforeTheFirstSyncTheClockIsTheDevicesOwn()
+        {
+            // not synced yet (as after a logout's Reset): the device's clock stands in, on the server's epoch
+            TimeSyncManager.Instance.Reset();
+            Assert.True(Math.Abs(TimeSyncManager.Instance.SimulationJavaMS - servers.Now()) < 5000, "the local clock is off");
+        }
+
+        [Fact]
         public void DroppedLinkReconnectsAndResendsThePendingRequest()
         {
             servers.DropOn(MessageType.GET_SERVER_NOW_TIME_REQUEST);
