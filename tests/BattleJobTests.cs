@@ -225,6 +225,25 @@ namespace Game.Tests
             }
         }
 
+        // A team entry without a hero (a soldier's only) gets a slot with no skill button: the window sorts it after the
+        // hero, and a restarted battle's reset (RESET_BATTLE_DATA) passes it over.
+        [Fact]
+        public void BattleWindowKeepsAnEntryWithoutAHeroThroughItsSortAndReset()
+        {
+            UIPassBattleData data = Window(0, "h1");
+            data.battleGroupList.Insert(0, new BattleSkillAndSoldierButton());
+            UIMgr.Instance.ShowWindow(typeof(UIWindowPassBattleNew), data);
+            try
+            {
+                Assert.Equal("1", UIMgr.Instance.GetMediator<UIWindowPassBattleNew>().transform.Find("DynamicLayout/heroGrid").GetChild(0).name);
+                FacadeManager.Instance.SendNotification((int)NOTIFICATION_IDENTIFY.RESET_BATTLE_DATA, null);
+            }
+            finally
+            {
+                UIMgr.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
+            }
+        }
+
         static StartFightRequest.TeamPos Pos(string heroId, int position)
         {
             return new StartFightRequest.TeamPos { heroId = heroId, position = position };
