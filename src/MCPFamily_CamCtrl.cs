@@ -227,12 +227,14 @@ public class MCPFamily_CamCtrl : MonoBehaviour, ICamCtrl
     }
 
     /// <summary>
-    /// Unlike CloserNpc, this does not check whether the camera is already closer and does not save
-    /// oldCamPos. Zoom-out returns to the last saved position.
+    /// Unlike CloserNpc, this zooms even when the camera is already closer. oldCamPos is saved
+    /// only when not zoomed in, so zoom-out returns to the position before the first zoom.
     /// </summary>
     public void CloserNpcGuide(Vector3 targetPos, System.Action _callBack)
     {
         closerAction = _callBack;
+        if (!isCameraCloser)
+            oldCamPos = cameraTrans.position;
 
         AudioManager.Instance.PlayVoice("s_camera_lens");
         cameraTrans.DOMove(targetPos, 0.5f).OnComplete(CloserNpcOver);
