@@ -191,6 +191,30 @@ namespace Game.Tests
         }
     }
 
+    // The same start, the pack's whole file already on the device under its temporary name (a download cut off
+    // before the rename): the service answers the range past its end with the whole file.
+    public class CutOffBeforeRenameGame : AndroidUpdateGame
+    {
+        protected override void Prepare(string dataDir)
+        {
+            base.Prepare(dataDir);
+            File.WriteAllBytes(Path.Combine(dataDir, "Persistent", "AssetBundle", "ui_update.temp"), new byte[] { 1, 2, 3, 4, 5 });
+        }
+    }
+
+    [CollectionDefinition("started game: cut off before rename")]
+    public class CutOffBeforeRenameCollection : ICollectionFixture<CutOffBeforeRenameGame> { }
+
+    [Collection("started game: cut off before rename")]
+    public class CutOffBeforeRenameTests
+    {
+        [Fact]
+        public void TheWholeFileAnsweredReplacesTheBytesOnTheDevice()
+        {
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, File.ReadAllBytes(Path.Combine(Application.persistentDataPath, "AssetBundle", "ui_update.assetbundle")));
+        }
+    }
+
     // The same start, the pack's file gone from the service after it listed it: its download answers 404.
     public class MissingPackGame : AndroidUpdateGame
     {
