@@ -23,6 +23,17 @@ namespace Game.Tests
             SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(hero);
         }
 
+        // a hero whose skills from the server include one that the client's table lacks is still created, with the
+        // table's skills
+        [Fact]
+        public void HeroWithASkillTheTableLacksIsCreated()
+        {
+            AddHero("hskill", 1, 910101, 910102, 910199);
+            HeroDetailData hero = SimpleSingleton<PlayerInfoManager>.Instance.GetHeroData("hskill");
+            Assert.NotNull(hero);
+            Assert.DoesNotContain(hero.haveSkills, s => s.skillId == 910199);
+        }
+
         [Fact]
         public void HeroSelectListAsksForTheMaterialList()
         {
