@@ -27,6 +27,7 @@ namespace Game.Tests
             p.Set(PropType.PhysicalVampireBase, physicalVampire, true);
             p.Set(PropType.MaxMpBase, 1000L, true);
             p.Set(PropType.MpBeHitBase, 0.5f, true);
+            p.Set(PropType.ShiledStrengthenBase, 1f, true);
             return p;
         }
 
@@ -146,6 +147,31 @@ namespace Game.Tests
             enemy.OpreateHp(-500, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(300, enemy.CurrentHp);
             Assert.Equal(700, hero.CurrentHp);
+        }
+
+        // Shield 235 of 500: it takes a hit whole while it lasts, then only what is left of it, and is gone.
+        [Fact]
+        public void ShieldAbsorbsHitsOnlyUpToItsCapacity()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9235, typeId = 235, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 1f, overlyingNum = 1,
+                jsonString = "[{\"effectNum\":\"500\"}]",
+            }, hero);
+
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(1000, hero.CurrentHp);
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(900, hero.CurrentHp);
+            Assert.Equal(0, hero.GetNumEffectByType(235));
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(600, hero.CurrentHp);
         }
     }
 }
