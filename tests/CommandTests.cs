@@ -197,6 +197,38 @@ namespace Game.Tests
             }
         }
 
+        // The mission tab menu (tabs "0" and "1"): switching to tab 0 sends its 123 once, and closing the menu
+        // puts tab 0 back on without sending it.
+        [Fact]
+        public void MissionMenuSendsItsTabOnceAndNothingWhenClosed()
+        {
+            Heard joyful = Listen((int)UINoticeType.OPEN_JOYFUL_ACTIVITY);
+            GameObject root = new GameObject("missionMenu");
+            try
+            {
+                MissionToggleMenu menu = root.AddComponent<MissionToggleMenu>();
+                for (int i = 0; i < 2; i++)
+                {
+                    GameObject tab = new GameObject(i.ToString());
+                    tab.transform.SetParent(root.transform);
+                    new GameObject("Text").AddComponent<Text>().transform.SetParent(tab.transform);
+                    menu.tabList.Add(tab.AddComponent<Toggle>());
+                }
+
+                menu.SwitchMenu(0);
+                Assert.Single(joyful.Notes);
+                menu.tabList[0].isOn = false;
+                root.SetActive(false);
+                Assert.Single(joyful.Notes);
+                Assert.True(menu.tabList[0].isOn);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator((int)UINoticeType.OPEN_JOYFUL_ACTIVITY, joyful);
+                UnityEngine.Object.Destroy(root);
+            }
+        }
+
         [Fact]
         public void StoryDialogPlaysItsLinesInOrderThenCallsBack()
         {
