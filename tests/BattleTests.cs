@@ -173,5 +173,26 @@ namespace Game.Tests
             hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(600, hero.CurrentHp);
         }
+
+        // Effect 1540 from the hero: its hit on a role that holds the named effect type (here the dizzy, 200) is
+        // lessened by effectPct of the damage.
+        [Fact]
+        public void Effect1540LessensTheHitOnARoleHoldingTheNamedEffect()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9540, typeId = 1540, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 1f, overlyingNum = 1,
+                jsonString = "[{\"effectPct\":\"0.5\",\"effectType\":200}]",
+            }, hero);
+
+            enemy.OpreateHp(-400, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(800, enemy.CurrentHp);
+        }
     }
 }
