@@ -1,500 +1,1698 @@
 using System;
-using System.Collections.Generic;
-using ILRuntime.CLR.TypeSystem;
 using ILRuntime.CLR.Method;
-using ILRuntime.Runtime.Enviorment;
-using ILRuntime.Runtime.Intepreter;
-using ILRuntime.Runtime.Stack;
-using ILRuntime.CLR.Utils;
-
 namespace ILRuntime.Runtime.Generated
 {
     /// <summary>
-    /// Exposes BattleArrayItem to script code. Each field gets a getter and a setter, and the
-    /// parameterless constructor is redirected.
+    /// Entry point that wires every host-side binding into one ILRuntime AppDomain; it keeps no
+    /// state of its own, so all effects land in the app passed in.
     /// </summary>
-    internal class BattleArrayItem_Binding
+    class CLRBindings
     {
-        public BattleArrayItem_Binding()
+        /// <summary>
+        /// Instances carry nothing; every member that matters is static, so constructing one has no
+        /// effect.
+        /// </summary>
+        public CLRBindings()
         {
         }
-
 
         /// <summary>
-        /// Must run on the AppDomain before any script touches BattleArrayItem. Otherwise the calls
-        /// fall back to reflection, or fail.
+        /// Initialize the CLR binding, please invoke this AFTER CLR Redirection registration
         /// </summary>
-        public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        public static void Initialize(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // NonPublic is included, so non-public instance fields and members are found too.
-            // Static members are not matched with these flags.
-            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-			System.Reflection.MethodBase method;
-			System.Reflection.FieldInfo field;
-			System.Type[] args;
-			System.Type type = typeof(BattleArrayItem);
-			// GetField returns null if a field is renamed or removed. The getter and setter must
-			// then be updated together with the name string here.
-			field = type.GetField("heroPosition", flag);
-			app.RegisterCLRFieldGetter(field, get_heroPosition_0);
-			app.RegisterCLRFieldSetter(field, set_heroPosition_0);
-			field = type.GetField("name", flag);
-			app.RegisterCLRFieldGetter(field, get_name_1);
-			app.RegisterCLRFieldSetter(field, set_name_1);
-			field = type.GetField("icon", flag);
-			app.RegisterCLRFieldGetter(field, get_icon_2);
-			app.RegisterCLRFieldSetter(field, set_icon_2);
-			field = type.GetField("cardIcon", flag);
-			app.RegisterCLRFieldGetter(field, get_cardIcon_3);
-			app.RegisterCLRFieldSetter(field, set_cardIcon_3);
-			field = type.GetField("battleIcon", flag);
-			app.RegisterCLRFieldGetter(field, get_battleIcon_4);
-			app.RegisterCLRFieldSetter(field, set_battleIcon_4);
-			field = type.GetField("level", flag);
-			app.RegisterCLRFieldGetter(field, get_level_5);
-			app.RegisterCLRFieldSetter(field, set_level_5);
-			field = type.GetField("heroRate", flag);
-			app.RegisterCLRFieldGetter(field, get_heroRate_6);
-			app.RegisterCLRFieldSetter(field, set_heroRate_6);
-			field = type.GetField("heroStar", flag);
-			app.RegisterCLRFieldGetter(field, get_heroStar_7);
-			app.RegisterCLRFieldSetter(field, set_heroStar_7);
-			field = type.GetField("force", flag);
-			app.RegisterCLRFieldGetter(field, get_force_8);
-			app.RegisterCLRFieldSetter(field, set_force_8);
-			field = type.GetField("id", flag);
-			app.RegisterCLRFieldGetter(field, get_id_9);
-			app.RegisterCLRFieldSetter(field, set_id_9);
-			field = type.GetField("templedId", flag);
-			app.RegisterCLRFieldGetter(field, get_templedId_10);
-			app.RegisterCLRFieldSetter(field, set_templedId_10);
+            // Each Register call installs fast-path method, field and constructor delegates for
+            // one host type on this app; a script call to a member whose type is not registered
+            // here still works but goes through reflection, which is slower and can fail under AOT
+            // stripping.
+            CParam_Binding.Register(app);
+            SimpleSingleton_1_FunctionButtonManager_Binding.Register(app);
+            FunctionButtonManager_Binding.Register(app);
+            SimpleSingleton_1_PokemonDataManager_Binding.Register(app);
+            PokemonDataManager_Binding.Register(app);
+            LocalDataManager_Binding.Register(app);
+            // System.Type is bound early because many later bindings and script code pass types
+            // around as values.
+            System_Type_Binding.Register(app);
+            // Closed generic types such as Dictionary<int, SinglePokemonData> need their own
+            // binding per type argument combination; binding the open generic or one instantiation
+            // does not cover another.
+            System_Collections_Generic_Dictionary_2_Int32_SinglePokemonData_Binding.Register(app);
+            System_Collections_Generic_List_1_Int32_Binding.Register(app);
+            SinglePokemonData_Binding.Register(app);
+            // The fb_ prefix marks data-table row types; binding them lets scripts read table
+            // fields without reflection.
+            fb_SCPokemonStarTR_Binding.Register(app);
+            System_Char_Binding.Register(app);
+            System_String_Binding.Register(app);
+            System_Int32_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Int32_Binding.Register(app);
+            SimpleSingleton_1_PlayerInfoManager_Binding.Register(app);
+            PlayerInfoManager_Binding.Register(app);
+            BaseRedCheck_Binding.Register(app);
+            SimpleSingleton_1_ItemDataMgr_Binding.Register(app);
+            fb_SCPokemonEquipTR_Binding.Register(app);
+            ItemDataMgr_Binding.Register(app);
+            CommonItemData_Binding.Register(app);
+            System_Collections_Generic_List_1_ChatIndication_Binding.Register(app);
+            // Message types under the protocol namespace are bound one by one, and nested message
+            // types get separate entries, so a new field or nested type on the server side needs
+            // its own binding too.
+            com_drarilia_xianxia_protocols_proto_GameMessage_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Command_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RedPointCommand_Binding.Register(app);
+            System_Collections_Generic_List_1_String_Binding.Register(app);
+            Singleton_1_NetworkMgr_Binding.Register(app);
+            JalviNor_NetworkMgr_Binding.Register(app);
+            // List<ILTypeInstance> is the host-side form of a list whose elements are
+            // script-defined types, so script collections of script classes resolve here.
+            System_Collections_Generic_List_1_ILTypeInstance_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetUserStrongHoldResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ArenaGetInfoResponse_Binding_Team_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BuyUserStrongHoldResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RefreshStrongHoldInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RefreshMineStrongholdResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetUserStrongHoldResponse_Binding_StrongHoldInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetUserStrongHoldResponse_Binding_StrongHoldInfo_Binding.Register(app);
+            UnityEngine_GameObject_Binding.Register(app);
+            INotification_Binding.Register(app);
+            SLanguageMulityMgr_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityController_Binding.Register(app);
+            System_Object_Binding.Register(app);
+            HeroRebirthFiltrateMaterials_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroDetailData_Binding.Register(app);
+            HeroAndMercenaryData_Binding.Register(app);
+            SHeroMgr_Binding.Register(app);
+            System_Collections_Generic_HashSet_1_String_Binding.Register(app);
+            fb_SCHeroTR_Binding.Register(app);
+            Utils_Binding.Register(app);
+            SQualityMgr_Binding.Register(app);
+            HeroDetailData_Binding.Register(app);
+            UnityEngine_Component_Binding.Register(app);
+            UnityEngine_RectTransform_Binding.Register(app);
+            UnityEngine_Vector2_Binding.Register(app);
+            // MonoBehaviourAdapter.Adaptor stands in for script-defined components on the host
+            // side; containers keyed or valued by it need their own bindings.
+            System_Collections_Generic_List_1_MonoBehaviourAdapter_Binding_Adaptor_Binding.Register(app);
+            // The nested event type is registered before its owning ScrollRect, showing the calls
+            // do not rely on owner-before-nested order.
+            UnityEngine_UI_ScrollRect_Binding_ScrollRectEvent_Binding.Register(app);
+            UnityEngine_UI_ScrollRect_Binding.Register(app);
+            UnityEngine_Events_UnityEvent_1_Vector2_Binding.Register(app);
+            UnityEngine_Object_Binding.Register(app);
+            UnityEngine_Mathf_Binding.Register(app);
+            UnityEngine_Transform_Binding.Register(app);
+            UnityEngine_Vector3_Binding.Register(app);
+            Debuger_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityController_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityController_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivity_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivity_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivity_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityGrid_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityGrid_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityGrid_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityMission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityMission_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityMission_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityRankReward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityRankReward_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SActivityRankReward_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SRecharge_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SRecharge_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_SRecharge_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_SCGoldBuyTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroCopyInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityHeroCopyInfoResponse_Binding_HeroCopyFight_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroCopyInfoResponse_Binding_HeroCopyFight_Binding.Register(app);
+            fb_SCGoldBuyTR_Binding.Register(app);
+            Singleton_1_AssetResourcesMgr_Binding.Register(app);
+            UnityEngine_MonoBehaviour_Binding.Register(app);
+            Singleton_1_UIMgr_Binding.Register(app);
+            GameDefine_Binding.Register(app);
+            UIMgr_Binding.Register(app);
+            SimpleSingleton_1_UserInfoManager_Binding.Register(app);
+            UserInfoManager_Binding.Register(app);
+            UnityEngine_SystemInfo_Binding.Register(app);
+            System_Text_Encoding_Binding.Register(app);
+            URL_Binding.Register(app);
+            UnityEngine_WWW_Binding.Register(app);
+            // LitJson mapper and data bindings let scripts parse and build JSON through the host
+            // library at full speed.
+            LitJson_JsonMapper_Binding.Register(app);
+            LitJson_JsonData_Binding.Register(app);
+            SLanguageChMgr_Binding.Register(app);
+            System_NotSupportedException_Binding.Register(app);
+            // Monitor is bound so that lock statements in script code, which compile to
+            // Monitor.Enter and Exit, take the fast path.
+            System_Threading_Monitor_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_StartFightRequest_Binding_TeamPos_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_StartFightRequest_Binding_TeamPos_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartFightRequest_Binding_TeamPos_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_ILTypeInstance_Binding.Register(app);
+            fb_SCCompetitionBattleAreaTR_Binding.Register(app);
+            UnityEngine_UI_Text_Binding.Register(app);
+            UnityEngine_UI_Button_Binding_ButtonClickedEvent_Binding.Register(app);
+            UnityEngine_UI_Button_Binding.Register(app);
+            UnityEngine_Events_UnityEvent_Binding.Register(app);
+            SimpleSingleton_1_AudioManager_Binding.Register(app);
+            AudioManager_Binding.Register(app);
+            UnityEngine_UI_Image_Binding.Register(app);
+            HeroRebirthManager_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionCheerRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Request_Binding.Register(app);
+            DataCenter_Binding.Register(app);
+            GamePacketData_PacketProcesser_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Response_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding.Register(app);
+            PlayerPrefsDatabase_Binding.Register(app);
+            fb_SCCompetitionTimeTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_RoomInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_RoomInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_CompetitionAreaInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_CompetitionAreaInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_CompetitionUserInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_CompetitionUserInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_ShopInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionInfoResponse_Binding_ShopInfo_Binding.Register(app);
+            SimpleSingleton_1_RedManager_Binding.Register(app);
+            RedManager_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionSignResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Item_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Item_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_CompetitionRecordInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_CompetitionRecordInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_CompetitionRecordInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_CompetitionRecord_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_CompetitionRecord_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_RecordHero_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionRecordResponse_Binding_RecordHero_Binding.Register(app);
+            fb_SCHeroSkinTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionWatchRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_WatchInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_WatchInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_CompetitionWinOrLose_Binding.Register(app);
+            fb_SCCompetitionTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_CompetitionTeam_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_CompetitionTeam_Binding.Register(app);
+            UnityEngine_Random_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_CompetitionWinOrLose_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionWatchResponse_Binding_CompetitionWinOrLose_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionPlayBackRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionPlayBackResponse_Binding.Register(app);
+            ArenaData_Binding.Register(app);
+            SOLRAZOBattlePlaybackData_Binding.Register(app);
+            SOLRAZO_Battle_FightInfoData_Binding.Register(app);
+            Singleton_1_SceneMgr_Binding.Register(app);
+            SceneMgr_Binding.Register(app);
+            BattleFieldManagerFactory_Binding.Register(app);
+            Singleton_1_BattleFieldManager_Binding.Register(app);
+            BattleFieldManager_Binding.Register(app);
+            BattleUnitManager_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionPlayBackResponse_Binding_MemberInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionPlayBackResponse_Binding_MemberInfo_Binding.Register(app);
+            UIPassBattleData_Binding.Register(app);
+            TopBaseData_Binding.Register(app);
+            UILayoutPassBattleStatic_Binding_ArenaFightIconData_Binding.Register(app);
+            FacadeManager_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaShopBuyGoodsRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaShopBuyGoodsResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding.Register(app);
+            fb_SCCompetitionShopTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionHelpNoteResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CompetitionHelpNoteResponse_Binding_HelpInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionHelpNoteResponse_Binding_HelpInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaAndTowerBattleSkipRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaAndTowerBattleSkipResponse_Binding.Register(app);
+            // A Queue of script instances is a separate closed generic and is not covered by the
+            // List or Dictionary bindings above.
+            System_Collections_Generic_Queue_1_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_List_1_SFHeroHandbookTR_Binding.Register(app);
+            fb_SFHeroHandbookTR_Binding.Register(app);
+            fb_SCWorldTowerTR_Binding.Register(app);
+            SimpleSingleton_1_LiLianManager_Binding.Register(app);
+            LiLianManager_Binding.Register(app);
+            MapManager_Binding.Register(app);
+            System_Collections_Generic_List_1_ChapterBaseData_Binding.Register(app);
+            ChapterBaseData_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroMissionTR_Binding.Register(app);
+            fb_SCHeroMissionTR_Binding.Register(app);
+            fb_SCRewardorderControlTR_Binding.Register(app);
+            UnityEngine_PlayerPrefs_Binding.Register(app);
+            System_Single_Binding.Register(app);
+            fb_SCUserTR_Binding.Register(app);
+            fb_SCActivityControllerTR_Binding.Register(app);
+            fb_SCHeroRebirthConditionTR_Binding.Register(app);
+            MainCityAI_AreaNPCManager_Binding.Register(app);
+            YaofuRebirthManager_Binding.Register(app);
+            ItemYaoFuData_Binding.Register(app);
+            fb_SCYaofuRebirthTR_Binding.Register(app);
+            fb_SCYaofuRebirthConditionTR_Binding.Register(app);
+            YaofuRebirthFiltrateMaterials_Binding.Register(app);
+            fb_SCYaofuTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_YaofuRebirthManager_Binding_RebirthCostMaterialsData_Binding.Register(app);
+            // Non-generic enumerator interfaces are bound so foreach over non-generic collections
+            // from scripts avoids reflection.
+            System_Collections_IDictionaryEnumerator_Binding.Register(app);
+            YaofuRebirthManager_Binding_RebirthCostMaterialsData_Binding.Register(app);
+            System_Collections_IEnumerator_Binding.Register(app);
+            System_Collections_Generic_List_1_YaofuRebirthManager_Binding_RebirthCostMaterialsData_Binding_MasterialsItemData_Binding.Register(app);
+            YaofuRebirthManager_Binding_RebirthCostMaterialsData_Binding_MasterialsItemData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroOrXinhunDecomposeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroOrXinhunDecomposeResponse_Binding.Register(app);
+            SoulSeaDataManager_Binding.Register(app);
+            fb_SFHeroSpineScaleTR_Binding.Register(app);
+            fb_SFPropertyTR_Binding.Register(app);
+            CommonFunction_Binding.Register(app);
+            fb_SCSkillTR_Binding.Register(app);
+            System_Collections_Generic_List_1_ItemYaoFuData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_String_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionGetInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionGetInfoResponse_Binding_EnemyInfo_Binding.Register(app);
+            fb_SCExpeditionTR_Binding.Register(app);
+            fb_SCExpeditionFightTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaGetInfoResponse_Binding_Team_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionOpenBoxRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionOpenBoxResponse_Binding.Register(app);
+            UnityEngine_Animator_Binding.Register(app);
+            Singleton_1_TimeManager_Binding.Register(app);
+            TimeManager_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionFightStartResponse_Binding.Register(app);
+            fb_SCFamilyMissionTR_Binding.Register(app);
+            System_Collections_Generic_List_1_CommonItemData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossFightStartRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFiestaBossRaidResponse_Binding_BossRaidInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossFightStartResponse_Binding.Register(app);
+            fb_SCFiestaBossTR_Binding.Register(app);
+            MapManager_Binding_CurOpenChapterData_Binding.Register(app);
+            BattleMapManager_Binding.Register(app);
+            SmallMapData_Binding.Register(app);
+            fb_SCFightManualTR_Binding.Register(app);
+            BattleFieldManager_Binding_BossRiadData_Binding.Register(app);
+            SOLRAZOBattleProxy_Binding.Register(app);
+            System_Int64_Binding.Register(app);
+            UIWindowCommonDialogTips_Binding.Register(app);
+            fb_SCItemTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetCommnetInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AddCommnetRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AddCommnetResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ApproveCommnetOptRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossRaidRankRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossRaidRankResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossRaidRankResponse_Binding_BossRaidRankBaseInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FiestaBossRaidRankResponse_Binding_BossRaidRankBaseInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetHundredBossInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetHundredBossInfoResponse_Binding_HundredBossInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetHundredBossInfoResponse_Binding_HundredBossInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HundredBossChallengeRequest_Binding.Register(app);
+            fb_SCHundredControlTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HundredBossChallengeResponse_Binding.Register(app);
+            fb_SCHundredFightMapTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_ILTypeInstance_Binding.Register(app);
+            fb_SCRewardorderLevelTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetRewardOrderInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetRewardOrderInfoResponse_Binding_RewardOrderMission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetRewardOrderInfoResponse_Binding_RewardOrderMission_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetRewardOrderInfoResponse_Binding_LevelReward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetRewardOrderInfoResponse_Binding_LevelReward_Binding.Register(app);
+            UnityEngine_Application_Binding.Register(app);
+            Singleton_1_GoogleSdkManager_Binding.Register(app);
+            GoogleSdkManager_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RewardOrderMissionRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetRewardResponse_Binding.Register(app);
+            fb_SCRewardorderMissionTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeLevelRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExchangeRewarOrderRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_SCUserTR_Binding.Register(app);
+            fb_SCEmpowermentTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_LiLianServerData_Binding.Register(app);
+            LiLianServerData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_BattleUnitData_Binding.Register(app);
+            BattleUnitData_Binding.Register(app);
+            SItemMgr_Binding.Register(app);
+            fb_SFJumpMenuTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllMapInfoResponse_Binding_FightMap_Binding.Register(app);
+            fb_SFQualityTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_SuperGiftIndication_Binding_SuperGift_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SuperGiftIndication_Binding_SuperGift_Binding.Register(app);
+            fb_SCRechargeTR_Binding.Register(app);
+            fb_SCPokemonTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Single_Binding.Register(app);
+            fb_SFPokemonSkillsTR_Binding.Register(app);
+            fb_SCEggFrenzyTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SoulSeaItemData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamPosOptRequest_Binding_MindTeamInfo_Binding.Register(app);
+            fb_SFMindSuitInfoTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SFMindSuitInfoTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_MindTeamPosOptRequest_Binding_MindTeamInfo_Binding.Register(app);
+            SoulSeaItemData_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_MindTeamPosOptRequest_Binding_MindTeamInfo_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_HeroDetailData_Binding.Register(app);
+            fb_SCStrongholdInfoTR_Binding.Register(app);
+            SMonsterMgr_Binding.Register(app);
+            SMonsterTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SeeDefenderInfoResponse_Binding.Register(app);
+            fb_SCWishingRewardTR_Binding.Register(app);
+            UnityEngine_UI_InputField_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PokemonEquipComposeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PokemonEquipComposeResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_WearPokemonEquipRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_WearPokemonEquipRequest_Binding_PokemonEquipInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_WearPokemonEquipRequest_Binding_PokemonEquipInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PokemonUpStarRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RefreshStrongholdInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RefreshMineStrongholdRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BuyUserStrongHoldRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeStrongHoldRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeStrongHoldRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetPrivilegeRewardRequest_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_GetUserPrivilegeResponse_Binding_RewardStatusInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetUserPrivilegeResponse_Binding_RewardStatusInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetPrivilegeRewardResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureConsume_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureConsume_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureConsume_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureController_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureController_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureController_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasurePool_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasurePool_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasurePool_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureReward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureReward_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding_ScRaretreasureReward_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroCopyLevelTR_Binding.Register(app);
+            fb_SCHeroCopyLevelTR_Binding.Register(app);
+            fb_SCCompetitionRewardTR_Binding.Register(app);
+            fb_SFFunctionHelpTR_Binding.Register(app);
+            System_Collections_Generic_HashSet_1_Int32_Binding.Register(app);
+            // Nested Enumerator structs of generic collections are bound separately; foreach in
+            // script code over a HashSet<int> calls GetEnumerator, MoveNext and Current on this
+            // struct.
+            System_Collections_Generic_HashSet_1_Int32_Binding_Enumerator_Int32_Binding.Register(app);
+            // IDisposable is bound because foreach and using blocks in scripts end by calling
+            // Dispose.
+            System_IDisposable_Binding.Register(app);
+            GetFoodData_Binding.Register(app);
+            fb_SCItemAddTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetCommnetInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetCommnetInfoResponse_Binding_CommentInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetCommnetInfoResponse_Binding_CommentInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_IsOpenTurntableRandomResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_IsOpenTurntableRandomResponse_Binding_AllRewardIdList_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TurntableRandomRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TurntableRandomResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_IsRefreshTurntableRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_IsRefreshTurntableRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_IsOpenTurntableRandomResponse_Binding_AllRewardIdList_Binding.Register(app);
+            fb_SCActivityLotteryTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_IsOpenTurntableRandomResponse_Binding_RewardIdList_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_IsOpenTurntableRandomResponse_Binding_RewardIdList_Binding.Register(app);
+            fb_SCActivityLotteryRewardTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityLotteryRefreshCostTR_Binding.Register(app);
+            fb_SCActivityLotteryRefreshCostTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityLotteryCostTR_Binding.Register(app);
+            fb_SCActivityLotteryCostTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityLotteryGridTR_Binding.Register(app);
+            fb_SCActivityLotteryGridTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityLotteryRewardTR_Binding.Register(app);
+            fb_SCHeroGetActiveTR_Binding.Register(app);
+            System_Collections_Hashtable_Binding.Register(app);
+            System_Collections_DictionaryEntry_Binding.Register(app);
+            fb_SFHeroGetActiveDetailTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamPosOptResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamDressResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_MindTeamDressResponse_Binding_MindHeroInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamDressResponse_Binding_MindHeroInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_MindTeamDressResponse_Binding_MindStateInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamDressResponse_Binding_MindStateInfo_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_SoulSeaItemData_HeroDetailData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamPosOptRequest_Binding.Register(app);
+            SimpleSingleton_1_CommonMessage_Binding.Register(app);
+            CommonMessage_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindTeamDressRequest_Binding.Register(app);
+            BagData_Binding.Register(app);
+            fb_SCBoxTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroAndXinhunDecomposeTR_Binding.Register(app);
+            fb_SCHeroAndXinhunDecomposeTR_Binding.Register(app);
+            fb_SCSocietyTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetBossInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyBossInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyBossInfo_Binding.Register(app);
+            fb_SCFamilyBossTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHundredFightMapTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AnswerQuestionCommand_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AnswerQuestionRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AnswerQuestionResponse_Binding.Register(app);
+            fb_SCMindTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_RandomValue_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_RandomValue_Binding.Register(app);
+            AssetResourcesMgr_Binding.Register(app);
+            fb_SCHeroRebirthTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_HeroRebirthManager_Binding_RebirthCostMaterialsData_Binding.Register(app);
+            HeroRebirthManager_Binding_RebirthCostMaterialsData_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroRebirthManager_Binding_RebirthCostMaterialsData_Binding_MasterialsItemData_Binding.Register(app);
+            HeroRebirthManager_Binding_RebirthCostMaterialsData_Binding_MasterialsItemData_Binding.Register(app);
+            // DOTween extension methods are static classes, so binding them covers calls written
+            // as instance-style extension calls in script code.
+            DG_Tweening_ShortcutExtensions46_Binding.Register(app);
+            DG_Tweening_TweenSettingsExtensions_Binding.Register(app);
+            DG_Tweening_ShortcutExtensions_Binding.Register(app);
+            System_Collections_Generic_List_1_EquipData_Binding.Register(app);
+            EquipData_Binding.Register(app);
+            fb_SCEquipTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SingleEquiplineData_Binding.Register(app);
+            SingleEquiplineData_Binding.Register(app);
+            fb_SCEquipStrengthenLinesTR_Binding.Register(app);
+            fb_SCHeadTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaUpdateBossRaidResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaBossTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFiestaBossRaidResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetFiestaBossRaidResponse_Binding_BossRaidInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFiestaBossRaidRequest_Binding.Register(app);
+            SimpleSingleton_1_GuideControl_Binding.Register(app);
+            GuideControl_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaUpdateBossRaidRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossRaidTakeRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossRaidTakeRewardResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_BattleSkillAndSoldierButton_Binding.Register(app);
+            HelpFriendFightData_Binding.Register(app);
+            BattleSkillAndSoldierButton_Binding.Register(app);
+            BattleButtonData_Binding.Register(app);
+            fb_SCFiestaBossManagerTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_Int32_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_ActivityInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_ActivityInfo_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_ActivityInfo_Binding_MissionInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_ActivityInfo_Binding_EggFrenzyInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_ActivityInfo_Binding_EggFrenzyInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityUpdateIndication_Binding_ActivityInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityUpdateIndication_Binding_ActivityInfo_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityUpdateIndication_Binding_ActivityInfo_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityUpdateIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityUpdateIndication_Binding_ActivityInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityMissionIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityMissionIndication_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityMissionIndication_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FirstRechargeInfoIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FirstRechargeInfoIndication_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FirstRechargeInfoIndication_Binding_MissionInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityRewardRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_HeroRebirthRequest_Binding_ConsumeHero_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroRebirthRequest_Binding_ConsumeHero_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetActivityRankRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetActivityRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetActivityRankResponse_Binding_RankInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetActivityRankResponse_Binding_RankInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CDKExchangeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityEggFrenzyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityEggFrenzyResponse_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Dictionary_2_Int32_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CanTakeStaminaResponse_Binding_TakeItemInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CanTakeStaminaResponse_Binding_TakeItemInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExchangeItemResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeStaminaRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeStaminaResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChoiceSwishingRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartAnswerQuestionResponse_Binding.Register(app);
+            fb_SFLanguageTR_Binding.Register(app);
+            fb_SCActivityAnswerTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityAnswerRewardTR_Binding.Register(app);
+            fb_SCActivityAnswerRewardTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Int64_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFamilyBossTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFamilyBossRewardTR_Binding.Register(app);
+            fb_SCFamilyBossRewardTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllHeroCopyActivityInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroCopyStartFightRequest_Binding.Register(app);
+            SecreyLogManager_Binding_StartFightData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroCopyStartFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetHeroRewardRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding_ActivityInfo_Binding.Register(app);
+            // System.Linq.Enumerable holds the LINQ extension methods; script LINQ queries over
+            // host collections call into this binding.
+            System_Linq_Enumerable_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EnterWorldCommand_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaGetInfoResponse_Binding.Register(app);
+            fb_SCPvpRankTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ArenaGetInfoResponse_Binding_ArenaEnemy_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaGetInfoResponse_Binding_ArenaEnemy_Binding.Register(app);
+            fb_SCRobotTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ArenaChallengeEndIndication_Binding_Record_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaChallengeEndIndication_Binding_Record_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPvpRankTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaUpdateResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaFlushEnemyResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaChallengeEndResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaRecordResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaChallengeEndIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaWorldRankResponse_Binding.Register(app);
+            SpriteLoadedRecord_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Boolean_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_ArenaChallengeEndIndication_Binding_Record_Binding.Register(app);
+            fb_SCArenaTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_SCPvpRankRewardTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_SCPvpRankTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPvpRankRewardTR_Binding.Register(app);
+            fb_SCPvpRankRewardTR_Binding.Register(app);
+            EventCenter_CEvent_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaGetInfoResponse_Binding_SeasonStart_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPvpTreasureBoxTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_HashSet_1_Int32_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPvpLivenessRewardTR_Binding.Register(app);
+            fb_SCPvpLivenessRewardTR_Binding.Register(app);
+            System_Collections_Generic_List_1_GameObject_Binding.Register(app);
+            UnityEngine_Color_Binding.Register(app);
+            UnityEngine_UI_Graphic_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaWorldRankRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ArenaWorldRankResponse_Binding_Rank_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaWorldRankResponse_Binding_Rank_Binding.Register(app);
+            fb_SCRobotHeroTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaGetInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaUpdateRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaRecordRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaLivenessRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaLivenessRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaFlushEnemyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaAttackPosRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaAttackPosResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaChallengeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaRecordPlaybackRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaRecordPlaybackResponse_Binding.Register(app);
+            System_DateTime_Binding.Register(app);
+            UnityEngine_WaitForSeconds_Binding.Register(app);
+            UnityEngine_Time_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_String_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Dictionary_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_StartFightRequest_Binding_TeamPos_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding_TeamPosMap_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding_TeamPosInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding_TeamPosInfo_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Dictionary_2_Int32_Int32_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_String_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding_TeamPosNameInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding_TeamPosNameInfo_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Dictionary_2_Int32_String_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding_TeamPosMap_Binding.Register(app);
+            System_Collections_Generic_List_1_Dictionary_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_StartFightRequest_Binding_TeamPos_Binding.Register(app);
+            System_Collections_Generic_List_1_IntIntProp_Binding.Register(app);
+            IntIntProp_Binding.Register(app);
+            fb_SCAwakenCopyLevelTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_SCAwakenCopyLevelTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCAwakenCopyLevelTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SFAwakenCopyTR_Binding.Register(app);
+            fb_SFAwakenCopyTR_Binding.Register(app);
+            SOLRAZOBattleEndState_Binding_Continus_NoteBody_Binding.Register(app);
+            ActivityData_Binding.Register(app);
+            MiddleMapBaseData_Binding.Register(app);
+            fb_SCMiddlemapTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UseItemRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UseItemResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EatSteamedRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartEmpowermentRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartEmpowermentResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SweepFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SweepFightResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_SweepFightResponse_Binding_SweepReward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SweepFightResponse_Binding_SweepReward_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllHeroesResponse_Binding_HeroAndArmyInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllHeroesResponse_Binding_HeroAndArmyInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_YaofuInfoUpdateIndication_Binding_Yaofu_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuInfoUpdateIndication_Binding_Yaofu_Binding.Register(app);
+            SMaincitylevelupMgr_Binding.Register(app);
+            fb_SCMaincityLevelUpTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExchangeItemRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BuyJuLingQuanRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BuyJuLingQuanResponse_Binding.Register(app);
+            fb_SCJulingticketBuyTR_Binding.Register(app);
+            Singleton_1_SDKManager_Binding.Register(app);
+            SDKManager_Binding.Register(app);
+            fb_SCHeroLevelUpTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CarnivalInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CarnivalInfoResponse_Binding_Mission_Binding.Register(app);
+            System_Collections_Generic_List_1_Boolean_Binding.Register(app);
+            System_Collections_Generic_List_1_List_1_Boolean_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CarnivalInfoResponse_Binding_Mission_Binding.Register(app);
+            fb_SCPersonalGoalsTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPersonalGoalsInfoTR_Binding.Register(app);
+            fb_SCPersonalGoalsInfoTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPersonalGoalsTR_Binding.Register(app);
+            // Enumerator and KeyValuePair of Dictionary<int,int> are bound as a pair because
+            // iterating the dictionary touches both.
+            System_Collections_Generic_Dictionary_2_Int32_Int32_Binding_Enumerator_Int32_Int32_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_Int32_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CarnivalInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CarnivalGetRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CarnivalGetRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CarnivalGetRewardResponse_Binding_Reward_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Int32_Binding.Register(app);
+            ArtAnim_Binding.Register(app);
+            ArtAnimFactory_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RenameRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetChapterAwardRequest_Binding.Register(app);
+            fb_SCChapterRewardTR_Binding.Register(app);
+            MapSceneData_Binding.Register(app);
+            System_Collections_Generic_List_1_MiddleMapBaseData_Binding.Register(app);
+            System_Collections_Generic_List_1_CommonChatData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChatInfoRequest_Binding.Register(app);
+            Singleton_1_UpdateVersionMgr_Binding.Register(app);
+            UpdateVersionMgr_Binding.Register(app);
+            UnityEngine_Network_Binding.Register(app);
+            UnityEngine_NetworkPlayer_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChatInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChatRedEnvelopeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChatRedEnvelopeResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ApprovalOptRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ApprovalResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ReportPlayerRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetChatInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetChatInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChatIndication_Binding.Register(app);
+            System_Math_Binding.Register(app);
+            System_Double_Binding.Register(app);
+            UnityEngine_UI_LayoutGroup_Binding.Register(app);
+            UnityEngine_RectOffset_Binding.Register(app);
+            UnityEngine_UI_GridLayoutGroup_Binding.Register(app);
+            SimpleSingleton_1_HotFixMgr_Binding.Register(app);
+            HotFixMgr_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_CommonChatData_Binding.Register(app);
+            CommonChatData_Binding.Register(app);
+            UnityEngine_Rect_Binding.Register(app);
+            SBuyMgr_Binding.Register(app);
+            fb_SCHeroWakeUpTR_Binding.Register(app);
+            SHeroWakeUpMgr_Binding.Register(app);
+            System_Collections_Generic_List_1_ItemFodderData_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroTR_Binding.Register(app);
+            System_Collections_Generic_IEnumerator_1_Int32_Binding.Register(app);
+            MailData_Binding.Register(app);
+            System_Collections_Generic_List_1_MailSingleData_Binding.Register(app);
+            MailSingleData_Binding.Register(app);
+            fb_SCShopTypeTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RedPointIndication_Binding_RedPointTypeAndIds_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RedPointIndication_Binding_RedPointTypeAndIds_Binding.Register(app);
+            System_Convert_Binding.Register(app);
+            fb_SCShopSubTypeTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SuperGiftIndication_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_SuperGiftIndication_Binding_SuperGift_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BuyGoodsInfoIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_SCRechargeTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HappyGrowUpInfoResponse_Binding.Register(app);
+            fb_SCHappyGrowUpControlTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHappyGrowUpMissionTR_Binding.Register(app);
+            fb_SCHappyGrowUpMissionTR_Binding.Register(app);
+            System_Boolean_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HappyGrowUpRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HappyGrowUpRewardResponse_Binding.Register(app);
+            // For dictionaries of script values, the enumerator, KeyValuePair, ValueCollection and
+            // its enumerator are each a distinct type and each needs a binding for foreach over
+            // the dictionary or its Values.
+            System_Collections_Generic_Dictionary_2_Int32_ILTypeInstance_Binding_Enumerator_Int32_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_ILTypeInstance_Binding_ValueCollection_Int32_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_ILTypeInstance_Binding_ValueCollection_Int32_ILTypeInstance_Binding_Enumerator_Int32_ILTypeInstance_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BuyGoodsByMidasRequest_Binding.Register(app);
+            MainCityAI_BaseMainCityChar_Binding.Register(app);
+            SOLRAZO_SOLRAZONpcSettingEntity_Binding.Register(app);
+            MainCityNPCBaseFuncation_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureResponse_Binding.Register(app);
+            fb_SCMindSystemTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCMindTR_Binding.Register(app);
+            fb_SCShopMysteryTR_Binding.Register(app);
+            MathFormula_Binding.Register(app);
+            fb_SCFightCopyXinhaiBossTR_Binding.Register(app);
+            fb_SCHeroFamilyWakeUpTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroFamilyWakeUpTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RareTreasureResponse_Binding_Reward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureResponse_Binding_Reward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureChooseRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RareTreasureRandomResponse_Binding.Register(app);
+            fb_SCFiestaActivityTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_GameObject_Binding.Register(app);
+            OneBattle_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZOBattleManager_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_SOLRAZOBattleRole_Binding.Register(app);
+            System_Collections_Generic_List_1_SOLRAZOBattleRole_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZOBattleRole_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionFightEndRequest_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZOBattleTimer_Binding.Register(app);
+            SecreyLogManager_Binding.Register(app);
+            SecreyLogManager_Binding_EndFightRequestLogData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Single_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZOBattleViewContext_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZORoleViewManager_Binding.Register(app);
+            System_Collections_Generic_List_1_SOLRAZORoleViewObject_Binding.Register(app);
+            System_Collections_Generic_List_1_SOLRAZORoleViewObject_Binding_Enumerator_SOLRAZORoleViewObject_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZORoleViewObject_Binding.Register(app);
+            FightCamManager_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZORoleBase_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZORoleData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ExpeditionFightEndResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyClimbTowerEndRequest_Binding.Register(app);
+            SFightTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyClimbTowerEndResponse_Binding.Register(app);
+            HeroCopyCelebrateState_Binding_ExpLevel_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HundredBossChallengeEndRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HundredBossChallengeEndResponse_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_HeroCopyCelebrateState_Binding_ExpLevel_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndBossFightRequest_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZOBattleRecordPlugin_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndPersonBossResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_EndFightResponse_Binding_AwardMessage_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndFightResponse_Binding_AwardMessage_Binding.Register(app);
+            fb_SCHeroStarTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndStrongholdRequest_Binding.Register(app);
+            TimeSyncManager_Binding.Register(app);
+            fb_SCTeamAttackControllerTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackChallengeEndRequest_Binding_TeamInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackChallengeEndRequest_Binding_TeamInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackChallengeEndRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackChallengeEndResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyBossEndFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyBossEndFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllStrongHoldResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllStrongHoldResponse_Binding_StrongHoldInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllStrongHoldResponse_Binding_StrongHoldInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SeeDefenderInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllStrongHoldRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartStrongHoldRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartStrongHoldResponse_Binding.Register(app);
+            fb_SCMaincityFunctionTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding_Friend_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyUserInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetUserInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyUserInfo_Binding.Register(app);
+            System_Text_RegularExpressions_Regex_Binding.Register(app);
+            System_Text_StringBuilder_Binding.Register(app);
+            System_Text_RegularExpressions_MatchCollection_Binding.Register(app);
+            System_Text_RegularExpressions_Capture_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroDevelopRankRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroDevelopRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityHeroDevelopRankResponse_Binding_Rank_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroDevelopRankResponse_Binding_Rank_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ArenaChallengeResponse_Binding_ArenaMemberInfo_Binding.Register(app);
+            EventCenter_CEventMgr_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_DayFlushResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_BaseFamily_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyApply_Binding.Register(app);
+            HotFixWinData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginQueueRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginQueueResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginQueueIndication_Binding_LinkMessage_Binding.Register(app);
+            // Android Java interop types are bound so script code can reach platform calls; on
+            // other platforms these types exist but calls into Java fail at run time.
+            UnityEngine_AndroidJavaObject_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ReconnectRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ReconnectResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginRequest_Binding.Register(app);
+            UnityEngine_AndroidJavaClass_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginResponse_Binding.Register(app);
+            Singleton_1_GameMain_Binding.Register(app);
+            GameMain_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginChatServerRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginChatServerResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFightCopyXinhaiTR_Binding.Register(app);
+            fb_SCFightCopyXinhaiTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPersonalBossTR_Binding.Register(app);
+            fb_SCPersonalBossTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyStartFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyStartFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartPersonBossRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartPersonBossResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyBossStartFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyBossStartFightResponse_Binding.Register(app);
+            fb_SCYaofuSkillDescriptionTR_Binding.Register(app);
+            System_Collections_IEnumerable_Binding.Register(app);
+            fb_SCYaofuLimitbreakTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaChallengeResponse_Binding.Register(app);
+            SFightCameraMgr_Binding.Register(app);
+            fb_SFFightCameraTR_Binding.Register(app);
+            SFightMgr_Binding.Register(app);
+            UIBattleArrayData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EquipDecomposeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EquipDecomposeResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_WearEquipRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EquipStrengthenRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EquipStrengthenResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EquipStrengthenResetRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EquipStrengthenResetResponse_Binding.Register(app);
+            fb_SFSuitTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetApplysResponse_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_ILTypeInstance_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyApply_Binding.Register(app);
+            OpenHurdleInfoCommand_Binding_OpenHurdleInfoCommandData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_MonoBehaviourAdapter_Binding_Adaptor_ILTypeInstance_Binding.Register(app);
+            StoryDialogCommandData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartDiscussionRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartDiscussionResponse_Binding.Register(app);
+            MIDDLE_AWARD_DATA_Binding.Register(app);
+            System_Collections_Generic_List_1_UILayoutBattleSetting_Binding_AwardItemData_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_StartFightResponse_Binding_Reward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_StartFightResponse_Binding_Reward_Binding.Register(app);
+            UILayoutBattleSetting_Binding_AwardItemData_Binding.Register(app);
+            SEquipMgr_Binding.Register(app);
+            fb_SCExpCardTR_Binding.Register(app);
+            fb_SCActivityFriendInviteTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_InviteCodeMissionResponse_Binding_Mission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionResponse_Binding_Mission_Binding.Register(app);
+            fb_SCActivityFriendInviteRewardTR_Binding.Register(app);
+            ItemFodderData_Binding.Register(app);
+            System_Collections_Generic_List_1_SkillData_Binding.Register(app);
+            SkillData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BackSevenRewardInfoResponse_Binding.Register(app);
+            SReturnSevenDaysMgr_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_BackSevenRewardInfoResponse_Binding_BackSevenRewardInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BackSevenRewardInfoResponse_Binding_BackSevenRewardInfo_Binding.Register(app);
+            fb_SCReturnSevenDaysTR_Binding.Register(app);
+            System_Collections_Generic_List_1_HelpFriendFightData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AntiAddictSystemIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_StrenghenHeartSoulItemData_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroLvUpItemData_Binding.Register(app);
+            HeroLvUpItemData_Binding.Register(app);
+            HeroProPertyData_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroPropertyInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroSkillPropertyInfo_Binding.Register(app);
+            HeroSkillPropertyInfo_Binding.Register(app);
+            HeroPropertyInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_SFSkillDescriptionTR_Binding.Register(app);
+            fb_SFSkillDescriptionTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaAttackPosReleaseRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaAttackPosReleaseResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CaptainChangeIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UpHeroStarRequest_Binding.Register(app);
+            fb_SCStoryLineTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UpHeroStarResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroRebirthRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroRebirthResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_Skill_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Skill_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroSkillUpLvData_Binding.Register(app);
+            HeroSkillUpLvData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroLockOrUnLockRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroLockOrUnLockResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UpHeroLevelRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_UpHeroLevelRequest_Binding_UseCard_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UpHeroLevelRequest_Binding_UseCard_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UpHeroLevelResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_SelectHeroData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindLockOrUnlockRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindLockOrUnLockResponse_Binding.Register(app);
+            CardInfoParse_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroVoiceTR_Binding.Register(app);
+            fb_SCHeroVoiceTR_Binding.Register(app);
+            fb_SFLanguageChTR_Binding.Register(app);
+            System_Collections_IDictionary_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AntiAddictMessageIndication_Binding.Register(app);
+            UnityEngine_Event_Binding.Register(app);
+            UnityEngine_Input_Binding.Register(app);
+            System_Collections_Generic_LinkedList_1_Type_Binding.Register(app);
+            System_Collections_Generic_LinkedList_1_String_Binding.Register(app);
+            SimpleSingleton_1_UpdateTipControl_Binding.Register(app);
+            UpdateTipControl_Binding.Register(app);
+            UnityEngine_Canvas_Binding.Register(app);
+            UnityEngine_RectTransformUtility_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RewardOnLineResponse_Binding.Register(app);
+            DayActivityManager_Binding.Register(app);
+            UnityEngine_Behaviour_Binding.Register(app);
+            System_Collections_Generic_List_1_SFDialoggroupKanbanniangTR_Binding.Register(app);
+            fb_SFDialoggroupKanbanniangTR_Binding.Register(app);
+            fb_SFDialogKanbanniangTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_MonoBehaviourAdapter_Binding_Adaptor_HelpFriendFightData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailGetAllResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_MailGetAllResponse_Binding_Mail_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_MailSingleData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailGetAllResponse_Binding_Mail_Binding.Register(app);
+            fb_SCMindBoxTR_Binding.Register(app);
+            fb_SCRedEnvelopeInfoTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailReadRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailReadResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailTakeItemRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailTakeItemResponse_Binding.Register(app);
+            UnityEngine_Debug_Binding.Register(app);
+            fb_SFHeroProfessionDesTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MissionUpdateListIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllMissionsResponse_Binding_MissionProtoInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllMissionsResponse_Binding_MissionProtoInfo_Binding.Register(app);
+            fb_SCPlatformRewardTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SeeHeroInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SeeHeroInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding_Enumerator_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_RandomValue_Binding_Enumerator_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_RandomValue_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AssistHeroInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_AssistHeroInfoResponse_Binding_Skill_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AssistHeroInfoResponse_Binding_Skill_Binding.Register(app);
+            SOLRAZOLocalDataManager_Binding.Register(app);
+            SOLRAZO_Battle_SOLRAZORoleSkillData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ArenaChallengeResponse_Binding_ArenaMemberInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CallPetInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CallPetInfo_Binding_CallPet_Binding.Register(app);
+            System_Collections_Generic_List_1_SBArenaRewardTR_Binding.Register(app);
+            fb_SBArenaRewardTR_Binding.Register(app);
+            fb_SCMultipleDropTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCJulingticketBuyTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Item_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Item_Binding_Enumerator_Int32_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Item_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Item_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding_Enumerator_Int32_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_List_1_com_drarilia_xianxia_protocols_proto_BagUpdateIndication_Binding_Mind_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityHeroCultivateTR_Binding.Register(app);
+            fb_SCActivityHeroCultivateTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_InitiateDiscussionResponse_Binding_TeamInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InitiateDiscussionResponse_Binding_TeamInfo_Binding.Register(app);
+            fb_SFGroupshareLinkTR_Binding.Register(app);
+            fb_SCSocietyLevelUpTR_Binding.Register(app);
+            fb_SCSocietyPermissionTR_Binding.Register(app);
+            System_Random_Binding.Register(app);
+            fb_SCFiestaBossKillRewardTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaBossActivityRewardTR_Binding.Register(app);
+            fb_SCFiestaBossActivityRewardTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Single_Binding_Enumerator_Int32_Single_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_Single_Binding.Register(app);
+            StrenghPanelData_Binding.Register(app);
+            System_Collections_Generic_HashSet_1_String_Binding_Enumerator_String_Binding.Register(app);
+            fb_SCActivityFriendRecallTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RecruitListResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RecruitListResponse_Binding_RewardInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RecruitListResponse_Binding_RewardInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_RecruitListResponse_Binding_FriendInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RecruitListResponse_Binding_FriendInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_InviteCodeMissionResponse_Binding_FriendInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionResponse_Binding_FriendInfo_Binding.Register(app);
+            System_TimeZone_Binding.Register(app);
+            System_TimeSpan_Binding.Register(app);
+            System_Collections_Generic_List_1_SFPersonalGoalsShowTR_Binding.Register(app);
+            fb_SFPersonalGoalsShowTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SFPersonalGoals2ShowTR_Binding.Register(app);
+            fb_SFPersonalGoals2ShowTR_Binding.Register(app);
+            SFightManualMgr_Binding.Register(app);
+            System_Collections_Generic_List_1_SFActivityOpenCarnivalTR_Binding.Register(app);
+            fb_SFActivityOpenCarnivalTimeTR_Binding.Register(app);
+            fb_SFActivityOpenCarnivalTR_Binding.Register(app);
+            fb_SCPvpTreasureBoxTR_Binding.Register(app);
+            fb_SFRewardShowTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFightTeamRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFightTeamResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetFightTeamResponse_Binding_FightTeam_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFightTeamResponse_Binding_FightTeam_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetFightTeamResponse_Binding_FightTeam_Binding_Hero_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetFightTeamResponse_Binding_FightTeam_Binding_Hero_Binding.Register(app);
+            SimpleSingleton_1_StoryManager_Binding.Register(app);
+            StoryManager_Binding.Register(app);
+            fb_SFPlotReviewTR_Binding.Register(app);
+            UnityEngine_Shader_Binding.Register(app);
+            CutsceneManager_Binding.Register(app);
+            SimpleSingleton_1_VideoManager_Binding.Register(app);
+            VideoManager_Binding.Register(app);
+            fb_SFPlotTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_TimeManager_Binding_BaseTimer_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_List_1_CommonChatData_Binding.Register(app);
+            ChatLocalCache_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_TimeManager_Binding_BaseTimer_Binding_KeyCollection_Int32_TimeManager_Binding_BaseTimer_Binding.Register(app);
+            System_Collections_Generic_List_1_TimeManager_Binding_BaseTimer_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_TimeManager_Binding_BaseTimer_Binding_Enumerator_Int32_TimeManager_Binding_BaseTimer_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_TimeManager_Binding_BaseTimer_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_CommonChatData_Binding_Enumerator_Int32_List_1_CommonChatData_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_List_1_CommonChatData_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_LoginChatServerResponse_Binding_MsgIntererl_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginChatServerResponse_Binding_MsgIntererl_Binding.Register(app);
+            UIWindowItemDetails_Binding_PageData_Binding.Register(app);
+            UIWindowEquipDetails_Binding_PageData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_List_1_ILTypeInstance_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoginQueueIndication_Binding.Register(app);
+            fb_SFActivityDialogGroupTR_Binding.Register(app);
+            fb_SFActivityDialogTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_DrawLotsDailyResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_DrawLotsDailyResponse_Binding_Reward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyNoticeInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyWishListResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyWishListResponse_Binding_WishData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyWishIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyWishListResponse_Binding_WishData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyWishResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyMission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyMission_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_SCSocietyRedEnvelopesTR_Binding.Register(app);
+            fb_SCSocietyRedEnvelopesTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCSocietyRedEnvelopesTR_Binding.Register(app);
+            // System.Array is bound for calls such as Array.Copy or Length made from script code
+            // on host arrays.
+            System_Array_Binding.Register(app);
+            System_Collections_Generic_List_1_Type_Binding.Register(app);
+            System_Collections_Generic_List_1_SFSocietyHeadTR_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_List_1_ILTypeInstance_List_1_ILTypeInstance_Binding.Register(app);
+            fb_SFSocietyHeadTR_Binding.Register(app);
+            fb_SCSocietyTowerTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_SCSocietyLevelUpTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRecommendRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyCreateRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyCreateResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilySearchByIdRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyJoinRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyJoinResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyApplyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyUpdateNameIconRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyUpdateNoticeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyAdminreOrStepRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetNoticeResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyWishGiveRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGiveWishResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyWishRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyOperationApplyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyUpdateJoinTypeLevelRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyTransferFamilyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyOperationOfficeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyKickOutRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyExitFamilyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyDissolutionFamilyRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyTakeMissionRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyTakeMissionRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyDispatchRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRedRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyGetRedRankResponse_Binding_FamilyRedRank_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRedRankResponse_Binding_FamilyRedRank_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRankRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyGetRankResponse_Binding_RankItem_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRankResponse_Binding_RankItem_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyClimbTowerStartRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyClimbTowerStartResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroFamliyWakeUpRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroFamliyWakeUpResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ResetHeroFamliyWakeUpRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilySearchByIdResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilySearchByIdResponse_Binding_SearchFamily_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilySearchByIdResponse_Binding_SearchFamily_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyDonationResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_SCItemAddTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCGoldBuyTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaRankRewardTR_Binding.Register(app);
+            fb_SCFiestaRankRewardTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaActivityTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayOpenResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityHolidayOpenResponse_Binding_ActivityInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayOpenResponse_Binding_ActivityInfo_Binding.Register(app);
+            UnityEngine_Camera_Binding.Register(app);
+            fb_SFOtherPointTR_Binding.Register(app);
+            MCPType_CamCtrl_Binding.Register(app);
+            fb_SCFiestaInfoTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayFightStartRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayFightStartResponse_Binding.Register(app);
+            fb_SCFiestaLevelTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HoidayRefreshRedCommand_Binding.Register(app);
+            fb_SCFiestaRewardTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayTakeScoreRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidaySaveEventRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidaySaveEventResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityHolidaySaveEventResponse_Binding_AddItem_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidaySaveEventResponse_Binding_AddItem_Binding.Register(app);
+            fb_SCFiestaShopTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaRewardTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaShopTR_Binding.Register(app);
+            fb_SCFiestaEventTR_Binding.Register(app);
+            fb_SCFiestaChapterTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaLevelTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_SCFiestaInfoTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_ActivityHolidayOpenResponse_Binding_JackpotData_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityHolidayOpenResponse_Binding_JackpotData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayOpenResponse_Binding_JackpotData_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaChapterTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaInfoTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_SFPlotMainCharacterTR_Binding.Register(app);
+            StoryPlotFactory_Binding.Register(app);
+            CreatSceneModelAi_Binding_SceneModelData_Binding.Register(app);
+            System_Collections_Generic_List_1_SmallMapData_Binding.Register(app);
+            fb_SFPlotMainCharacterTR_Binding.Register(app);
+            UnityEngine_BoxCollider_Binding.Register(app);
+            BaseAIUnit_Binding.Register(app);
+            SimpleSingleton_1_PlotMainDataManager_Binding.Register(app);
+            PlotMainDataManager_Binding.Register(app);
+            SimpleSingleton_1_StoryPlotManager_Binding.Register(app);
+            fb_SFPlotMainTR_Binding.Register(app);
+            StoryPlotManager_Binding.Register(app);
+            MoveIconStroyActionParam_Binding.Register(app);
+            StoryFuncNpcModelData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendBaseInfoIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding_Friend_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding_PlatFormFriend_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Dictionary_2_String_ILTypeInstance_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding_PlatFormFriend_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGetOutlineTimeResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FriendGetOutlineTimeResponse_Binding_FriendGetOutlineTime_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGetOutlineTimeResponse_Binding_FriendGetOutlineTime_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendSearchResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FriendSearchResponse_Binding_SeachFriend_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendSearchResponse_Binding_SeachFriend_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendAddInviteIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding_Friend_Binding_Enumerator_com_drarilia_xianxia_protocols_proto_FriendGetInfoResponse_Binding_Friend_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendTakeHeartResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FriendTakeHeartResponse_Binding_AwardData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendTakeHeartResponse_Binding_AwardData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGivePresentResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetPlayerInfoResponse_Binding_PersonalInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendLookAtPlayerInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendDelRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendDelResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGetInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendTakeHeartRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendGivePresentRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ShareDiscussionRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteFriendRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteFriendResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendInviteOperationRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendInviteOperationResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendBlackListOperationRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendBlackListOperationResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendSearchRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PlatFriendOperationCommand_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionRewardResponse_Binding_Reward_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InitiateDiscussionRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InitiateDiscussionResponse_Binding.Register(app);
+            fb_SFDrawBlessingTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_DrawLotsDailyResponse_Binding_Reward_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_CommonItemData_Binding.Register(app);
+            fb_SCDrawTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFiestaRandomTR_Binding.Register(app);
+            fb_SCFiestaRandomTR_Binding.Register(app);
+            GameQualitySetting_GameQualityManager_Binding.Register(app);
+            PerformJumpData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroComposeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroComposeResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_SFFiestaHolidayTR_Binding.Register(app);
+            fb_SFFiestaHolidayTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayRandomRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayRandomResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayChangeJackpotRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayChangeJackpotResponse_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_MonoBehaviourAdapter_Binding_Adaptor_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetNewHandBookMissionResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_LoadAllSamellResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllSeenPlotIdsResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllStoryNodeResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetChapterAwardInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllActivityResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamPosIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetHerosResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetHerosResponse_Binding_RedPoint_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetHerosResponse_Binding_RedPoint_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllYaoFuInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllYaoFuInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllHeroesRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllHeroesResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllBagInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllMapInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllBagInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MainCityFunctionsResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetPlayerInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetUserPrivilegeResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetUserPrivilegeResponse_Binding_RewardStatusInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CanTakeStaminaReqeust_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CanTakeStaminaResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_CanTakeStaminaResponse_Binding_TakeStaminaInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CanTakeStaminaResponse_Binding_TakeStaminaInfo_Binding.Register(app);
+            System_Collections_Generic_Queue_1_Notification_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Object_Binding.Register(app);
+            Notification_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PersonBossChallengeInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_PersonBossChallengeInfoResponse_Binding_BossInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PersonBossChallengeInfoResponse_Binding_BossInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_SCActivityFriendRecallTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCChapterRewardTR_Binding.Register(app);
+            fb_SCTeamRecommendTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UserUpdateIndication_Binding.Register(app);
+            Singleton_1_TapDBSDKManager_Binding.Register(app);
+            TapDBSDKManager_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_PlayerInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Indication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionCheerIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_CompetitionSignUpIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UnLockPokemonInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllPokemonInfoResponse_Binding_PokmonInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SendRewardOrderMissionIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UserPrivilegeInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyDonationIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TurntableRandomIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroVoiceIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_KickUserIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_InviteCodeMissionIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllFinishQuestIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TimeUpdateIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_BalanceIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MailUpdateIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RedPointIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EachChildInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AwardIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyUpdateInfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChatClearIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetNoticeIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyNoticeUpdateIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyAddExpIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyUpdateJoinTypeIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyUpdateNameIconIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyAgreedIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyTenureIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_OnlyTimeControlActivity_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackUpdateIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackCaptainChangeIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackBattleResultIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackSessonChangeIndication_Binding.Register(app);
+            UpdateConfig_Binding.Register(app);
+            // File-system bindings let scripts check and manage files directly; calls still follow
+            // the platform's own path and permission rules.
+            System_Collections_Generic_List_1_FileInfo_Binding.Register(app);
+            System_IO_File_Binding.Register(app);
+            System_IO_FileSystemInfo_Binding.Register(app);
+            System_IO_Directory_Binding.Register(app);
+            System_IO_DirectoryInfo_Binding.Register(app);
+            System_Collections_Generic_LinkedListNode_1_String_Binding.Register(app);
+            IPlayAnim_Binding.Register(app);
+            BaseGuideSoleTag_Binding.Register(app);
+            PlayFlyAnim_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Object_Binding.Register(app);
+            UIWindowGuideHand_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetTeamAwardInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetTeamAwardInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetTeamAwardInfoResponse_Binding_TeamAwardInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetTeamAwardInfoResponse_Binding_TeamAwardInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetTeamAwardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetTeamAwardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendLookAtPlayerInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FriendLookAtPlayerInfoResponse_Binding_LookAtHeroData_Binding.Register(app);
+            fb_SCDropTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllMissionsResponse_Binding.Register(app);
+            fb_SCMainMissionTR_Binding.Register(app);
+            fb_SCMissionDayTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCMissionWeekTR_Binding.Register(app);
+            fb_SCMissionWeekTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MissionFinishRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MissionFinishResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MissionTakeWeekRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MissionTakeWeekRewardResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetNoticeIndication_Binding_Notice_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetNoticeIndication_Binding_Notice_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_ILTypeInstance_Binding_Enumerator_String_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_String_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_ILTypeInstance_Binding_ValueCollection_String_ILTypeInstance_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_ILTypeInstance_Binding_ValueCollection_String_ILTypeInstance_Binding_Enumerator_String_ILTypeInstance_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_IsReadNoticeCommand_Binding.Register(app);
+            System_Collections_Generic_List_1_SFFiestaFightDesTR_Binding.Register(app);
+            fb_SFFiestaFightDesTR_Binding.Register(app);
+            fb_SCRandomHeroTR_Binding.Register(app);
+            System_Collections_Generic_List_1_ItemEquipData_Binding.Register(app);
+            ItemEquipData_Binding.Register(app);
+            fb_SFChapterTR_Binding.Register(app);
+            HardMiddleMapData_Binding.Register(app);
+            HardMiddleMapData_Binding_DemonData_Binding.Register(app);
+            System_Collections_Generic_List_1_SCMiddlemapTR_Binding.Register(app);
+            fb_SCEquipDecomposeTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRecommendResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyGetRecommendResponse_Binding_RecommendFamily_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyGetRecommendResponse_Binding_RecommendFamily_Binding.Register(app);
+            System_Collections_Generic_List_1_SFFiestaBroadTR_Binding.Register(app);
+            fb_SFFiestaBroadTR_Binding.Register(app);
+            fb_SCFightLevelConditionTR_Binding.Register(app);
+            CustomClickAI_Binding.Register(app);
+            MainRoleData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_HeroSkinData_Binding.Register(app);
+            System_Collections_Generic_List_1_HeroSkinData_Binding.Register(app);
+            HeroSkinData_Binding.Register(app);
+            System_Collections_Generic_List_1_SFChapterTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCMaincityFunctionTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllHeadFrameResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_AllHeadFrameResponse_Binding_HeadFrameInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllHeadFrameResponse_Binding_HeadFrameInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeadTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllHeadResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_AllHeadResponse_Binding_HeadInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllHeadResponse_Binding_HeadInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_UpdateSelfSignatureRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllHeadRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AllHeadFrameRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChangeHeadOrFrameRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ChangeHeadOrFrameResponse_Binding.Register(app);
+            PlayerInfoSetData_Binding.Register(app);
+            CardData_Binding.Register(app);
+            GuideMonitorAddSoleTag_Binding.Register(app);
+            BattleEffectManager_Binding.Register(app);
+            PlayMapWanMeiOrNewIcon_Binding.Register(app);
+            MidMapSingleItem_Binding.Register(app);
+            System_Collections_Generic_List_1_Vector3_Binding.Register(app);
+            AnimControl_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroUseRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_HeroUseRankResponse_Binding_HeroUseRankDate_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroUseRankResponse_Binding_HeroUseRankDate_Binding.Register(app);
+            fb_SFArrayTR_Binding.Register(app);
+            System_Collections_Generic_List_1_ItemData_Binding.Register(app);
+            ItemData_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyLogInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyLogInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FamilyInfoIndication_Binding_FamilyLogInfo_Binding.Register(app);
+            GachaPageData_Binding.Register(app);
+            fb_SCPersonalBossChallengeTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_SelectHeroData_Binding.Register(app);
+            SelectHeroData_Binding.Register(app);
+            GachaTenData_Binding.Register(app);
+            System_Collections_Generic_List_1_CardInfoParse_Binding.Register(app);
+            System_Collections_Generic_List_1_LiLianServerData_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_String_String_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroRandGetRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroRandGetResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_HeroRandGetResponse_Binding_ItemGet_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_HeroRandGetResponse_Binding_ItemGet_Binding.Register(app);
+            System_Collections_Generic_List_1_BattleArrayModelPosition_Binding_BattleModelData_Binding.Register(app);
+            BattleArrayModelPosition_Binding_BattleModelData_Binding.Register(app);
+            System_Collections_Generic_List_1_GachaPageData_Binding.Register(app);
+            System_Collections_Generic_List_1_SCYaofuSkillDescriptionTR_Binding.Register(app);
+            ScrollViewSize_Binding.Register(app);
+            fb_SFResourceBarTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SaveSystemSetting_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ScratchcardInfoIndication_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_SCScratchcardPoolTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCScratchcardPoolTR_Binding.Register(app);
+            fb_SCScratchcardPoolTR_Binding.Register(app);
+            fb_SCScratchcardControllerTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ScratchcardRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ScratchcardRewardResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_SCHeroGetActiveTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetRandHeroInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetRandHeroInfoResponse_Binding_RandPool_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetRandHeroInfoResponse_Binding_RandPool_Binding.Register(app);
+            SimpleSingleton_1_ArenaDefendUnitHandle_Binding.Register(app);
+            ArenaDefendUnitHandle_Binding.Register(app);
+            System_Collections_Generic_List_1_BattleArrayItem_Binding.Register(app);
+            BattleArrayItem_Binding.Register(app);
+            RobotProperty_Binding.Register(app);
+            RobotProperty_Binding_PropertyData_Binding.Register(app);
+            RobotProperty_Binding_RobotData_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_AwardIndication_Binding_Award_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_AwardIndication_Binding_Award_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SubShopRefreshResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllShopInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllShopInfoResponse_Binding_SubShopInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetAllShopInfoResponse_Binding_SubShopInfo_Binding_GoodsInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllShopInfoResponse_Binding_SubShopInfo_Binding_GoodsInfo_Binding.Register(app);
+            System_Globalization_CultureInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ShopRefreshResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ShopRefreshResponse_Binding_SubShopInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ShopRefreshResponse_Binding_SubShopInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_SCShopTypeTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCShopSubTypeTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SFLandladyTR_Binding.Register(app);
+            fb_SFLandladyTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetAllShopInfoRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MysteryShopBuyItemRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MysteryShopBuyItemResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SubShopRefreshRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ShopRefreshRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetPersonBossInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetPersonBossInfoResponse_Binding_BossInfoList_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetPersonBossInfoResponse_Binding_BossInfoList_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindDressRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindDressResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindStrengthenRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindStrengthenResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindUnloadRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindUnloadResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindUnloadAllRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_MindUnloadAllResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeStaminaInfoIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TakeStaminaInfoIndication_Binding_TakeStaminaInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeStaminaInfoIndication_Binding_TakeStaminaInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_SFPropellingTR_Binding.Register(app);
+            fb_SFPropellingTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndFightRequest_Binding.Register(app);
+            SimpleSingleton_1_UtilsDataReport_Binding.Register(app);
+            UtilsDataReport_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_SOLRAZOBattleWinState_Binding_ExpLevel_Binding.Register(app);
+            SOLRAZOBattleWinState_Binding_ExpLevel_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndEmpowermentRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndEmpowermentResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_EndFightResponse_Binding_FightCondition_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_EndFightResponse_Binding_FightCondition_Binding.Register(app);
+            System_Collections_Generic_List_1_SCStoryLineTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossFightEndRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FiestaBossFightEndResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayFightEndRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHolidayFightEndResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroCopyEndFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityHeroCopyEndFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyEndFightRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_XinHaiCopyEndFightResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_CityInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_TeamInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_BattleInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_TeamInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_CityInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_BufferInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_BufferInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackCityUpdateIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackCityUpdateIndication_Binding_SimpleMemberInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleRoomInfoResponse_Binding_BattleInfo_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_SCTeamAttackRankRewardTR_Binding.Register(app);
+            fb_SCTeamAttackRankRewardTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_List_1_SCTeamAttackRankRewardTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCTeamAttackRankRewardTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_SCTeamAttackCityTR_Binding.Register(app);
+            fb_SCTeamAttackCityTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetSessonRankRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetSessonRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackGetSessonRankResponse_Binding_TeamAttackRankInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetSessonRankResponse_Binding_TeamAttackRankInfo_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackInfoResponse_Binding_Member_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackInfoResponse_Binding_Member_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleHistoryResponse_Binding_BattleHistory_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttacJoinOrOutIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_TeamAttackInviteIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackInviteIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackOptRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackOptResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetMemberInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackRecommendResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_TeamAttackInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackJoinOrOutRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackJoinOrOutResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackKickOutRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackCaptainChangeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetMatchInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackInviteOptRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackInviteOptResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetFriendOrFamilyMemberTeamResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleHistoryResponse_Binding.Register(app);
+            fb_SCTeamAttackSeasonTR_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TeamAttackGetBattleHistoryResponse_Binding_BattleHistory_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackChallengeRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TeamAttackChallengeResponse_Binding.Register(app);
+            BattleArrayModelPosition_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_com_drarilia_xianxia_protocols_proto_ActivityHeroCopyInfoResponse_Binding_HeroCopyFight_Binding.Register(app);
+            fb_SCHeroCopyTR_Binding.Register(app);
+            // System.Enum is bound for parsing and converting enums from script code.
+            System_Enum_Binding.Register(app);
+            System_Collections_Generic_List_1_Transform_Binding.Register(app);
+            ArenaDownTimeEffect_Binding.Register(app);
+            System_Collections_Generic_List_1_GameObject_Binding_Enumerator_GameObject_Binding.Register(app);
+            LongPressEventTrigger_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_MonoBehaviourAdapter_Binding_Adaptor_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_MonoBehaviourAdapter_Binding_Adaptor_Binding.Register(app);
+            UiWindowAutoSetRect_Binding.Register(app);
+            UIGameRadioItemCtrl_Binding.Register(app);
+            UIGameRadioGroupCtrl_Binding.Register(app);
+            UITabGroupCtrl_Binding.Register(app);
+            UnityEngine_EventSystems_UIBehaviour_Binding.Register(app);
+            UITextImageButtonCtrl_Binding.Register(app);
+            UnityEngine_Screen_Binding.Register(app);
+            UnityEngine_UI_HorizontalOrVerticalLayoutGroup_Binding.Register(app);
+            UnityEngine_UI_LayoutElement_Binding.Register(app);
+            UnityEngine_UI_InputField_Binding_OnChangeEvent_Binding.Register(app);
+            UnityEngine_Events_UnityEvent_1_String_Binding.Register(app);
+            DG_Tweening_TweenExtensions_Binding.Register(app);
+            UnityEngine_UI_Selectable_Binding.Register(app);
+            Singleton_1_ResMgr_Binding.Register(app);
+            ResourceSys_ResMgr_Binding.Register(app);
+            System_Collections_Generic_List_1_SFQipaoTR_Binding.Register(app);
+            UnityEngine_UI_Mask_Binding.Register(app);
+            fb_SFQipaoTR_Binding.Register(app);
+            CommonResourceData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Button_Binding.Register(app);
+            MainCityData_Binding.Register(app);
+            UnityEngine_UI_Slider_Binding.Register(app);
+            SShopMysteryMgr_Binding.Register(app);
+            System_Collections_Generic_List_1_CardData_Binding.Register(app);
+            UnityEngine_UI_Toggle_Binding_ToggleEvent_Binding.Register(app);
+            UnityEngine_UI_Toggle_Binding.Register(app);
+            UnityEngine_Events_UnityEvent_1_Boolean_Binding.Register(app);
+            CommonUIFactory_Binding.Register(app);
+            PopuWindowAnim_Binding.Register(app);
+            System_Collections_Generic_List_1_PokemonSkillInfo_Binding.Register(app);
+            UnityEngine_Material_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_SoulSeaItemData_Binding.Register(app);
+            UnityEngine_ParticleSystem_Binding.Register(app);
+            UnityEngine_CanvasGroup_Binding.Register(app);
+            EventTriggerListener_Binding.Register(app);
+            UITabItemCtrl_Binding.Register(app);
+            UnityEngine_Events_UnityEventBase_Binding.Register(app);
+            UnityEngine_UI_InputField_Binding_SubmitEvent_Binding.Register(app);
+            System_Collections_Generic_List_1_SFFaceControlTR_Binding.Register(app);
+            fb_SFFaceControlTR_Binding.Register(app);
+            fb_SFFaceTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Toggle_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TemporaryRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TemporaryResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_List_1_String_Binding.Register(app);
+            System_Collections_Generic_List_1_SCMindSkillTR_Binding.Register(app);
+            fb_SCMindSkillTR_Binding.Register(app);
+            UnityEngine_Color32_Binding.Register(app);
+            ShareBoxData_Binding.Register(app);
+            UnityEngine_Texture_Binding.Register(app);
+            UnityEngine_Sprite_Binding.Register(app);
+            Singleton_1_FacebookSdkManager_Binding.Register(app);
+            FacebookSdkManager_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_GameObject_Binding_Enumerator_Int32_GameObject_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_GameObject_Binding.Register(app);
+            System_Collections_Generic_List_1_SFActivitySortTR_Binding.Register(app);
+            fb_SFActivitySortTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Type_Binding.Register(app);
+            fb_SCNewHandBookMissionTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_SendNewHandBookMissionIndication_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_GetNewHandBookMissionResponse_Binding_LevelnowMission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetNewHandBookMissionResponse_Binding_LevelnowMission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetNewHandBookMissionRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_GetNewHandBookMissionRewardResponse_Binding.Register(app);
+            UnityEngine_RuntimeAnimatorController_Binding.Register(app);
+            System_Collections_Generic_List_1_SFAudioTR_Binding.Register(app);
+            fb_SFAudioTR_Binding.Register(app);
+            UnityEngine_EventSystems_PointerEventData_Binding.Register(app);
+            PokemonSkillInfo_Binding.Register(app);
+            UVMove_Binding.Register(app);
+            LongPressOrClickEventTrigger_Binding.Register(app);
+            System_Collections_Generic_List_1_CanvasGroup_Binding.Register(app);
+            DG_Tweening_Tweener_Binding.Register(app);
+            EventClickListener_Binding.Register(app);
+            UnityEngine_SpriteRenderer_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Transform_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Transform_Binding_ValueCollection_String_Transform_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Transform_Binding_ValueCollection_String_Transform_Binding_Enumerator_String_Transform_Binding.Register(app);
+            UnityEngine_Quaternion_Binding.Register(app);
+            DG_Tweening_DOTweenAnimation_Binding.Register(app);
+            System_Collections_Generic_List_1_CParam_Binding.Register(app);
+            Xft_XffectComponent_Binding.Register(app);
+            UnityEngine_ParticleSystem_Binding_MainModule_Binding.Register(app);
+            UnityEngine_ParticleSystem_Binding_MinMaxCurve_Binding.Register(app);
+            UnityEngine_ParticleSystem_Binding_ShapeModule_Binding.Register(app);
+            GameBattleScene_Binding.Register(app);
+            UIWindowGacha_Binding.Register(app);
+            GachaServerMessage_Binding.Register(app);
+            GuideMonitor_Binding.Register(app);
+            System_Collections_Generic_List_1_UITabGroupCtrl_Binding.Register(app);
+            System_Collections_Generic_List_1_PlayFlyAnim_Binding.Register(app);
+            ShowItemDetailsCommand_Binding_Parameter_Binding.Register(app);
+            System_Diagnostics_Stopwatch_Binding.Register(app);
+            StrenghenHeartSoulItemData_Binding.Register(app);
+            fb_SCMindRandomTR_Binding.Register(app);
+            SOLRAZO_Battle_CommonFxLogic_Binding.Register(app);
+            PlayerInfoServerMessage_Binding.Register(app);
+            UIWindowSkillLvUP_Binding.Register(app);
+            SimpleSingleton_1_HeroSkinServerMessage_Binding.Register(app);
+            HeroSkinServerMessage_Binding.Register(app);
+            UIWindowHeroSkillUpDialog_Binding.Register(app);
+            GuideMonitorRemoveSoleTag_Binding.Register(app);
+            ARMgr_Binding.Register(app);
+            ARMgr_Binding_HeroInfo_Binding.Register(app);
+            CheckCurrHeroIsfiveStarCommand_Binding_HeroAwakeData_Binding.Register(app);
+            HeroCommonEffect_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RecruitActivityRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RecruitFriendRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RecruitRewardRequest_Binding.Register(app);
+            Singleton_1_DownloadLanguagePackageMgr_Binding.Register(app);
+            DownloadLanguagePackageMgr_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFightManualTR_Binding.Register(app);
+            ConfigJson_Binding.Register(app);
+            SLoadingHelpMgr_Binding.Register(app);
+            fb_SFLoadingPicTR_Binding.Register(app);
+            System_Collections_Generic_List_1_String_Binding_Enumerator_String_Binding.Register(app);
+            UnityEngine_Physics_Binding.Register(app);
+            UnityEngine_RaycastHit_Binding.Register(app);
+            UIWindowResourceBar_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeOneChapterBoxRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeOneChapterBoxResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_TakeOneChapterBoxResponse_Binding_BoxState_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_TakeOneChapterBoxResponse_Binding_BoxState_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_String_Sprite_Binding.Register(app);
+            OneStepSelectOptionsData_Binding.Register(app);
+            UIScrollTabGroupCtrl_Binding.Register(app);
+            UIScrollTabItemCtrl_Binding.Register(app);
+            UnityEngine_Resources_Binding.Register(app);
+            Singleton_1_HelpshiftSdkManager_Binding.Register(app);
+            HelpshiftSdkManager_Binding.Register(app);
+            fb_SCRewardorderLotteryTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Transform_Binding.Register(app);
+            ButtonExtends_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_RewardFightLevelRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_FightLevelRewardResponse_Binding.Register(app);
+            System_NotImplementedException_Binding.Register(app);
+            System_Collections_Generic_List_1_Int64_Binding.Register(app);
+            UnityEngine_UI_Scrollbar_Binding.Register(app);
+            fb_SCWholeBuffTR_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_CommonItemData_Binding.Register(app);
+            System_Collections_Generic_Dictionary_2_Int32_Boolean_Binding_Enumerator_Int32_Boolean_Binding.Register(app);
+            System_Collections_Generic_KeyValuePair_2_Int32_Boolean_Binding.Register(app);
+            fb_SCPrivilegeTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Carnival2InfoIndication_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Carnival2InfoResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_Carnival2InfoResponse_Binding_Mission_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Carnival2InfoResponse_Binding_Mission_Binding.Register(app);
+            fb_SCPersonalGoals2InfoTR_Binding.Register(app);
+            System_Collections_Generic_List_1_SCPersonalGoals2TR_Binding.Register(app);
+            fb_SCPersonalGoals2TR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Carnival2GetRewardRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Carnival2GetRewardResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_Carnival2GetRewardResponse_Binding_Reward_Binding.Register(app);
+            System_Collections_Generic_List_1_SCFamilyWishTR_Binding.Register(app);
+            fb_SCFamilyWishTR_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityTowerRankRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityTowerRankResponse_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_ActivityTowerRankResponse_Binding_RankInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityTowerRankResponse_Binding_RankInfo_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_ActivityTowerFightInfoResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuStrengthenRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuStrengthenResponse_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuLockOrUnLockRequest_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuRebirthRequest_Binding.Register(app);
+            System_Collections_Generic_List_1_com_drarilia_xianxia_protocols_proto_YaofuRebirthRequest_Binding_ConsumeYaofu_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuRebirthRequest_Binding_ConsumeYaofu_Binding.Register(app);
+            com_drarilia_xianxia_protocols_proto_YaofuRebirthResponse_Binding.Register(app);
+            // Activator is bound so scripts can create host types by Type at run time; the type
+            // still has to be constructible with the arguments given.
+            System_Activator_Binding.Register(app);
 
-			// The empty argument list selects the parameterless constructor, so scripts can write
-			// new BattleArrayItem().
-			args = new System.Type[]{};
-			method = type.GetConstructor(flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, Ctor_0);
-		}
-		/// <summary>
-		/// Getters box value-type fields into object, so each read of a numeric field allocates.
-		/// </summary>
-		static object get_heroPosition_0(ref object o)
-		{
-			return ((BattleArrayItem)o).heroPosition;
-		}
-
-		static object get_name_1(ref object o)
-		{
-			return ((BattleArrayItem)o).name;
-		}
-
-		static object get_icon_2(ref object o)
-		{
-			return ((BattleArrayItem)o).icon;
-		}
-
-		static object get_cardIcon_3(ref object o)
-		{
-			return ((BattleArrayItem)o).cardIcon;
-		}
-
-		static object get_battleIcon_4(ref object o)
-		{
-			return ((BattleArrayItem)o).battleIcon;
-		}
-
-		static object get_level_5(ref object o)
-		{
-			return ((BattleArrayItem)o).level;
-		}
-
-		static object get_heroRate_6(ref object o)
-		{
-			return ((BattleArrayItem)o).heroRate;
-		}
-
-		static object get_heroStar_7(ref object o)
-		{
-			return ((BattleArrayItem)o).heroStar;
-		}
-
-		static object get_force_8(ref object o)
-		{
-			return ((BattleArrayItem)o).force;
-		}
-
-		static object get_id_9(ref object o)
-		{
-			return ((BattleArrayItem)o).id;
-		}
-
-		static object get_templedId_10(ref object o)
-		{
-			return ((BattleArrayItem)o).templedId;
-		}
-
-		/// <summary>
-		/// Unboxing needs an exact boxed Int32. A null or any other numeric type throws
-		/// InvalidCastException.
-		/// </summary>
-		static void set_heroPosition_0(ref object o, object v)
-		{
-			((BattleArrayItem)o).heroPosition = (System.Int32)v;
-		}
-
-		/// <summary>
-		/// The string casts accept null, so script code can clear a text field this way.
-		/// </summary>
-		static void set_name_1(ref object o, object v)
-		{
-			((BattleArrayItem)o).name = (System.String)v;
-		}
-
-		static void set_icon_2(ref object o, object v)
-		{
-			((BattleArrayItem)o).icon = (System.String)v;
-		}
-
-		static void set_cardIcon_3(ref object o, object v)
-		{
-			((BattleArrayItem)o).cardIcon = (System.String)v;
-		}
-
-		static void set_battleIcon_4(ref object o, object v)
-		{
-			((BattleArrayItem)o).battleIcon = (System.String)v;
-		}
-
-		static void set_level_5(ref object o, object v)
-		{
-			((BattleArrayItem)o).level = (System.Int32)v;
-		}
-
-		static void set_heroRate_6(ref object o, object v)
-		{
-			((BattleArrayItem)o).heroRate = (System.Int32)v;
-		}
-
-		static void set_heroStar_7(ref object o, object v)
-		{
-			((BattleArrayItem)o).heroStar = (System.Int32)v;
-		}
-
-		/// <summary>
-		/// The value is unboxed straight to float, so a boxed double or int from script code throws
-		/// InvalidCastException instead of converting.
-		/// </summary>
-		static void set_force_8(ref object o, object v)
-		{
-			((BattleArrayItem)o).force = (System.Single)v;
-		}
-
-		static void set_id_9(ref object o, object v)
-		{
-			((BattleArrayItem)o).id = (System.String)v;
-		}
-
-		static void set_templedId_10(ref object o, object v)
-		{
-			((BattleArrayItem)o).templedId = (System.Int32)v;
-		}
-
-		static unsafe StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			// A constructor with no arguments takes nothing from the stack, so the new object is
-			// pushed where the stack top already was.
-			StackObject* __ret = ILIntepreter.Minus(__esp, 0);
-
-			BattleArrayItem result_of_this_method = new BattleArrayItem();
-
-			// The new object is pushed into the return slot, and the returned pointer is where the
-			// interpreter continues.
-			return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
-		}
-	}
-}
-
-namespace ILRuntime.Runtime.Generated
-{
-    internal partial class BattleArrayModelPosition_Binding
-    {
-        public BattleArrayModelPosition_Binding()
-        {
+            // The local is declared and never used, so it has no effect on registration.
+            ILRuntime.CLR.TypeSystem.CLRType __clrType = null;
         }
-
 
         /// <summary>
-        /// The redirections are matched by name and exact parameter types. A changed signature
-        /// makes GetMethod return null for that entry.
+        /// Release the CLR binding, please invoke this BEFORE ILRuntime Appdomain destroy
         /// </summary>
-        public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        public static void Shutdown(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-			System.Reflection.MethodBase method;
-			System.Type[] args;
-			System.Type type = typeof(BattleArrayModelPosition);
-			args = new System.Type[]{};
-			method = type.GetMethod("OnlyClearModel", flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, OnlyClearModel_0);
-			args = new System.Type[]{typeof(System.Int32)};
-			method = type.GetMethod("OpenWinType", flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, OpenWinType_1);
-			// The parameter type must be the exact array type, or the overload lookup returns
-			// null.
-			args = new System.Type[]{typeof(BattleArrayModelPosition.BattleModelData[])};
-			method = type.GetMethod("UpAndDownTheBattle", flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, UpAndDownTheBattle_2);
-			args = new System.Type[]{};
-			method = type.GetMethod("ClearData", flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, ClearData_3);
-			args = new System.Type[]{};
-			method = type.GetMethod("ClearModel", flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, ClearModel_4);
-
-			args = new System.Type[]{};
-			method = type.GetConstructor(flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, Ctor_0);
-		}
-
-		/// <summary>
-		/// Calls OnlyClearModel on the instance that script code passes in.
-		/// </summary>
-		static unsafe StackObject* OnlyClearModel_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			StackObject* ptr_of_this_method;
-			// A parameterless instance call uses one slot for the instance, so the return point is
-			// one below the stack top.
-			StackObject* __ret = ILIntepreter.Minus(__esp, 1);
-
-			ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-			// CheckCLRTypes converts the stack value to the engine type. The cast throws if the
-			// script passed an object of another type.
-			BattleArrayModelPosition instance_of_this_method = (BattleArrayModelPosition)typeof(BattleArrayModelPosition).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-			__intp.Free(ptr_of_this_method);
-
-			instance_of_this_method.OnlyClearModel();
-
-			return __ret;
-		}
-
-		static unsafe StackObject* UpAndDownTheBattle_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			StackObject* ptr_of_this_method;
-			// The instance sits deepest on the stack and the single argument sits on top, so the
-			// return slot is two below the stack top. A void call returns this slot unchanged,
-			// which leaves nothing pushed for the caller.
-			StackObject* __ret = ILIntepreter.Minus(__esp, 2);
-
-			// Arguments are read from the top down: the array argument comes off first and the
-			// instance is read second. Swapping these offsets would cast the wrong slot and fail
-			// in CheckCLRTypes.
-			ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-			BattleArrayModelPosition.BattleModelData[] @a1 = (BattleArrayModelPosition.BattleModelData[])typeof(BattleArrayModelPosition.BattleModelData[]).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-			// Each slot is freed right after its value is copied out, before the call runs. This
-			// releases anything the slot held in the managed object stack, so the slot is never
-			// read again after Free.
-			__intp.Free(ptr_of_this_method);
-
-			ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
-			BattleArrayModelPosition instance_of_this_method = (BattleArrayModelPosition)typeof(BattleArrayModelPosition).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-			__intp.Free(ptr_of_this_method);
-
-			instance_of_this_method.UpAndDownTheBattle(@a1);
-
-			return __ret;
-		}
-
-		static unsafe StackObject* ClearData_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			StackObject* ptr_of_this_method;
-			StackObject* __ret = ILIntepreter.Minus(__esp, 1);
-
-			ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-			BattleArrayModelPosition instance_of_this_method = (BattleArrayModelPosition)typeof(BattleArrayModelPosition).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-			__intp.Free(ptr_of_this_method);
-
-			instance_of_this_method.ClearData();
-
-			return __ret;
-		}
-
-		static unsafe StackObject* ClearModel_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			StackObject* ptr_of_this_method;
-			StackObject* __ret = ILIntepreter.Minus(__esp, 1);
-
-			ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-			BattleArrayModelPosition instance_of_this_method = (BattleArrayModelPosition)typeof(BattleArrayModelPosition).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-			__intp.Free(ptr_of_this_method);
-
-			instance_of_this_method.ClearModel();
-
-			return __ret;
-		}
-
-
-		static unsafe StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			StackObject* __ret = ILIntepreter.Minus(__esp, 0);
-
-			BattleArrayModelPosition result_of_this_method = new BattleArrayModelPosition();
-
-			return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
-		}
-	}
-}
-
-namespace ILRuntime.Runtime.Generated
-{
-    /// <summary>
-    /// Exposes the nested BattleModelData type, with its fields and parameterless constructor, so
-    /// scripts can build the array that UpAndDownTheBattle takes.
-    /// </summary>
-    internal class BattleArrayModelPosition_Binding_BattleModelData_Binding
-    {
-        public BattleArrayModelPosition_Binding_BattleModelData_Binding()
-        {
-        }
-
-
-        public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
-        {
-            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-			System.Reflection.MethodBase method;
-			System.Reflection.FieldInfo field;
-			System.Type[] args;
-			System.Type type = typeof(BattleArrayModelPosition.BattleModelData);
-			field = type.GetField("lv", flag);
-			app.RegisterCLRFieldGetter(field, get_lv_0);
-			app.RegisterCLRFieldSetter(field, set_lv_0);
-			field = type.GetField("id", flag);
-			app.RegisterCLRFieldGetter(field, get_id_1);
-			app.RegisterCLRFieldSetter(field, set_id_1);
-			field = type.GetField("templateID", flag);
-			app.RegisterCLRFieldGetter(field, get_templateID_2);
-			app.RegisterCLRFieldSetter(field, set_templateID_2);
-			field = type.GetField("suffix", flag);
-			app.RegisterCLRFieldGetter(field, get_suffix_3);
-			app.RegisterCLRFieldSetter(field, set_suffix_3);
-			field = type.GetField("pos", flag);
-			app.RegisterCLRFieldGetter(field, get_pos_4);
-			app.RegisterCLRFieldSetter(field, set_pos_4);
-			field = type.GetField("isHelpHero", flag);
-			app.RegisterCLRFieldGetter(field, get_isHelpHero_5);
-			app.RegisterCLRFieldSetter(field, set_isHelpHero_5);
-
-			args = new System.Type[]{};
-			method = type.GetConstructor(flag, null, args, null);
-			app.RegisterCLRMethodRedirection(method, Ctor_0);
-		}
-		static object get_lv_0(ref object o)
-		{
-			return ((BattleArrayModelPosition.BattleModelData)o).lv;
-		}
-
-		static object get_id_1(ref object o)
-		{
-			return ((BattleArrayModelPosition.BattleModelData)o).id;
-		}
-
-		static object get_templateID_2(ref object o)
-		{
-			return ((BattleArrayModelPosition.BattleModelData)o).templateID;
-		}
-
-		static object get_suffix_3(ref object o)
-		{
-			return ((BattleArrayModelPosition.BattleModelData)o).suffix;
-		}
-
-		static object get_pos_4(ref object o)
-		{
-			return ((BattleArrayModelPosition.BattleModelData)o).pos;
-		}
-
-		static object get_isHelpHero_5(ref object o)
-		{
-			return ((BattleArrayModelPosition.BattleModelData)o).isHelpHero;
-		}
-
-		static void set_lv_0(ref object o, object v)
-		{
-			((BattleArrayModelPosition.BattleModelData)o).lv = (System.Int32)v;
-		}
-
-		static void set_id_1(ref object o, object v)
-		{
-			((BattleArrayModelPosition.BattleModelData)o).id = (System.String)v;
-		}
-
-		static void set_templateID_2(ref object o, object v)
-		{
-			((BattleArrayModelPosition.BattleModelData)o).templateID = (System.Int32)v;
-		}
-
-		static void set_suffix_3(ref object o, object v)
-		{
-			((BattleArrayModelPosition.BattleModelData)o).suffix = (System.String)v;
-		}
-
-		static void set_pos_4(ref object o, object v)
-		{
-			((BattleArrayModelPosition.BattleModelData)o).pos = (System.Int32)v;
-		}
-
-		/// <summary>
-		/// The value must be a boxed bool, and null throws here.
-		/// </summary>
-		static void set_isHelpHero_5(ref object o, object v)
-		{
-			((BattleArrayModelPosition.BattleModelData)o).isHelpHero = (System.Boolean)v;
-		}
-
-		static unsafe StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-		{
-			ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-			StackObject* __ret = ILIntepreter.Minus(__esp, 0);
-
-			BattleArrayModelPosition.BattleModelData result_of_this_method = new BattleArrayModelPosition.BattleModelData();
-
-			return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
-		}
-	}
-}
-
-namespace ILRuntime.Runtime.Generated
-{
-    using System.Collections.Generic;
-    using ILRuntime.CLR.Method;
-    using ILRuntime.CLR.Utils;
-    using ILRuntime.Runtime.Intepreter;
-    using ILRuntime.Runtime.Stack;
-
-    // Handlers that Register above names and no other piece of this class holds.
-    unsafe partial class BattleArrayModelPosition_Binding
-    {
-        static StackObject* OpenWinType_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            StackObject* ptr_of_this_method;
-            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
-
-            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            System.Int32 @_open_type = ptr_of_this_method->Value;
-
-            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
-            BattleArrayModelPosition instance_of_this_method = (BattleArrayModelPosition)typeof(BattleArrayModelPosition).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-
-            instance_of_this_method.OpenWinType(@_open_type);
-
-            return __ret;
         }
     }
 }
