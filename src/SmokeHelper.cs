@@ -1,4 +1,4 @@
-using MeltaRa.Effects.Trails;
+using PigeonCoopToolkit.Effects.Trails;
 using UnityEngine;
 [RequireComponent(typeof(SmokePlume))]
 [AddComponentMenu("MeltaRa/Effects/Smoke Helper")]

@@ -3,7 +3,7 @@ namespace SOLRAZO.Battle
 {
 	public class SwlsBulletFxLogic : CommonFxLogic
 	{
-		public MeltaRa.Effects.Trails.SmokePlume trail;
+		public PigeonCoopToolkit.Effects.Trails.SmokePlume trail;
 
 		public override void OnPlay()
 		{

@@ -1,6 +1,6 @@
 using System;
 
-namespace MeltaRa.Utillities
+namespace PigeonCoopToolkit.Utillities
 {
     [Serializable]
     public class Range

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace MeltaRa.Utillities
+namespace PigeonCoopToolkit.Utillities
 {
     public static class GizmosExtra
     {

@@ -1,7 +1,8 @@
+// Stand-in for PigeonCoopToolkit's smoke trail (Effects.Trails), which no package serves.
 using System.Collections.Generic;
 using UnityEngine;
 
-namespace MeltaRa.Effects.Trails
+namespace PigeonCoopToolkit.Effects.Trails
 {
     /// <summary>
     /// A smoke trail: each frame it leaves a point at its position; every point drifts by

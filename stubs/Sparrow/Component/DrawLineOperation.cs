@@ -1,3 +1,4 @@
+// Stand-in for the Sparrow GL drawing library's operations, which no package serves.
 using System.Collections.Generic;
 using UnityEngine;
 using Sparrow.Utility;
