@@ -33,7 +33,7 @@ public class ArenaDefendCommand:SimpleCommand
         //得到阵上英雄数据
         int fight = SimpleSingleton<PlayerInfoManager>.Instance.GetCurrCopeUpFightArray(8);
 
-        FacadeManager.Instance.SendNotification(1032, data);
+        FacadeManager.Instance.SendNotification(NotificationType.SHOW_ARENA_ARRAY_INFO, data);
     }
     /// <summary>
     /// 进入战斗场景

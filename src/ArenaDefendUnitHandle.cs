@@ -109,7 +109,7 @@ public class ArenaDefendUnitHandle : SimpleSingleton<ArenaDefendUnitHandle> {
 			// Notice 125 goes out with true while any load is pending. The callback sends false
 			// once the counter returns to zero.
 			asynLoadModelNum++;
-			FacadeManager.Instance.SendNotification(125, true);
+			FacadeManager.Instance.SendNotification(NotificationType.CHECK_BATTLE_ARRAY_MASK, true);
 			Singleton<AssetResourcesMgr>.Instance.LoadModelAsync(_modelData.prefab_name, UnitInstantOver,_modelData.heroId,true);
 		}
 	}
@@ -144,7 +144,7 @@ public class ArenaDefendUnitHandle : SimpleSingleton<ArenaDefendUnitHandle> {
 		// notice still ends.
 		asynLoadModelNum--;
 		if(asynLoadModelNum == 0){
-			FacadeManager.Instance.SendNotification(125, false);
+			FacadeManager.Instance.SendNotification(NotificationType.CHECK_BATTLE_ARRAY_MASK, false);
 		}
 		Singleton<AssetResourcesMgr>.Instance.AddAlreadyLoadModel(_game);
 	}
@@ -168,7 +168,7 @@ public class ArenaDefendUnitHandle : SimpleSingleton<ArenaDefendUnitHandle> {
 			if(!string.IsNullOrEmpty(_modelName))
 				SpawnHeroModel(i + 3,_modelName);
 		}
-		FacadeManager.Instance.SendNotification(428,_type);
+		FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SWITCH,_type);
 	}
 
 	/// <summary>
@@ -180,11 +180,11 @@ public class ArenaDefendUnitHandle : SimpleSingleton<ArenaDefendUnitHandle> {
 		// The notice payload is "group#slot#show", with group 0 for slots 0-2, 2 for slots 3-5 and
 		// 1 for slots above 5.
 		if(_index > 5){
-			FacadeManager.Instance.SendNotification(427,string.Format("{0}#{1}#{2}",1,_index,_isShow));
+			FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SHOW,string.Format("{0}#{1}#{2}",1,_index,_isShow));
 		}else if(_index > 2){
-			FacadeManager.Instance.SendNotification(427,string.Format("{0}#{1}#{2}",2,_index,_isShow));
+			FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SHOW,string.Format("{0}#{1}#{2}",2,_index,_isShow));
 		}else{
-			FacadeManager.Instance.SendNotification(427,string.Format("{0}#{1}#{2}",0,_index,_isShow));
+			FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SHOW,string.Format("{0}#{1}#{2}",0,_index,_isShow));
 		}
 	}
 }

@@ -816,7 +816,7 @@ public class AssetResourcesMgr : Singleton<AssetResourcesMgr>
             }
         }
         // The notification is still sent when no files exist, carrying an empty list.
-        FacadeManager.Instance.SendNotification(416, notices);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_LOGIN_NOTICE_WINDOW, notices);
     }
 
 

@@ -74,7 +74,7 @@ public class AwakeTrialCelebrateState : BattleFieldState {
 		// P6 is 2, the same value the awake trial lose state sends as P3.
 		param.AddParam (CParam.P6, 2);
 
-		FacadeManager.Instance.SendNotification (989, param);
+		FacadeManager.Instance.SendNotification (NotificationType.START_HERO_COPY_FIGHT_WIN_FLOW, param);
 	}
 
 	public override void Leave()

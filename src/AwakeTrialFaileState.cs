@@ -38,7 +38,7 @@ public class AwakeTrialFaileState : BattleFieldState {
 		param.AddParam (CParam.P1, _bp);
 		param.AddParam (CParam.P2, battleManager);
 		param.AddParam (CParam.P3, 2);
-		FacadeManager.Instance.SendNotification (990, param);
+		FacadeManager.Instance.SendNotification (NotificationType.START_HERO_COPY_FIGHT_LOSE_FLOW, param);
 	}
 
 	public override void Leave()

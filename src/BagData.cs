@@ -520,7 +520,7 @@ public class BagData
             return;
         }
         EventCenter.CEventMgr.Instance.CreateEvent().AddParam(new object[] { datas }).PostSelf("EVENT_YAOFU_LIST_UPDATE");
-        FacadeManager.Instance.SendNotification(20025, null);
+        FacadeManager.Instance.SendNotification(NotificationType.YAO_FU_BAG_DATA_CHANGE, null);
     }
 
     public bool RemoveYaoFuByDyId(string dyId)
@@ -874,7 +874,7 @@ public class BagData
         CParam cp = CParam.CreateInstance;
         cp.AddParam(CParam.P1, SimpleSingleton<PlayerInfoManager>.Instance.BackPackPage);
         cp.AddParam(CParam.P2, SimpleSingleton<PlayerInfoManager>.Instance.UseObjectIdDyn);
-        FacadeManager.Instance.SendNotification(1133, cp);
+        FacadeManager.Instance.SendNotification(NotificationType.REQ_BACK_PACK_WIND_DATA, cp);
     } // end func UpdateItem
 
     /// <summary>

@@ -160,7 +160,7 @@ public class BattleArrayModelPosition {
                 // Notice 1030 fires once moved plus loaded models cover every entry. If all models
                 // are already present, it fires on the last move.
                 if ((loadModelCount + updateModelPosCount) >= battleHeroDict.Count) {
-                    FacadeManager.Instance.SendNotification(1030, null);
+                    FacadeManager.Instance.SendNotification(NotificationType.CAN_BEGiN_FIGHT, null);
                 }
             } else if (loadingHeroSet.Add(heroInfo.Key.ToString())) {
                 // The model is not loaded yet and is placed when the async callback runs.
@@ -247,7 +247,7 @@ public class BattleArrayModelPosition {
             loadModelCount++;
             Debuger.Log(string.Format("loadModelCount:{0} totle:{1} battleCount:{2}", loadModelCount, (loadModelCount + updateModelPosCount), battleHeroDict.Count));
             if ((loadModelCount + updateModelPosCount) >= battleHeroDict.Count) {
-                FacadeManager.Instance.SendNotification(1030, null);
+                FacadeManager.Instance.SendNotification(NotificationType.CAN_BEGiN_FIGHT, null);
             }
 
             // Only models raised by yOffsetVal get the shadow offset, and only on MatCapAdd
@@ -357,7 +357,7 @@ public class BattleArrayModelPosition {
             }
         }
 
-        FacadeManager.Instance.SendNotification(937, null);
+        FacadeManager.Instance.SendNotification(NotificationType.DESTOTY_MODEL_OVER, null);
     }
 
     public void OnlyClearModel() {

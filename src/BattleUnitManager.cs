@@ -234,7 +234,7 @@ public class BattleUnitManager
         else
         {
             asynLoadModelNum++;
-            FacadeManager.Instance.SendNotification(125, true);
+            FacadeManager.Instance.SendNotification(NotificationType.CHECK_BATTLE_ARRAY_MASK, true);
             // When no table row or model row is found, _heroId stays empty and the load is still
             // started with that name.
             Singleton<AssetResourcesMgr>.Instance.LoadModelAsync(_heroId, UnitInstantOver, _heroServerIds, true);
@@ -322,7 +322,7 @@ public class BattleUnitManager
         else
         {
             asynLoadModelNum++;
-            FacadeManager.Instance.SendNotification(125, true);
+            FacadeManager.Instance.SendNotification(NotificationType.CHECK_BATTLE_ARRAY_MASK, true);
             Singleton<AssetResourcesMgr>.Instance.LoadModelAsync(battleUnitData.prefab_name, UnitInstantOver, battleUnitData.id, true);
 
 
@@ -370,7 +370,7 @@ public class BattleUnitManager
         asynLoadModelNum--;
         if (asynLoadModelNum == 0)
         {
-            FacadeManager.Instance.SendNotification(125, false);
+            FacadeManager.Instance.SendNotification(NotificationType.CHECK_BATTLE_ARRAY_MASK, false);
         }
         Singleton<AssetResourcesMgr>.Instance.AddAlreadyLoadModel(_game);
 
@@ -602,18 +602,18 @@ public class BattleUnitManager
         // slot 4 gives "2#4#0".
         if (_index > 5)
         {
-            FacadeManager.Instance.SendNotification(427, string.Format("{0}#{1}#{2}", 1, _index, _isShow));
+            FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SHOW, string.Format("{0}#{1}#{2}", 1, _index, _isShow));
 
         }
         else if (_index > 2)
         {
 
-            FacadeManager.Instance.SendNotification(427, string.Format("{0}#{1}#{2}", 2, _index, _isShow));
+            FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SHOW, string.Format("{0}#{1}#{2}", 2, _index, _isShow));
 
         }
         else
         {
-            FacadeManager.Instance.SendNotification(427, string.Format("{0}#{1}#{2}", 0, _index, _isShow));
+            FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_EFFECT_SHOW, string.Format("{0}#{1}#{2}", 0, _index, _isShow));
 
         }
     }

@@ -36,7 +36,7 @@ public class CheckCurrHeroIsfiveStarCommand : SimpleCommand
                 {
                     data.isCanJue = false;
                 }
-                FacadeManager.Instance.SendNotification(567, data);
+                FacadeManager.Instance.SendNotification(NotificationType.SEND_CURR_HERO_IS_CAN_JUE, data);
             }
 
 

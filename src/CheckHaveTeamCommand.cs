@@ -23,6 +23,6 @@ public class CheckHaveTeamCommand : SimpleCommand
         }
 
         // Notification 553 carries the result as a bool.
-        FacadeManager.Instance.SendNotification(553, ret);
+        FacadeManager.Instance.SendNotification(NotificationType.GET_TEAM_ARRAY_STATE, ret);
     }
 }

@@ -50,6 +50,6 @@ public class CheckLiLianDataOpenCommand : SimpleCommand
 
 
         // Sent in every case, including unknown states, which add nothing.
-        FacadeManager.Instance.SendNotification(20031, cParam);
+        FacadeManager.Instance.SendNotification(NotificationType.CHECK_ACTIVITY_DATA_CAN_OPEN_RESULT, cParam);
     }
 }

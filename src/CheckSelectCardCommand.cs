@@ -37,6 +37,6 @@ public class CheckSelectCardCommand : SimpleCommand
         }
         // Sent even with a null body, in which case it carries whatever isSame held from an
         // earlier call on this instance.
-        FacadeManager.Instance.SendNotification(549, isSame);
+        FacadeManager.Instance.SendNotification(NotificationType.SEND_IS_SAME_CARD, isSame);
     }
 }

@@ -11,6 +11,6 @@ public class CommonResourcesCommand : SimpleCommand
         data.currentStamina = SimpleSingleton<PlayerInfoManager>.Instance.CurrentStamina;
         data.gold = SimpleSingleton<PlayerInfoManager>.Instance.Gold;
         data.gem = SimpleSingleton<PlayerInfoManager>.Instance.Gem;
-        FacadeManager.Instance.SendNotification(132, data);
+        FacadeManager.Instance.SendNotification(NotificationType.RECEIVE_COMMON_RESOURCES, data);
     }
 }

@@ -40,7 +40,7 @@ public class CutsceneGetNewSoldier : MonoBehaviour
         closeBtn.onClick = new Button.ButtonClickedEvent();
         closeBtn.onClick.AddListener(CloseWindow);
         m_anim = transform.GetComponent<Animator>();
-        FacadeManager.Instance.SendNotification(196, false);
+        FacadeManager.Instance.SendNotification(NotificationType.SET_DANMU_STATUS, false);
         SetContent();
     }
 
@@ -61,7 +61,7 @@ public class CutsceneGetNewSoldier : MonoBehaviour
             this.gameObject.SetActive(false);
             if (callBack != null)
                 callBack();
-            FacadeManager.Instance.SendNotification(196, true);
+            FacadeManager.Instance.SendNotification(NotificationType.SET_DANMU_STATUS, true);
         }
     }
 

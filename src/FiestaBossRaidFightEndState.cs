@@ -45,12 +45,12 @@ public class FiestaBossRaidFightEndState : BattleFieldState {
 		_bp.BattleClose ();
 		SimpleSingleton<AudioManager>.Instance.StopBattleVoice ();
 
-		FacadeManager.Instance.SendNotification (172, "-5#0");
+		FacadeManager.Instance.SendNotification (NotificationType.BATTLE_UNITY_TYPE, "-5#0");
 
 		var param = CParam.CreateInstance;
 		// P7 false marks the no-damage exit; the win state sends true along with the damage in P6.
 		param.AddParam (CParam.P7, false);
-		FacadeManager.Instance.SendNotification (4006, param);
+		FacadeManager.Instance.SendNotification (NotificationType.START_FIESTA_BOSS_RAID_FIGHT_END_STATE, param);
 	}
 
 	public override void Leave()

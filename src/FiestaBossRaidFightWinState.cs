@@ -46,7 +46,7 @@ public class FiestaBossRaidFightWinState : BattleFieldState {
 		_bp.BattleClose ();
 		SimpleSingleton<AudioManager>.Instance.StopBattleVoice ();
 
-		FacadeManager.Instance.SendNotification (172, "-5#0");
+		FacadeManager.Instance.SendNotification (NotificationType.BATTLE_UNITY_TYPE, "-5#0");
 
 		var param = CParam.CreateInstance;
 		param.AddParam (CParam.P1, _bp);
@@ -58,7 +58,7 @@ public class FiestaBossRaidFightWinState : BattleFieldState {
 		// this state's manager.
 		param.AddParam (CParam.P6, _bp.theBattle.battleManager.BossDamage);
 		param.AddParam (CParam.P7, true);
-		FacadeManager.Instance.SendNotification (4006, param);
+		FacadeManager.Instance.SendNotification (NotificationType.START_FIESTA_BOSS_RAID_FIGHT_END_STATE, param);
 	}
 
 	void GetShowChar()

@@ -37,14 +37,14 @@ public class FiestaCelebrateState : BattleFieldState {
 		battleManager.RecoverTimeScale ();
 		_bp.BattleClose ();
 		SimpleSingleton<AudioManager>.Instance.StopBattleVoice ();
-		FacadeManager.Instance.SendNotification (172, "-5#0");
+		FacadeManager.Instance.SendNotification (NotificationType.BATTLE_UNITY_TYPE, "-5#0");
 
 		var param = CParam.CreateInstance;
 		param.AddParam (CParam.P1, _bp);
 		param.AddParam (CParam.P2, battleManager);
 		// playVoiceName is never set in this class, so it is always sent as its initial value.
 		param.AddParam (CParam.P3, playVoiceName);
-		FacadeManager.Instance.SendNotification (991, param);
+		FacadeManager.Instance.SendNotification (NotificationType.START_FIESTA_FIGHT_WIN_FLOW, param);
 	}
 
 	/// <summary>
@@ -114,7 +114,7 @@ public class FiestaCelebrateState : BattleFieldState {
 		// A result of 0 counts as success and sends the SCORE_TOP update; any other result does
 		// nothing more.
 		if (_msg.response.result == 0u) {
-			FacadeManager.Instance.SendNotification (1017, (int)UpdateManager.UpdateType.SCORE_TOP);
+			FacadeManager.Instance.SendNotification (NotificationType.SKIP_HOLIDAY_ACTIVITY_SCENE, (int)UpdateManager.UpdateType.SCORE_TOP);
 		}
 	}
 

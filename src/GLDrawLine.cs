@@ -100,7 +100,7 @@ public class GLDrawLine : MonoBehaviour
                 {
                     return;
                 }
-                FacadeManager.Instance.SendNotification(938);
+                FacadeManager.Instance.SendNotification(NotificationType.SEND_GACHA_START_DRAWLINE_STATE);
 
                 SimpleSingleton<AudioManager>.Instance.PlayVoice("s_draw_card_write");
                 beginDraw = true;

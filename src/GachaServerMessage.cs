@@ -59,7 +59,7 @@ public class GachaServerMessage
         if (_callBack == null) return true;
 
         SimpleSingleton<AudioManager>.Instance.PlayVoice("s_paper_click");
-        FacadeManager.Instance.SendNotification(997, CParam.CreateInstance.AddParam(_type, _callBack, _id));
+        FacadeManager.Instance.SendNotification(NotificationType.SEND_RESPONSE_GACHA_TIMES, CParam.CreateInstance.AddParam(_type, _callBack, _id));
         // Only even draw types are reported.
         if (_type % 2 == 0)
         {
@@ -88,11 +88,11 @@ public class GachaServerMessage
                     // Gold opens window 975; any other currency sends 598 with the item id.
                     case (int)ItemType.HE_COIN:
                         //金
-                        FacadeManager.Instance.SendNotification(975, null);
+                        FacadeManager.Instance.SendNotification(NotificationType.SEND_BUY_GACHATICKET_COUNT, null);
                         break;
                     default:
                         //钻石
-                        FacadeManager.Instance.SendNotification(598, itemData.itemid);
+                        FacadeManager.Instance.SendNotification(NotificationType.OPEN_APPROACH_WIN, itemData.itemid);
                         break;
                 }
             }

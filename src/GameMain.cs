@@ -408,7 +408,7 @@ public class GameMain : Singleton<GameMain> {
 
     public void OnApplicationPause(bool pauseStatus)
     {
-        FacadeManager.Instance.SendNotification(1036, pauseStatus);
+        FacadeManager.Instance.SendNotification(NotificationType.APPLICATION_PAUSE, pauseStatus);
         EventCenter.CEventMgr _event = CEventMgr.Instance;
         if (_event != null)
         {

@@ -13,7 +13,7 @@ public class GetHeroSelectListCommand : SimpleCommand
         base.Excetue(note);
 
         // The body is null; listeners of 447 must build the list themselves.
-        FacadeManager.Instance.SendNotification(447, null);
+        FacadeManager.Instance.SendNotification(NotificationType.UPDATE_UPSTAR_SUCAI, null);
 
     }
 

@@ -14,6 +14,6 @@ public class GetTeamArrayByIndexCommand : SimpleCommand
         // The body is parsed from its string form, so it must read as an integer, or Parse throws.
         int i = int.Parse(note.Body.ToString());
         // Replies on notification 536 with the team list for that index, which may be null.
-        FacadeManager.Instance.SendNotification(536, SimpleSingleton<PlayerInfoManager>.Instance.GetArrayTeamWithIndex(i));
+        FacadeManager.Instance.SendNotification(NotificationType.SEND_ARRAY_TEAM_TO_WINDOW, SimpleSingleton<PlayerInfoManager>.Instance.GetArrayTeamWithIndex(i));
     }
 }

@@ -25,7 +25,7 @@ public class GuideActionDialog : BaseGuideAction
 
 		// overAction hands OnFinish to the dialog, so the step ends only when the story dialog
 		// closes.
-		FacadeManager.Instance.SendNotification(134, new StoryDialogCommandData { dialogTypeID = int.Parse(actionData.action_param), hideOtherWin = true, overAction = OnFinish});
+		FacadeManager.Instance.SendNotification(NotificationType.INIT_DIALOG_INFO, new StoryDialogCommandData { dialogTypeID = int.Parse(actionData.action_param), hideOtherWin = true, overAction = OnFinish});
     }
 
 }

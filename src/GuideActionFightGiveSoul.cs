@@ -14,7 +14,7 @@ public class GuideActionFightGiveSoul : BaseGuideAction
 		// The parameter must hold two '#'-separated integers; fewer throws on param[1].
 		string[] param = actionData.action_param.Split('#');
 
-		FacadeManager.Instance.SendNotification(80010, new object[] { SOLRAZOBattleEvent.UI_EVENT_NOTIFY, 1, int.Parse(param[0]), int.Parse(param[1]) });
+		FacadeManager.Instance.SendNotification(NotificationType.SOMEONE_ADD_ENERGY, new object[] { SOLRAZOBattleEvent.UI_EVENT_NOTIFY, 1, int.Parse(param[0]), int.Parse(param[1]) });
         OnFinish();
     }
 }

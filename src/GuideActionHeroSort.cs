@@ -26,7 +26,7 @@ public class GuideActionHeroSort : BaseGuideAction
 		// name.
 		SimpleSingleton<GuideControl>.Instance.SameUnitID = GuideFindTargetByHero.HeroFiltrate(int.Parse(actionParam[0]), actionList.ToArray());
 
-		FacadeManager.Instance.SendNotification(469, SimpleSingleton<GuideControl>.Instance.SameUnitID);
+		FacadeManager.Instance.SendNotification(NotificationType.UPDATE_SELECT_HERO, SimpleSingleton<GuideControl>.Instance.SameUnitID);
 		OnFinish();
 	}
 }

@@ -19,7 +19,7 @@ public class GuideActionJumpToMiddleMap : BaseGuideAction
 		// waiting for the scene load.
 		if (Singleton<SceneMgr>.Instance.CurrentScene != sceneName)
 		{
-			FacadeManager.Instance.SendNotification(11, actionData.action_param);
+			FacadeManager.Instance.SendNotification(NotificationType.CLICK_HURDLE_EXECUTE_BTN, actionData.action_param);
 		}
 
 		OnFinish();

@@ -23,8 +23,8 @@ public class GuideActionOpenFunctionwin : BaseGuideAction
 				Singleton<UIMgr>.Instance.GetMediator<UIWindowGiveName>().RegisterExplainWin(OnFinish);
 				break;
 			case "UIWindowDailyAndActivity":
-				FacadeManager.Instance.SendNotification(411, 0);
-					FacadeManager.Instance.SendNotification(421, null);
+				FacadeManager.Instance.SendNotification(NotificationType.OPEN_DAY_ACTIVITY_WINDOW, 0);
+					FacadeManager.Instance.SendNotification(NotificationType.PLAY_ACTIVE_WINDOW_ANIM, null);
 					OnFinish();
 				break;
 			case "MainCityScene":
@@ -33,7 +33,7 @@ public class GuideActionOpenFunctionwin : BaseGuideAction
 					OnFinish();
 				break;
 			case "UIWindowFirstRecharge":
-				FacadeManager.Instance.SendNotification (692, null);
+				FacadeManager.Instance.SendNotification (NotificationType.OPEN_FIRSTRECHARGE_WIN, null);
 				OnFinish ();
 				break;
 			case "UIWindowGuidTeachCost":
@@ -41,7 +41,7 @@ public class GuideActionOpenFunctionwin : BaseGuideAction
 				OnFinish ();
 				break;
 			case "UIWindowGachaMysticalHero":
-				FacadeManager.Instance.SendNotification (934, null);
+				FacadeManager.Instance.SendNotification (NotificationType.OPEN_GACHA_MYSTICAL_HERO_COMMAND, null);
 				OnFinish ();
 				break;
 			case "OpenLoginFight":
@@ -55,7 +55,7 @@ public class GuideActionOpenFunctionwin : BaseGuideAction
 				OnFinish ();
 				break;
 			case "OpenNewFun":
-				FacadeManager.Instance.SendNotification (50000, null);
+				FacadeManager.Instance.SendNotification (NotificationType.OPEN_NEW_FUNCTION_WIN, null);
 				OnFinish ();
 				break;
 		}

@@ -251,7 +251,7 @@ public class GuideControl:SimpleSingleton<GuideControl>
         Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGuideHint));
         Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGuideHandMove));
         Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGuidHighlightHint));
-        FacadeManager.Instance.SendNotification(554, null);
+        FacadeManager.Instance.SendNotification(NotificationType.GUIDE_CHECK_MATERIALS, null);
     }
 
     public bool  CheckHaveGuideByStouyId(int _storyid)

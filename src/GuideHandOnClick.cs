@@ -22,18 +22,18 @@ public class GuideHandOnClick
 		switch ((ThreeBtnEventType)int.Parse(event_info[0]))
 		{
 		case ThreeBtnEventType.OPEN_CUSTOMS:
-                FacadeManager.Instance.SendNotification(337, CParam.CreateInstance.AddParam(new object[] { int.Parse(event_info[1]) }));
+                FacadeManager.Instance.SendNotification(NotificationType.OPEN_FIGHT_MAP_INFO, CParam.CreateInstance.AddParam(new object[] { int.Parse(event_info[1]) }));
                 break;
 		case ThreeBtnEventType.GEM_ONE_GACHA:
-                FacadeManager.Instance.SendNotification(226, null);
+                FacadeManager.Instance.SendNotification(NotificationType.SEND_GACHA_CMD, null);
 				break;
 		case ThreeBtnEventType.JUMPTO_MIDDLE_MAP:
 				// The move sound plays before the map jump notification is sent.
 				SimpleSingleton<AudioManager>.Instance.PlayVoice("s_move");
-                FacadeManager.Instance.SendNotification(11, event_info[1]);
+                FacadeManager.Instance.SendNotification(NotificationType.CLICK_HURDLE_EXECUTE_BTN, event_info[1]);
 				break;
 		case ThreeBtnEventType.GEM_TEN_GACHA:
-                FacadeManager.Instance.SendNotification(533, null);
+                FacadeManager.Instance.SendNotification(NotificationType.SEND_TEN_GACHA_CMD, null);
 				break;
             case ThreeBtnEventType.ENTER_HOLIDAY:
                 MainCityAI.AreaNPCManager.Instance.DoClickNpcByName(event_info[1]);

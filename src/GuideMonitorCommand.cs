@@ -48,7 +48,7 @@ public class GuideMonitorCommand : SimpleCommand
                 {
                     if (condition == "UPDATE_HERO_LIST")
                     {
-                        FacadeManager.Instance.SendNotification(469, SimpleSingleton<GuideControl>.Instance.SameUnitID);
+                        FacadeManager.Instance.SendNotification(NotificationType.UPDATE_SELECT_HERO, SimpleSingleton<GuideControl>.Instance.SameUnitID);
                     }
                     GuideMonitor.CurGuideAction.SwithState(GuideActionState.EXECUTING);
                 }

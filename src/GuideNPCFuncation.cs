@@ -66,7 +66,7 @@ public class GuideNPCFuncation : UIContinuousMove
 
                 // The notification payload is the parameters followed by "#0", for example "1001"
                 // becomes "1001#0".
-                FacadeManager.Instance.SendNotification(11, stroyActionPars + "#" + 0);
+                FacadeManager.Instance.SendNotification(NotificationType.CLICK_HURDLE_EXECUTE_BTN, stroyActionPars + "#" + 0);
                 break;
             case (int)MOVE_ICON_STORYACTION_TYPE.NPC_MAPSTORY_TYPE:
 

@@ -134,7 +134,7 @@ public class HardMiddleMapData : MiddleMapBaseData {
 
             // Every refresh sends notification 42 carrying the new button text, so listeners get
             // the text itself rather than this object.
-            FacadeManager.Instance.SendNotification(42, btn_text);          
+            FacadeManager.Instance.SendNotification(NotificationType.UPDATE_MIDDLE_MAP_FIGHT_BTN_STATUS, btn_text);          
         }     
     }
 }

@@ -56,12 +56,12 @@ public class HeroSkinServerMessage : SimpleSingleton<HeroSkinServerMessage>
             SimpleSingleton<PlayerInfoManager>.Instance.ChangeHeroSkin( heroChangeSkinResponse.heroId , heroChangeSkinResponse.upSkinId);
 
             // Body is "upSkinId#downSkinId".
-            FacadeManager.Instance.SendNotification(632, string.Format("{0}#{1}", heroChangeSkinResponse.upSkinId, heroChangeSkinResponse.downSkinId));
+            FacadeManager.Instance.SendNotification(NotificationType.HERO_CHANGE_SKIN, string.Format("{0}#{1}", heroChangeSkinResponse.upSkinId, heroChangeSkinResponse.downSkinId));
 
             // Left empty, the default, no 67 notification is sent.
             if (!string.IsNullOrEmpty(heroServerId))
             {
-                FacadeManager.Instance.SendNotification(67, heroServerId);
+                FacadeManager.Instance.SendNotification(NotificationType.REQ_HERO_DETAILS_INFO, heroServerId);
             }
             
         }

@@ -1096,12 +1096,12 @@ public class LiLianManager : SimpleSingleton<LiLianManager>
                 liLianServerData.SmallFightId = 0;
 
                 // Sends a per-activity close notification carrying the static id.
-                FacadeManager.Instance.SendNotification(113003, liLianServerData.CacheStaticTR.id);
+                FacadeManager.Instance.SendNotification(NotificationType.LILIAN_CLOSED_ACTIVITY, liLianServerData.CacheStaticTR.id);
             }
         }
 
         //发送更新
-        FacadeManager.Instance.SendNotification(20030, null);
+        FacadeManager.Instance.SendNotification(NotificationType.ACTIVITY_SERVER_INFO_UPDATE, null);
 
         //红点-增量有
         SimpleSingleton<RedManager>.Instance.UpdateRedTree(36, CParam.EMPTY, true, false);

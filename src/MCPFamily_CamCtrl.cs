@@ -221,7 +221,7 @@ public class MCPFamily_CamCtrl : MonoBehaviour, ICamCtrl
         cameraTrans.DOMove(targetPos, 0.5f).OnComplete(CloserNpcOver);
         // Set before the tween finishes, so drag and zoom requests are blocked during the move.
         isCameraCloser = true;
-        FacadeManager.Instance.SendNotification(371, 0);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_MENU_HIDE, 0);
         //隐藏自定义NPC UI
         EventCenter.CEvent.CreateInstance.AddParam(false).PostSelf("EVENT_NPC_UI_SHOW_OR_HIDE");
     }
@@ -240,7 +240,7 @@ public class MCPFamily_CamCtrl : MonoBehaviour, ICamCtrl
         cameraTrans.DOMove(targetPos, 0.5f).OnComplete(CloserNpcOver);
         isCameraCloser = true;
         MainCityAI.AreaNPCManager.Instance.OnCameraCloserOrFar(true);
-        FacadeManager.Instance.SendNotification(371, 0);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_MENU_HIDE, 0);
         //隐藏自定义NPC UI
         EventCenter.CEvent.CreateInstance.AddParam(false).PostSelf("EVENT_NPC_UI_SHOW_OR_HIDE");
     }
@@ -273,7 +273,7 @@ public class MCPFamily_CamCtrl : MonoBehaviour, ICamCtrl
     {
         isCameraCloser = false;
         MainCityAI.AreaNPCManager.Instance.OnCameraCloserOrFar(false);
-        FacadeManager.Instance.SendNotification(371, 1);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_MENU_HIDE, 1);
 
         //显示自定义NPC UI
         EventCenter.CEvent.CreateInstance.AddParam(true).PostSelf("EVENT_NPC_UI_SHOW_OR_HIDE");

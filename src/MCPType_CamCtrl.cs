@@ -318,7 +318,7 @@ public class MCPType_CamCtrl : UnityEngine.MonoBehaviour, ICamCtrl
         this.isCloser = true;
 
         // Sends 0 on zoom in; ZoomOutNpcOver sends 1.
-        FacadeManager.Instance.SendNotification(371, 0);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_MENU_HIDE, 0);
 
         EventCenter.CEvent.CreateInstance.AddParam(new object[1] { false }).PostSelf("EVENT_NPC_UI_SHOW_OR_HIDE");
     }
@@ -338,7 +338,7 @@ public class MCPType_CamCtrl : UnityEngine.MonoBehaviour, ICamCtrl
 
         this.isCloser = true;
         MainCityAI.AreaNPCManager.Instance.OnCameraCloserOrFar(true);
-        FacadeManager.Instance.SendNotification(371, 0);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_MENU_HIDE, 0);
 
         EventCenter.CEvent.CreateInstance.AddParam(new object[1] { false }).PostSelf("EVENT_NPC_UI_SHOW_OR_HIDE");
     }
@@ -389,7 +389,7 @@ public class MCPType_CamCtrl : UnityEngine.MonoBehaviour, ICamCtrl
             mTrans.localEulerAngles = Vector3.zero;
         }
         MainCityAI.AreaNPCManager.Instance.OnCameraCloserOrFar(false);
-        FacadeManager.Instance.SendNotification(371, 1);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_MENU_HIDE, 1);
         
         // tarPos is unchanged since the zoom, so the camera stays where it is instead of gliding
         // again.

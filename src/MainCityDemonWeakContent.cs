@@ -160,7 +160,7 @@ public class MainCityDemonWeakContent : MonoBehaviorBase
         if (testBtnMode)
         {
             object jump_data = HotFixMgr.Instance.CallMethod("JumpData", null, "Init", "JumpData_Init", 1, new object[] { testJumpId });
-            FacadeManager.Instance.SendNotification(633, jump_data);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_JUMP_COMMAND_NEW, jump_data);
             return;
         }
 
@@ -174,7 +174,7 @@ public class MainCityDemonWeakContent : MonoBehaviorBase
         Utils.Destroy(MTransFo);
         object _obj = HotFixMgr.Instance.CallMethod("JumpData", null, "Init", "JumpData_Init", 1, new object[] { data.jump_id });
 
-        FacadeManager.Instance.SendNotification(633, _obj);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_JUMP_COMMAND_NEW, _obj);
     }
 
     private void LateUpdate()

@@ -86,7 +86,7 @@ public class MainCityDrawTipFuncation : MainCityNPCBaseFuncation
         }
 
         // Notification 641 is sent only when the state is not CAN_NOT_DRAW.
-        FacadeManager.Instance.SendNotification(641, null);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_DRAWLOTS_WINDOW, null);
     }
 
 }

@@ -75,7 +75,7 @@ public class MissionToggleMenu : MonoBehaviour
 
               // Tab index plus 2 gives the category id: tab "0" sends 2 with notification 123.
               int missionClassificationid= int.Parse(MyToggle.name) + 2;
-                FacadeManager.Instance.SendNotification(123, missionClassificationid);
+                FacadeManager.Instance.SendNotification(NotificationType.OPEN_MISSION_WIN_COMMAND, missionClassificationid);
             }
             // SetToggleState sets isOn without calling OnValueChanged again.
             SetToggleState(changed);

@@ -79,7 +79,7 @@ public class OpenHeroSkillUpLvCommand : SimpleCommand
             // An empty list sends no 519 notification.
             if (skillList.Count > 0)
             {
-                FacadeManager.Instance.SendNotification(519, skillList);
+                FacadeManager.Instance.SendNotification(NotificationType.REFRESH_HERO_LVUP_SKILL_DATA, skillList);
             }
            
         }

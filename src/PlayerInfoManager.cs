@@ -2149,7 +2149,7 @@ public class PlayerInfoManager : SimpleSingleton<PlayerInfoManager>
 
         PlayerInfoManager playerInfo = SimpleSingleton<PlayerInfoManager>.Instance;
         // Sends a snapshot built from the fields set above, so it must follow them.
-        FacadeManager.Instance.SendNotification(103, playerInfo.GetPlayerInfo(0));
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_PLAYER_INFO, playerInfo.GetPlayerInfo(0));
 
         // Statistics
         Debuger.Log("更新玩家等级");
@@ -2563,8 +2563,8 @@ public class PlayerInfoManager : SimpleSingleton<PlayerInfoManager>
     {
         currentStamina = _value;
         StaminaServerMessage.Instance.CheckStaminaRecover(_requestTime);
-        FacadeManager.Instance.SendNotification(131, null);
-        FacadeManager.Instance.SendNotification(842, null);
+        FacadeManager.Instance.SendNotification(NotificationType.SEND_COMMON_RESOURCES, null);
+        FacadeManager.Instance.SendNotification(NotificationType.GRT_FOOD_UPDATE_STAMIN, null);
 
         object resourceBarComponentManagerObj = SimpleSingleton<HotFixMgr>.Instance.CallMethod("ResourceBarComponentManager", null, "get_Instance", null);
         if (resourceBarComponentManagerObj != null)

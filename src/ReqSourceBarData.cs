@@ -115,6 +115,6 @@ public class ReqSourceBarData : SimpleCommand
             }
         }
 
-        FacadeManager.Instance.SendNotification(228, datas);
+        FacadeManager.Instance.SendNotification(NotificationType.UPDATE_SOURCE_BAR, datas);
     }
 }

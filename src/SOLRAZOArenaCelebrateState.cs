@@ -98,18 +98,18 @@ public class SOLRAZOArenaCelebrateState : BattleFieldState
         switch (obj.response.result)
         {
             case 1:
-                FacadeManager.Instance.SendNotification(1045, obj.response.arenaChallengeEndResponse);
+                FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_COMBATSETTLEMENT_WIN, obj.response.arenaChallengeEndResponse);
                 break;
             case 3:
                 UIMgr.Instance.ShowWindow(typeof(UIWindowCommonDialogTips), null, 0);
                 UIMgr.Instance.GetMediator<UIWindowCommonDialogTips>().ShowCommonTips(obj.response.errDesc, UIWindowCommonDialogTips.DialogType.SingleButton, new System.Action(() =>
                 {
                     UIMgr.Instance.CloseWindow(typeof(UIWindowCommonDialogTips));
-                    FacadeManager.Instance.SendNotification(1037, null);
+                    FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_MAIN_COMMAND, null);
                 }), null, null, string.Empty, SLanguageChMgr.Instance.GetLanguageChValBykey(1289));
                 break;
             default:
-                FacadeManager.Instance.SendNotification(1037, null);
+                FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_MAIN_COMMAND, null);
                 break;
         }
     }
@@ -162,7 +162,7 @@ public class SOLRAZOArenaPlaybackCelebrateState : BattleFieldState
         UIMgr.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
         _bp.BattleClose();
         _bp.BattleRelease();
-        FacadeManager.Instance.SendNotification(1161, null);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_PLAYBACK_COMBATSETTLEMENT_WIN, null);
     }
 
     public override void Leave()

@@ -44,7 +44,7 @@ public class SOLRAZOArenaPlaybackFaileState : BattleFieldState
     void RobotEndRequst()
     {
         _bp.BattleRelease();
-        FacadeManager.Instance.SendNotification(1161, null);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_PLAYBACK_COMBATSETTLEMENT_WIN, null);
     }
 
     public override void Leave()
@@ -173,7 +173,7 @@ public class SOLRAZOBattleArenaEndState : BattleFieldState
                 //胜利
                 UIMgr.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
                 _bp.BattleRelease();
-                FacadeManager.Instance.SendNotification(1045, obj.response.arenaChallengeEndResponse);
+                FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_COMBATSETTLEMENT_WIN, obj.response.arenaChallengeEndResponse);
                 break;
             // Result 3 shows the server's error text in a one-button dialog, and cleanup runs only
             // when the button is pressed.
@@ -184,12 +184,12 @@ public class SOLRAZOBattleArenaEndState : BattleFieldState
                     _bp.BattleRelease();
                     UIMgr.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
                     UIMgr.Instance.CloseWindow(typeof(UIWindowCommonDialogTips));
-                    FacadeManager.Instance.SendNotification(1037, null);
+                    FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_MAIN_COMMAND, null);
                 }), null, null, string.Empty, SLanguageChMgr.Instance.GetLanguageChValBykey(1289));
                 break;
             // Any other result sends notification 1037 without releasing the battle here.
             default:
-                FacadeManager.Instance.SendNotification(1037, null);
+                FacadeManager.Instance.SendNotification(NotificationType.OPEN_ARENA_MAIN_COMMAND, null);
                 break;
         }
     }

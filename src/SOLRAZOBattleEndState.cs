@@ -241,7 +241,7 @@ public class SOLRAZOBattleEndState : BattleFieldState
         body.continusBattleAwards = BattleFieldManager.Instance.ContinusBattleAwards;
         body.continusBattleMinds = BattleFieldManager.Instance.ContinusBattleMinds;
 
-		FacadeManager.Instance.SendNotification(11, body);
+		FacadeManager.Instance.SendNotification(NotificationType.CLICK_HURDLE_EXECUTE_BTN, body);
     }
 
     public override void Leave()

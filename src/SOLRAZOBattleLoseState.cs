@@ -33,7 +33,7 @@ public class SOLRAZOBattleLoseState : BattleFieldState
         CParam param = CParam.CreateInstance;
         param.AddParam(CParam.P1, battleManager);
         param.AddParam(CParam.P2, _bp);
-        FacadeManager.Instance.SendNotification(988, param);
+        FacadeManager.Instance.SendNotification(NotificationType.START_NORMAL_FIGHT_LOSE_FLOW, param);
     }
 
     /// <summary>
@@ -81,11 +81,11 @@ public class SOLRAZOBattlePersonBossBackState : BattleFieldState
             Singleton<BattleFieldManager>.Instance.ContinusBattleAwards != null &&
             Singleton<BattleFieldManager>.Instance.ContinusBattleAwards.Count > 0)
         {
-            FacadeManager.Instance.SendNotification(1079, Singleton<BattleFieldManager>.Instance.ContinusBattleAwards);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_CB_AWARDS_TIP_WINDOW, Singleton<BattleFieldManager>.Instance.ContinusBattleAwards);
         }
         else
         {
-            FacadeManager.Instance.SendNotification(1073, null);
+            FacadeManager.Instance.SendNotification(NotificationType.SHOW_PERSONAL_CHALLENGE_COMMAND, null);
         }
     }
 }
@@ -123,7 +123,7 @@ public class SOLRAZOBattlePersonBossEndState : BattleFieldState
         param.AddParam(CParam.P1, battleManager);
         param.AddParam(CParam.P2, _bp);
         param.AddParam(CParam.P3, offsetVal);
-        FacadeManager.Instance.SendNotification(1076, param);
+        FacadeManager.Instance.SendNotification(NotificationType.START_PERSON_BOSS_FIGHT_END_FLOW, param);
     }
 
     public override void Leave()

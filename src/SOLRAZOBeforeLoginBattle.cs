@@ -167,7 +167,7 @@ public class SOLRAZOBeforeLoginBattle :  MonoBehaviour {
         uiData.topBaseData.fightType = 0;
         Singleton<UIMgr>.Instance.ShowWindow(typeof(UIWindowPassBattleNew), uiData);
 
-        FacadeManager.Instance.SendNotification(60001, "1");
+        FacadeManager.Instance.SendNotification(NotificationType.BATTLE_END_MOVE_TO_NEXT, "1");
     }
 
     /// <summary>
@@ -324,7 +324,7 @@ public class SOLRAZOBeforeLoginBattle :  MonoBehaviour {
 
         if (enemyFightID <= 10006)
         {
-            FacadeManager.Instance.SendNotification(70005, null);
+            FacadeManager.Instance.SendNotification(NotificationType.CHECK_GUIDE_COMMAND, null);
             Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
             if (viewContext != null) Destroy(viewContext.gameObject);
             if (oneBtt != null) oneBtt.OnDestroy();
@@ -461,7 +461,7 @@ public class SOLRAZOBeforeLoginBattle :  MonoBehaviour {
             {
                 //增加游戏战斗外部系统结束逻辑
                 BattleEnd();
-                FacadeManager.Instance.SendNotification(80006, null);
+                FacadeManager.Instance.SendNotification(NotificationType.END_BATTLE, null);
             }
             else
             {

@@ -266,7 +266,7 @@ public class SOLRAZOBeforeLoginVisitor : MonoBehaviour
 
 	private void PlayDialog(int dialogindex, System.Action _action)
 	{
-		FacadeManager.Instance.SendNotification(134, new StoryDialogCommandData
+		FacadeManager.Instance.SendNotification(NotificationType.INIT_DIALOG_INFO, new StoryDialogCommandData
 		{
 			dialogTypeID = dialogindex,
 			hideOtherWin = true,

@@ -76,7 +76,7 @@ public class SOLRAZOHundredAttackWinState : BattleFieldState
         _cp.AddParam(CParam.P3, playVoiceName);
         _cp.AddParam(CParam.P4, showChar);
         _cp.AddParam(CParam.P5, offsetVal);
-        FacadeManager.Instance.SendNotification(1239, _cp);
+        FacadeManager.Instance.SendNotification(NotificationType.SEND_HUNDREN_ATTACK_WIN_MESSAGE, _cp);
     }
 
     public override void Leave()

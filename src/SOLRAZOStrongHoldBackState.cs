@@ -33,6 +33,6 @@ public class SOLRAZOStrongHoldBackState : BattleFieldState
         _bp.BattleDestory();
         Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowPassBattleNew));
 
-        FacadeManager.Instance.SendNotification(3508, null);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_POINSFOR_VIEW, null);
     }
 }

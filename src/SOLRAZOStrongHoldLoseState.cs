@@ -45,6 +45,6 @@ public class SOLRAZOStrongHoldLoseState : BattleFieldState
         CParam _cp = CParam.CreateInstance;
         _cp.AddParam(CParam.P1, battleManager);
         _cp.AddParam(CParam.P2, _bp);
-        FacadeManager.Instance.SendNotification(1303, _cp);
+        FacadeManager.Instance.SendNotification(NotificationType.START_STRONG_HOLD_LOSE_CMD, _cp);
     }
 }

@@ -73,7 +73,7 @@ public class SOLRAZOStrongHoldWinState : BattleFieldState
         _cp.AddParam(CParam.P3, playVoiceName);
         _cp.AddParam(CParam.P4, showChar);
         _cp.AddParam(CParam.P5, offsetVal);
-        FacadeManager.Instance.SendNotification(1302, _cp);
+        FacadeManager.Instance.SendNotification(NotificationType.START_STRONG_HOLD_WIN_CMD, _cp);
     }
     public override void Leave()
     {

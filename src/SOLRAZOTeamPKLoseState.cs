@@ -61,7 +61,7 @@ public class SOLRAZOTeamPKLoseState : BattleFieldState
         _cp.AddParam(CParam.P2, _bp);
         // Win and lose both send 1190 with the same parameters, so the receiver cannot tell the
         // outcome from these alone.
-        FacadeManager.Instance.SendNotification(1190, _cp);
+        FacadeManager.Instance.SendNotification(NotificationType.START_TEAM_SPORT_SETTLEMENT_FLOW, _cp);
     }
     public override void Leave()
     {

@@ -61,7 +61,7 @@ public class SOLRAZOTeamPKWinState : BattleFieldState
         _cp.AddParam(CParam.P1, battleManager);
         _cp.AddParam(CParam.P2, _bp);
         // This is the same id and parameter order as the team PK lose state.
-        FacadeManager.Instance.SendNotification(1190, _cp);
+        FacadeManager.Instance.SendNotification(NotificationType.START_TEAM_SPORT_SETTLEMENT_FLOW, _cp);
     }
     public override void Leave()
     {

@@ -295,9 +295,9 @@ public class SceneMgr : Singleton<SceneMgr> {
 		currentScene = sceneName;
 		currentSceneType = sceneType;
 
-		FacadeManager.Instance.SendNotification(70002, null);
+		FacadeManager.Instance.SendNotification(NotificationType.CHECK_GUIDE_TRIGGER_CREATE_STORY, null);
 		Singleton<UIMgr>.Instance.ShowMediator(sceneName, null);
-		FacadeManager.Instance.SendNotification(70001, currentScene);
+		FacadeManager.Instance.SendNotification(NotificationType.CHECK_GUIDE_TRIGGER_COMMAND, currentScene);
 
 		yield return null;
 		EnterScene(sceneType);
@@ -410,7 +410,7 @@ public class SceneMgr : Singleton<SceneMgr> {
 		}
 		else if (_type == SceneType.MainCityScene)
 		{
-			FacadeManager.Instance.SendNotification(30006, null);
+			FacadeManager.Instance.SendNotification(NotificationType.STOP_ALL_IDIP_TIMECOUNT, null);
 			unitEffect.Clear();
 			if (MainCamera != null)
 			{
@@ -466,7 +466,7 @@ public class SceneMgr : Singleton<SceneMgr> {
 
 		if (_type != SceneType.MainCityScene)
 		{
-			FacadeManager.Instance.SendNotification(60003, null);
+			FacadeManager.Instance.SendNotification(NotificationType.DELETE_MAINCITY_PUSH_CHAT, null);
 		}
 
 		GuideMonitorRemoveSoleTag.RemoveAll();
@@ -644,7 +644,7 @@ public class SceneMgr : Singleton<SceneMgr> {
                      NPCManager.SetActive(true);
                 }
 			}
-            FacadeManager.Instance.SendNotification(168, 0);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_MAINCITY_WINDOW, 0);
 		}
 		else if (_type == SceneType.StoryScene || _type == SceneType.CustomScene)
 		{
@@ -747,7 +747,7 @@ public class SceneMgr : Singleton<SceneMgr> {
 		}
         else if (_type == SceneType.FamilyScene)
         {
-			FacadeManager.Instance.SendNotification(782, null);
+			FacadeManager.Instance.SendNotification(NotificationType.COPEN_FAMILY_MAIN_WINDOW, null);
 			if (MainCamera != null)
 			{
 				var trans = MainCamera.transform;

@@ -601,7 +601,7 @@ public class UILayoutBattleArrayDynamic : MonoBehaviour
             {
                 if (isDrag)
                 {
-                    FacadeManager.Instance.SendNotification(22, null);
+                    FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_CHECK_DRAG, null);
                     canvasGroup.alpha = 1.0f;
                 }
             }
@@ -616,7 +616,7 @@ public class UILayoutBattleArrayDynamic : MonoBehaviour
                 // becomes invisible while its data is sent to follow the pointer.
                 if (Input.mousePosition.y - initMouseY > 20 && !string.IsNullOrEmpty(itemId))
                 {
-                    FacadeManager.Instance.SendNotification(22, itemData);
+                    FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_CHECK_DRAG, itemData);
                     isDrag = true;
                     canvasGroup.alpha = 0.0f;
                 }
@@ -632,7 +632,7 @@ public class UILayoutBattleArrayDynamic : MonoBehaviour
                 //开始拖动
                 if (!string.IsNullOrEmpty(itemId))
                 {
-                    FacadeManager.Instance.SendNotification(23, itemId);
+                    FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_DRAG, itemId);
                 }
             }
         }
@@ -646,7 +646,7 @@ public class UILayoutBattleArrayDynamic : MonoBehaviour
             {
                 if (!string.IsNullOrEmpty(itemId))
                 {
-                    FacadeManager.Instance.SendNotification(22, null);
+                    FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_CHECK_DRAG, null);
                 }
                 isDrag = false;
             }
@@ -658,7 +658,7 @@ public class UILayoutBattleArrayDynamic : MonoBehaviour
                 if (isClick)
                 {
                     AudioManager.Instance.PlayVoice("s_paper_click");
-                    FacadeManager.Instance.SendNotification(18, itemId);
+                    FacadeManager.Instance.SendNotification(NotificationType.BATTLE_ARRAY_CHANGE, itemId);
                 }
 
             }

@@ -300,7 +300,7 @@ public class UILayoutBattleTop : MonoBehaviour
         Singleton<BattleFieldManager>.Instance.BattlePause(true);
         // Only pauses the battle and sends notification 98; this class does not open a pause panel
         // itself.
-        FacadeManager.Instance.SendNotification(98);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_SETTING);
     }
 
     public void DoUpdate(TopBaseData _data)

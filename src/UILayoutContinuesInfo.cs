@@ -68,7 +68,7 @@ public class UILayoutContinuesInfo : MonoBehaviour
     /// </summary>
     public void Show(CI_OpenType openType, List<UILayoutBattleSetting.AwardItemData> _list)
     {
-        FacadeManager.Instance.SendNotification(4011, typeof(UIWindowPassBattleNew).ToString());
+        FacadeManager.Instance.SendNotification(NotificationType.FIESTA_BOSS_RAID_COMING, typeof(UIWindowPassBattleNew).ToString());
         base.gameObject.SetActive(true);
         this.stopBtn.gameObject.SetActive(false);
         this.tipText.gameObject.SetActive(false);
@@ -283,7 +283,7 @@ public class UILayoutContinuesInfo : MonoBehaviour
         else if (Singleton<BattleFieldManager>.Instance.ContinusType == BattleContinuesType.BOSS_RAID)
         {
             // The boss raid is not started here; it is only signalled with a notification.
-            FacadeManager.Instance.SendNotification(30062, null);
+            FacadeManager.Instance.SendNotification(NotificationType.FIESTA_BOSS_CONTINUES_FIGHT, null);
         }
     }
     private void OnStopBtnClick()
@@ -355,7 +355,7 @@ public class UILayoutContinuesInfo : MonoBehaviour
         else if (_msg.response.result == 2u)               //体力不足购买体力
         {
             Debuger.Log("体力不足，购买体力", string.Empty);
-            FacadeManager.Instance.SendNotification(118, BattleResult.ENEGRY_NOT_ENOUGH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.ENEGRY_NOT_ENOUGH);
         }
         else if (_msg.response.result == 3u)
         {
@@ -439,7 +439,7 @@ public class UILayoutContinuesInfo : MonoBehaviour
         else if (_msg.response.result == 2u)
         {
             Debuger.Log("体力不足，购买体力", string.Empty);
-            FacadeManager.Instance.SendNotification(118, BattleResult.ENEGRY_NOT_ENOUGH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.ENEGRY_NOT_ENOUGH);
         }
     }
 
@@ -483,7 +483,7 @@ public class UILayoutContinuesInfo : MonoBehaviour
         else if (_msg.response.result == 2u)
         {
             Debuger.Log("体力不足，购买体力", string.Empty);
-            FacadeManager.Instance.SendNotification(118, BattleResult.ENEGRY_NOT_ENOUGH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.ENEGRY_NOT_ENOUGH);
         }
     }
 
@@ -528,7 +528,7 @@ public class UILayoutContinuesInfo : MonoBehaviour
         else if (_msg.response.result == 2u)
         {
             Debuger.Log("体力不足，购买体力", string.Empty);
-            FacadeManager.Instance.SendNotification(118, BattleResult.ENEGRY_NOT_ENOUGH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.ENEGRY_NOT_ENOUGH);
         }
     }
     public void SendActivityHolidayFightStarRequest()
@@ -577,15 +577,15 @@ public class UILayoutContinuesInfo : MonoBehaviour
         }
         else if (_gameMsg.response.result == 2U)
         {
-            FacadeManager.Instance.SendNotification(118, BattleResult.ENEGRY_NOT_ENOUGH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.ENEGRY_NOT_ENOUGH);
         }
         else if (_gameMsg.response.result == 3U)
         {
-            FacadeManager.Instance.SendNotification(118, BattleResult.TICKETS_NOT_ENOUCH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.TICKETS_NOT_ENOUCH);
         }
         else
         {
-            FacadeManager.Instance.SendNotification(118, BattleResult.ENEGRY_NOT_ENOUGH);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_C_INFO, BattleResult.ENEGRY_NOT_ENOUGH);
         }
     }
 }

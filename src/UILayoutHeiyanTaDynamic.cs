@@ -287,7 +287,7 @@ public class UILayoutHeiyanTaDynamic : MonoBehaviour
                 {
                     // Notification 789 carries a body of the form "id#fightId", for example stage
                     // 12 with fight group 305 sends "12#305".
-                    FacadeManager.Instance.SendNotification(789, string.Format("{0}#{1}", id, fightId));
+                    FacadeManager.Instance.SendNotification(NotificationType.ENTER_FIESTA_FIGHT_SCENE, string.Format("{0}#{1}", id, fightId));
                 }
             }
             else

@@ -253,8 +253,8 @@ public class UILayoutPassBattleStatic : MonoBehaviour
         MIDDLE_AWARD_DATA data = new MIDDLE_AWARD_DATA();
         data.addAwardIndexs = AddAwardIndexs;
         data.rewardIdList = RewardIdList;
-        FacadeManager.Instance.SendNotification(98, null);
-        FacadeManager.Instance.SendNotification(831, data);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_PASS_BATTLE_SETTING, null);
+        FacadeManager.Instance.SendNotification(NotificationType.REQ_FIGHT_MIDDLE_AWARD_DATA, data);
     }
 
     void OnAutoBtnClick()

@@ -84,7 +84,7 @@ public class UILayoutPlayerInfo : MonoBehaviour {
     /// </summary>
     void OnPlayerInfoBtnClick()
     {
-        FacadeManager.Instance.SendNotification(324, null);
+        FacadeManager.Instance.SendNotification(NotificationType.OPEN_PLAYER_INFO_SET_COMMAND, null);
     }
 
     void SetElectric(float _curBattery)

@@ -96,7 +96,7 @@ public class UIMgr : Singleton<UIMgr>
             GuideControl ctrl = SimpleSingleton<GuideControl>.Instance;
             if (ctrl.GuideRunning)
             {
-                FacadeManager.Instance.SendNotification(70001, mediatorController.gameObject.name);
+                FacadeManager.Instance.SendNotification(NotificationType.CHECK_GUIDE_TRIGGER_COMMAND, mediatorController.gameObject.name);
             }
 
             // play anim
@@ -155,7 +155,7 @@ public class UIMgr : Singleton<UIMgr>
                         currentAnim++;
                         if (currentAnim == totalAnim)
                         {
-                            FacadeManager.Instance.SendNotification(501, controllerClass);
+                            FacadeManager.Instance.SendNotification(NotificationType.HIDE_WINDOW_ANIM_OVER, controllerClass);
                             HideFunc();
                             Debuger.Log("隐藏动画播放完毕", string.Empty);
                         }

@@ -135,7 +135,7 @@ public class UIMoveIconAction : BevNodeAIAction
                 moveUI.transform.localScale = Vector3.one;
 
                 //军师传令动态偏移
-                FacadeManager.Instance.SendNotification(203, MapManager.Instance.GetFightMapRoleXPos(mTrans.parent.position.x));
+                FacadeManager.Instance.SendNotification(NotificationType.UPDATE_FIGHT_ROLE_AI_POS_COMMAND, MapManager.Instance.GetFightMapRoleXPos(mTrans.parent.position.x));
             }
         }
         else if (uiType == 5)

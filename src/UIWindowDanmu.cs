@@ -248,7 +248,7 @@ public class UIWindowDanmu : BaseMediator
 		this.textID.text = this.cutsceneObj.name;
 		if (this.cutsceneObj.name != "10_001")
 		{
-			FacadeManager.Instance.SendNotification(20, this.cutsceneObj);
+			FacadeManager.Instance.SendNotification(NotificationType.REQUEST_DANMU_DATA, this.cutsceneObj);
 			this.danmuGroup.SetActive(false);
 			this.btnSend.gameObject.SetActive(true);
 		}
@@ -400,7 +400,7 @@ public class UIWindowDanmu : BaseMediator
 			{
 				// The text is joined with the bell character, as "text\aname\atime", so that plain
 				// commas or '#' in the typed text stay intact.
-				FacadeManager.Instance.SendNotification(24, string.Format("{0}\a{1}\a{2}", this.keyBoard.text, this.cutsceneObj.name, this.runTimeVal));
+				FacadeManager.Instance.SendNotification(NotificationType.ADD_DANMU, string.Format("{0}\a{1}\a{2}", this.keyBoard.text, this.cutsceneObj.name, this.runTimeVal));
 			}
 			this.SetPause(false);
 			this.SetDanmuPause();

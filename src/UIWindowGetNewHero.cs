@@ -44,7 +44,7 @@ public class UIWindowGetNewHero : MonoBehaviour
     {
         // Notification 196 is sent with false on open and with true on close, so every path that
         // closes this window must go through OnClickBtnClose to keep the pair balanced.
-        FacadeManager.Instance.SendNotification(196, false);
+        FacadeManager.Instance.SendNotification(NotificationType.SET_DANMU_STATUS, false);
         btnClose = transform.Find("btnClose").GetComponent<Button>();
         // A fresh click event replaces any listeners from an earlier Show, because Show calls
         // Initial each time and would otherwise stack duplicate handlers.
@@ -190,6 +190,6 @@ public class UIWindowGetNewHero : MonoBehaviour
         {
             callback();
         }
-        FacadeManager.Instance.SendNotification(196, true);
+        FacadeManager.Instance.SendNotification(NotificationType.SET_DANMU_STATUS, true);
     }
 }

@@ -134,13 +134,13 @@ public class UIWindowGiveName : BaseMediator {
 
             // Listeners receive the updated player info before the window closes and the callback
             // runs.
-            FacadeManager.Instance.SendNotification(103
+            FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_PLAYER_INFO
                 , SimpleSingleton<PlayerInfoManager>.Instance.GetPlayerInfo(0));
             Singleton<UIMgr>.Instance.CloseWindow(typeof(UIWindowGiveName));
 
             if (funCallBack != null)
                 funCallBack();
-            FacadeManager.Instance.SendNotification(70005, null);
+            FacadeManager.Instance.SendNotification(NotificationType.CHECK_GUIDE_COMMAND, null);
             Singleton<SDKManager>.Instance.TDExecute(TD_TYPE.PLAYER_INFO, SimpleSingleton<PlayerInfoManager>.Instance.UserName
          , SimpleSingleton<UserInfoManager>.Instance.ServerName);
         }

@@ -84,7 +84,7 @@ public class UIWindowGuidTeachCost:BaseMediator
         SimpleSingleton<AudioManager>.Instance.PlayVoice("s_move");
         CloseWindow();
         // The notification is sent after CloseWindow, and its string names this window.
-        FacadeManager.Instance.SendNotification(70006, "2#close_UIWindowGuidTeachCost");
+        FacadeManager.Instance.SendNotification(NotificationType.GUIDE_MONITOR_COMMAND, "2#close_UIWindowGuidTeachCost");
     }
 
     protected override void DoOnShow(object userData)

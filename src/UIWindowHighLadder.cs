@@ -54,7 +54,7 @@ public class UIWindowHighLadder : MonoBehaviour
                 // The notification carries the icon's world position and the item ids as one
                 // '#'-joined string: x#y#z#itemid#itemType. Receivers split on '#', so the order
                 // must stay fixed.
-                FacadeManager.Instance.SendNotification(1026, string.Format("{0}#{1}#{2}#{3}#{4}", myTtans.position.x, myTtans.position.y, myTtans.position.z, my_level.itemid, my_level.itemType));
+                FacadeManager.Instance.SendNotification(NotificationType.SHOW_ITEM_DETAILS_NEW, string.Format("{0}#{1}#{2}#{3}#{4}", myTtans.position.x, myTtans.position.y, myTtans.position.z, my_level.itemid, my_level.itemType));
 
             });
         }

@@ -89,7 +89,7 @@ public class UIWindowHostLvUpTips : BaseMediator
 		base.DoOnShow(userData);
 		// Sends notification 248 with false on show and again with true from Hide, so the two must
 		// stay paired.
-		FacadeManager.Instance.SendNotification(248, false);
+		FacadeManager.Instance.SendNotification(NotificationType.SET_VICTORY_MENGHEI_VISIBLE, false);
 		UIWindowHostLvUpTips.PageData pageData = (UIWindowHostLvUpTips.PageData)userData;
 		this.m_unlockSkill = pageData.unlockSkills;
 		this.txtOldLv.text = string.Format("LV.{0}", pageData.oldLv);
@@ -130,12 +130,12 @@ public class UIWindowHostLvUpTips : BaseMediator
 	public override void Hide()
 	{
 		base.Hide();
-		FacadeManager.Instance.SendNotification(248, true);
+		FacadeManager.Instance.SendNotification(NotificationType.SET_VICTORY_MENGHEI_VISIBLE, true);
 		// The unlock notice is sent only after the window hides, so it appears once the level-up
 		// panel is closed.
 		if (this.m_unlockSkill != null)
 		{
-			FacadeManager.Instance.SendNotification(247, this.m_unlockSkill);
+			FacadeManager.Instance.SendNotification(NotificationType.REQ_NEW_SKILL_INFO, this.m_unlockSkill);
 		}
 	}
 }

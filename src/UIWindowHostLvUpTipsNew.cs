@@ -105,7 +105,7 @@ public class UIWindowHostLvUpTipsNew : BaseMediator
         SimpleSingleton<AudioManager>.Instance.PlayVoice("s_Team_upgrade");
         // Sending 248 with false on show and with true in Hide keeps the pause state paired with
         // the popup's lifetime.
-        FacadeManager.Instance.SendNotification(248, false);
+        FacadeManager.Instance.SendNotification(NotificationType.SET_VICTORY_MENGHEI_VISIBLE, false);
         UIWindowHostLvUpTipsNew.PageData pageData = (UIWindowHostLvUpTipsNew.PageData)userData;
         this.m_unlockSkill = pageData.unlockSkills;
         // Overflow past the cap is shown as progress into the new level, reduced once only: curExp
@@ -151,17 +151,17 @@ public class UIWindowHostLvUpTipsNew : BaseMediator
         this.CloseWindow();
         // The payload is "type#fightId#hundleId", for example "1#305#7". It is sent after
         // CloseWindow, so Hide's notifications go out first.
-        FacadeManager.Instance.SendNotification(375, string.Format("{0}#{1}#{2}", this.type, this.fightId, this.hundleId));
+        FacadeManager.Instance.SendNotification(NotificationType.FIGHT_VICTORY_END_SKIP, string.Format("{0}#{1}#{2}", this.type, this.fightId, this.hundleId));
     }
 
     public override void Hide()
     {
         base.Hide();
-        FacadeManager.Instance.SendNotification(248, true);
+        FacadeManager.Instance.SendNotification(NotificationType.SET_VICTORY_MENGHEI_VISIBLE, true);
         // Skills are reported only when there are unlocked skills.
         if (this.m_unlockSkill != null)
         {
-            FacadeManager.Instance.SendNotification(247, this.m_unlockSkill);
+            FacadeManager.Instance.SendNotification(NotificationType.REQ_NEW_SKILL_INFO, this.m_unlockSkill);
         }
     }
 }

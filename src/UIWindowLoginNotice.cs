@@ -54,7 +54,7 @@ public class UIWindowLoginNotice : BaseMediator
         {
             CloseWindow();
             // Sends notification 417 with 2, the value for the user closing the window themselves.
-            FacadeManager.Instance.SendNotification(417, 2);//2主动关闭
+            FacadeManager.Instance.SendNotification(NotificationType.CLOSE_LOGIN_NOTICE_WINDOW, 2);//2主动关闭
         });
 
         ButtonExtends btnEx = middleIcon.GetComponent<ButtonExtends>();

@@ -50,7 +50,7 @@ public class UIWindowWindSprite : BaseMediator
 		SimpleSingleton<AudioManager>.Instance.PlayVoice(AudioManager.Audio_Close_Window);
         // Followers are stopped before the base close so the buttons stop tracking the NPC while
         // hidden.
-        FacadeManager.Instance.SendNotification(336, null);
+        FacadeManager.Instance.SendNotification(NotificationType.MAIN_CITY_OUT_NPC, null);
         leafFollower.IsRunning = bodyFollower.IsRunning = false;
         base.CloseWindow();
     }

@@ -131,6 +131,6 @@ public class UpdateVersionMgr : Singleton<UpdateVersionMgr>
         progressData.strTips = _tips;
         progressData.size = _progress;
         progressData.isShow = true;
-        FacadeManager.Instance.SendNotification(2, progressData);
+        FacadeManager.Instance.SendNotification(NotificationType.UPDATE_UPDATEWINDOW_INFO, progressData);
     }
 }

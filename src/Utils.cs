@@ -2124,7 +2124,7 @@ public class Utils
     /// </summary>
     public static void ReloginClearData()
     {
-        FacadeManager.Instance.SendNotification(819, null);
+        FacadeManager.Instance.SendNotification(NotificationType.RELOGIN_CLEAN_HOTFIX_DATA, null);
         Singleton<TimeManager>.Instance.Initial();
         SimpleSingleton<PlayerInfoManager>.Instance.ClearData();
         SimpleSingleton<StoryManager>.Instance.ClearData();
@@ -4279,7 +4279,7 @@ public class Utils
                 }
                 else if (strOrSpr == 2)
                 {
-                    FacadeManager.Instance.SendNotification(80015, local_table.head);
+                    FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, local_table.head);
                     return Utils.LoadSprite(@local_table.head, null, false);
                 }
             }
@@ -4287,12 +4287,12 @@ public class Utils
             // default sprite.
             if (strOrSpr == 1)
             {
-                FacadeManager.Instance.SendNotification(80015, "i_h3_41");
+                FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, "i_h3_41");
                 return string.Empty;
             }
             else if (strOrSpr == 2)
             {
-                FacadeManager.Instance.SendNotification(80015, "i_h3_41");
+                FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, "i_h3_41");
                 return Utils.LoadSprite("i_h3_41", null, false);//找不到以默认图
             }
         }
@@ -4303,23 +4303,23 @@ public class Utils
             {
                 if (strOrSpr == 1)
                 {
-                    FacadeManager.Instance.SendNotification(80015, local_table.head);
+                    FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, local_table.head);
                     return local_table.head;
                 }
                 else if (strOrSpr == 2)
                 {
-                    FacadeManager.Instance.SendNotification(80015, local_table.head);
+                    FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, local_table.head);
                     return Utils.LoadSprite(@local_table.head, null, false);
                 }
             }
             if (strOrSpr == 1)
             {
-                FacadeManager.Instance.SendNotification(80015, "i_txk_0");
+                FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, "i_txk_0");
                 return "i_txk_0";//找不到以默认图
             }
             else if (strOrSpr == 2)
             {
-                FacadeManager.Instance.SendNotification(80015, "i_txk_0");
+                FacadeManager.Instance.SendNotification(NotificationType.ADD_WIN_LOADED_SPRITE_TO_RECORD, "i_txk_0");
                 return Utils.LoadSprite("i_txk_0", null, false);//找不到以默认图
             }
         }

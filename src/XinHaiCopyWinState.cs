@@ -75,7 +75,7 @@ public class XinHaiCopyWinState : BattleFieldState
         param.AddParam(CParam.P3, playVoiceName);
         param.AddParam(CParam.P4, showChar);
         param.AddParam(CParam.P5, offsetVal);
-        FacadeManager.Instance.SendNotification(80023, param);
+        FacadeManager.Instance.SendNotification(NotificationType.START_XINHAI_COPY_WIN_FLOW, param);
     }
     Vector3 offsetVal = new Vector3(1.21f, 0.51f, -11.1f);
 

@@ -45,7 +45,7 @@ namespace SOLRAZO.Battle
 				{
 					// During a running guide, a settled drop reports its object name so the
 					// tutorial can react.
-					FacadeManager.Instance.SendNotification(70001, gameObject.name);
+					FacadeManager.Instance.SendNotification(NotificationType.CHECK_GUIDE_TRIGGER_COMMAND, gameObject.name);
 				}
 			}
 			else if(this.state == DropItemState.CLICKGET)

@@ -437,7 +437,7 @@ namespace SOLRAZO.Battle
                 return;
             }
             view.OpreateHp(value, hitType);
-            FacadeManager.Instance.SendNotification(70007,
+            FacadeManager.Instance.SendNotification(NotificationType.BEFOR_LOGIN_BATTLE_COMMAND,
                 string.Format("2#{0}#{1}",role.serverId,role.currentHpPersent));
             
 		}

@@ -213,7 +213,7 @@ namespace game.main
             panelData.mData = selectItem;
             // Notification 102008 carries the refreshed panel data: the upgraded item plus its
             // candidate materials.
-            FacadeManager.Instance.SendNotification(102008, panelData);
+            FacadeManager.Instance.SendNotification(NotificationType.GET_HEARTSOUL_STRENGHEN_RESPONSE, panelData);
         }
         /// <summary>
         /// 更新战魂的卸下状态

@@ -43,11 +43,11 @@ namespace Assets.Scripts.Logic.Command
             {
                 // Result 1 forwards the server's error text; any other result sends an empty
                 // string, so listeners of 25 treat empty as success.
-                FacadeManager.Instance.SendNotification(25, _msg.response.errDesc);
+                FacadeManager.Instance.SendNotification(NotificationType.ADD_DANMU_COMPLETE, _msg.response.errDesc);
             }
             else
             {
-                FacadeManager.Instance.SendNotification(25, string.Empty);
+                FacadeManager.Instance.SendNotification(NotificationType.ADD_DANMU_COMPLETE, string.Empty);
             }
         }
 

@@ -67,7 +67,7 @@ namespace Assets.Scripts.Logic.Command
                 }
 
                 //发送弹幕数据更新消息
-                FacadeManager.Instance.SendNotification(19, danmuData);
+                FacadeManager.Instance.SendNotification(NotificationType.UPDATE_DANMU_DATA, danmuData);
             }
             // Always sent, as "plotID#state", whether or not any comments came back.
             FacadeManager.Instance.SendNotification(689, _msg.response.danmuResponse.plotID + "#" + _msg.response.danmuResponse.state);

@@ -203,7 +203,7 @@ namespace Assets.Scripts.Logic.UI
         {
             SimpleSingleton<AudioManager>.Instance.PlayVoice("s_move");
             // Sends 598 with 1001 to open the gold purchase flow; this window stays open.
-            FacadeManager.Instance.SendNotification(598, 1001);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_APPROACH_WIN, 1001);
         }
 
         /// <summary>

@@ -207,7 +207,7 @@ namespace Assets.Scripts.Logic.UI
         {
             SimpleSingleton<AudioManager>.Instance.PlayVoice("s_move");
             // Sends 598 with 1001, the same purchase prompt as the single-item window.
-            FacadeManager.Instance.SendNotification(598, 1001);
+            FacadeManager.Instance.SendNotification(NotificationType.OPEN_APPROACH_WIN, 1001);
         }
         /// <summary>
         /// Ons the enter button click.
