@@ -16,230 +16,230 @@ public class CommandFactory
         IYSJCommand yarnCommand = null;
         switch (noteType)
         {
-            case 20:
+            case NotificationType.REQUEST_DANMU_DATA:
                 yarnCommand = new RequestDanmuDataCommand();
                 break;
-            case 24:
+            case NotificationType.ADD_DANMU:
                 yarnCommand = new AddDanmuRequest();
                 break;
-            case 16:
+            case NotificationType.SHOW_NUM_CHANGE:
                 yarnCommand = new ShowNumChangeCommand();
                 break;
-            case 45:
+            case NotificationType.REQ_HERO_DATA_BY_TYPE:
                 yarnCommand = new ReqHeroDataCommand();
                 break;
-            case 72:
+            case NotificationType.REQ_SEA_OF_SOUL_INFO:
                 yarnCommand = new ReqSeaOfSoulCommand();
                 break;
-            case 73:
+            case NotificationType.OPEN_COMMON_MATERIAL_SOURCE_COMMAND:
                 yarnCommand = new CommonMaterialSourceCommand();
                 break;
-            case 112:
+            case NotificationType.REQ_HERO_STARUP_INFO:
                 yarnCommand = new ReqHeroStarUpInfoCommand();
                 break;
             case 117:
                 yarnCommand = new OpenGachaCommand();
                 break;
-            case 123:
+            case NotificationType.OPEN_MISSION_WIN_COMMAND:
                 yarnCommand = new OpenMissionWinCommand();
                 break;
-            case 131:
+            case NotificationType.SEND_COMMON_RESOURCES:
                 yarnCommand = new CommonResourcesCommand();
                 break;
-            case 134:
+            case NotificationType.INIT_DIALOG_INFO:
                 yarnCommand = new InitStoryDialogCommand();
                 break;
-            case 91:
+            case NotificationType.OPEN_INLAY_GEM_WIN:
                 yarnCommand = new OpenInlayGenWinCommand();
                 break;
             // These numbers are recognised but create no command, so they yield null.
-            case 157:
+            case NotificationType.ENTER_ARENA_COMPETITION:
                 break;
-            case 164:
+            case NotificationType.OPEN_ARENA_REWARD:
                 break;
-            case 165:
+            case NotificationType.OPEN_ARENA_RULE:
                 break;
-            case 170:		//来自匹配后的防守数据
+            case NotificationType.OPNE_ARENA_DEFEND_WINDOW:		//来自匹配后的防守数据
                 yarnCommand = new ArenaDefendCommand();
                 break;
-            case 148:		//打开仙法
+            case NotificationType.OPEN_FAIRY_WINDOW:		//打开仙法
                 yarnCommand = new OpenFairyCommand();
                 break;
-            case 203:		//单位设定位置	
+            case NotificationType.UPDATE_FIGHT_ROLE_AI_POS_COMMAND:		//单位设定位置	
                 yarnCommand = new UpdateFightRolePlayAIPosCommand();
                 break;
-            case 204:		//来自服务器改变过的英雄列表的防守数据
+            case NotificationType.ARENA_RECORD_INFO:		//来自服务器改变过的英雄列表的防守数据
                 break;
-            case 221:		//生成城镇人物模型
+            case NotificationType.CREAT_MAIN_CITY_PLAYER:		//生成城镇人物模型
                 yarnCommand = new CreatMainCityPlayerCommand();
                 break;
-            case 229:
+            case NotificationType.REQ_SOURCE_BAR_DATA:
                 yarnCommand = new ReqSourceBarData();
                 break;
-            case 235:
+            case NotificationType.REQ_GACHA_COST_STATUS:
                 yarnCommand = new ReqGachaCostStatus();
                 break;
-            case 244:
+            case NotificationType.COMMON_SHOW_MODEL_SCENE:
                 yarnCommand = new CommonShowModelCommand();
                 break;
-            case 245:
+            case NotificationType.SET_SOLDIER_HERO_MODEL_DISPLAY:
                 yarnCommand = new SetSouldierHeroModelDisplay();
                 break;
-            case 247:
+            case NotificationType.REQ_NEW_SKILL_INFO:
                 yarnCommand = new ReqNewHeroSkillCommand();
                 break;
-            case 166:
+            case NotificationType.OPEN_ARENA_FIGHT_DETAIL:
                 break;
-            case 278:
+            case NotificationType.OPEN_SHOP_TOPUP_WINDOW:
                 yarnCommand = new OpenShopTopupCommand();
                 break;
-            case 309:
+            case NotificationType.CREAT_SCENE_MODEL_AI:
                 yarnCommand = new CreatSceneModelAi();
                 break;
-            case 312:
+            case NotificationType.OPEN_WIN_BULLETIN:
                 yarnCommand = new BulletinGetInfoCommand();
                 break;
-            case 320:
+            case NotificationType.LOGIN_GAME_SERVER_AGAIN:
                 yarnCommand = new LoginGameServerAgain();
                 break;
 
-            case 328:
+            case NotificationType.GET_FAMIL_LIST_DATA_COMMAND:
                 yarnCommand = new GetFamilyListDataCommand();
                 break;
-            case 335:
+            case NotificationType.MAIN_CITY_CLOSER_NPC:
                 yarnCommand = new MainCityNpcCommand();
                 break;
-            case 336:
+            case NotificationType.MAIN_CITY_OUT_NPC:
                 yarnCommand = new MainCityOutNpcCommand();
                 break;
-            case 348:
+            case NotificationType.OPEN_HOLIDAY_EXCHANGE_ITEM_WINDOW:
             // Three notifications share the same HolidayCommand type.
-            case 351:
-            case 401:
+            case NotificationType.HOLIDAY_FIGHT_READAY:
+            case NotificationType.CHECK_HOLIDAY_RED_POINT:
 				yarnCommand = new HolidayCommand();
 				break;
-			case 364:
+			case NotificationType.OPEN_SET_CAPTAIN_COMMAND:
 				yarnCommand = new OpenSetCaptainCommand();
 				break;
-			case 375:
+			case NotificationType.FIGHT_VICTORY_END_SKIP:
                 yarnCommand = new FightEndSKipCommand();
                 break;
-            case 404:
+            case NotificationType.PLAY_HERO_SWITCH_EFFECT:
                 yarnCommand = new PlayHeroSwitchEffect();
                 break;
-            case 410:
+            case NotificationType.OPEN_YLSHEROLIST_DATA:
                 yarnCommand = new OpenYLSHeroListCommand();
                 break;
-            case 412:
+            case NotificationType.REQ_YLSHRTOLIST_BY_HRRO_RATE:
                 yarnCommand = new ReqYLSListDateCommand();
                 break;
-			case 414:
+			case NotificationType.OPEN_MAINCITY_FUNCTION_TIP:
                 yarnCommand = new MainCityFunctionTipCommand();
                 break;
 			// Numbers in the 70000 and 40000 ranges are mixed in with the smaller ones. The order
 			// of the cases has no effect.
-			case 70005:
+			case NotificationType.CHECK_GUIDE_COMMAND:
                 yarnCommand = new CheckGuideCommand();
                 break;
-            case 454:
+            case NotificationType.OPEN_EQUIP_INFO:
                 yarnCommand = new OpenEquipShowCommand();
                 break;
-            case 457:
+            case NotificationType.OPEN_EQUIP_LIST_TIHUAN_WINDOW:
                 break;
-            case 459:
+            case NotificationType.OPEN_EQUIP_PROPERTY_TIHUAN_WINDOW:
                 yarnCommand = new OpenEquipRightShowCommand();
                 break;
-            case 435:
+            case NotificationType.OPEN_NEW_EVENTCARD_WIN:
                 yarnCommand = new GetNewEventCardDataCommand();
                 break;
-            case 477:
+            case NotificationType.GET_HERO_SELECT_LIST:
                 yarnCommand = new GetHeroSelectListCommand();
                 break;
-            case 505:
+            case NotificationType.OPEN_HERO_SKILL_UPLV_CONMAND:
                 yarnCommand = new OpenHeroSkillUpLvCommand();
                 break;
-            case 517:
+            case NotificationType.OPEN_SELL_EQUIP_LIST:
                 yarnCommand = new EquipShopShowCommand();
                 break;
-            case 526:
+            case NotificationType.GET_GROUP_CARDS_EXP_DATA:
                 yarnCommand = new GetHeroGroupCardsDataCommand();
                 break;
-            case 40002:
+            case NotificationType.SAVE_TEAM_INFO_DATA:
                 yarnCommand = new BattleArraySelectHeroCommand();
                 break;
-            case 535:
+            case NotificationType.GET_ARRAY_TEAM_BY_INDEX:
                 yarnCommand = new GetTeamArrayByIndexCommand();
                 break;
-            case 548:
+            case NotificationType.CHECK_IS_SAME_CARD:
                 yarnCommand = new CheckSelectCardCommand();
                 break;
-            case 552:
+            case NotificationType.CHECK_HAVE_TEAM_ARRAY:
                 yarnCommand = new CheckHaveTeamCommand();
                 break;
-            case 554:
+            case NotificationType.GUIDE_CHECK_MATERIALS:
                 yarnCommand = new SkipGuideCommand();
                 break;
-            case 484:
+            case NotificationType.OPEN_CURRENT_EQUIP_INFO:
                 yarnCommand = new EquipCurrentInfoCommand();
                 break;
-            case 566:
+            case NotificationType.CHECK_CURR_HERO_IS_FIVE_STAR:
                 yarnCommand = new CheckCurrHeroIsfiveStarCommand();
                 break;
-            case 604:
+            case NotificationType.REFRESH_EQUIP_BAG_LIST:
                 yarnCommand = new UpdateEquipBagListCommand();
                 break;
-            case 607:
+            case NotificationType.OPEN_EQUIP_UPGRADE_WINDOW:
                 yarnCommand = new OpenEquipUpgradeCommand();
                 break;
-            case 608:
+            case NotificationType.EQUIP_UPGRADE_SUCCESS:
                 yarnCommand = new EquipUpgradeSuccessCommand();
                 break;
-            case 609:
+            case NotificationType.OPEN_RESOLVE_EQUIP_WINDOW:
                 break;
-            case 610:
+            case NotificationType.EQUIP_COMPOUND_SUCCESS:
                 yarnCommand = new EquipCompoundSuccessCommand();
                 break;
-            case 615:
+            case NotificationType.OPEN_EQUIP_UPGRADE_FROM_HERO:
                 yarnCommand = new OpenEquipUpgradeFromHeroCommand();
                 break;
-            case 619:
+            case NotificationType.OPEN_RESOLVE_EQUIP_ALL_COMMAND:
                 break;
-            case 765:
+            case NotificationType.UPDATE_FAMILY_MANAGER_LIST:
                 yarnCommand = new UpdateFamilyManagerDataCommand();
                 break;
-            case 695:
+            case NotificationType.OPEN_CUSTOM_REWARD_WINDOW:
                 yarnCommand = new OpenCustomRecordCommand();
                 break;
-            case 810:
+            case NotificationType.OPEN_HERO_AWAKE_USED_ITEM_WIND:
                 yarnCommand = new OpenHeroAwakeUsedItemWindCommand();
                 break;
 
-            case 70006:
+            case NotificationType.GUIDE_MONITOR_COMMAND:
                 yarnCommand = new GuideMonitorCommand();
                 break;
 
-            case 70007:
+            case NotificationType.BEFOR_LOGIN_BATTLE_COMMAND:
                 yarnCommand = new BeForLoginBattleCommand();
                 break;
-            case 889:
+            case NotificationType.OPEN_HELP_BATTLE_LIST_WINDOW:
                 yarnCommand = new OpenHelpBattleListCommand();
                 break;
-            case 70001:
+            case NotificationType.CHECK_GUIDE_TRIGGER_COMMAND:
                 yarnCommand = new CheckGuideTriggerCommand();
                 break;
-            case 20029:
+            case NotificationType.CHECK_ACTIVITY_DATA_CAN_OPEN:
                 yarnCommand = new CheckLiLianDataOpenCommand();
                 break;
-            case 70002:
+            case NotificationType.CHECK_GUIDE_TRIGGER_CREATE_STORY:
                 yarnCommand = new CheckGuideTriggerCreateStory();
                 break;
-            case 70003:
+            case NotificationType.CHECK_GUIDE_SERVER_STORY:
                 yarnCommand = new CheckGuideServerStoryCommand();
                 break;
-            case 9:
+            case NotificationType.OPEN_HURDLE_INFO:
                 yarnCommand = new OpenHurdleInfoCommand();
                 break;
-            case 118:
+            case NotificationType.OPEN_PASS_BATTLE_C_INFO:
                 yarnCommand = new OpenContinueInofCommand();
                 break;
 

@@ -59,7 +59,7 @@ public class UIWindowBulletin : BaseMediator
         switch (noteType)
         {
             // Notification 312 is received but no action is taken yet.
-            case 312:
+            case NotificationType.OPEN_WIN_BULLETIN:
 
                 break;
         }

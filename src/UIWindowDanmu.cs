@@ -167,13 +167,13 @@ public class UIWindowDanmu : BaseMediator
 	{
 		switch (note.Type)
 		{
-		case 19:
+		case NotificationType.UPDATE_DANMU_DATA:
 			this.InitDanmuContent((UIWindowDanmu.PageData)note.Body);
 			break;
-		case 25:
+		case NotificationType.ADD_DANMU_COMPLETE:
 			this.ResponseAddDanmu(note.Body.ToString());
 			break;
-		case 196:
+		case NotificationType.SET_DANMU_STATUS:
 			this.SetDanmuStatus(bool.Parse(note.Body.ToString()));
 			break;
 		case 689:

@@ -116,18 +116,18 @@ public class UIWindowHeiyanTa :BaseMediator
         // carrying another body type throws an InvalidCastException.
         switch (note.Type)
         {
-            case 786:
+            case NotificationType.REFRESH_HEI_YA_TA_CUSTOM:
                 List<SingleCustomData> customList = (List<SingleCustomData>)note.Body;
                 u_dynamic.UpdateCustomInfo(customList);
                 break;
-            case 787:
+            case NotificationType.REFRESH_HEI_YA_TA_SCORE:
 
                 List<RewardScoreData> temlist = (List<RewardScoreData>)note.Body;
                 u_dynamic.UpdateRewardScoreInfo(temlist);
 
                 break;
 
-            case 788:
+            case NotificationType.REFRESH_HEI_YA_TA_JUQING:
 
                 List<SingleCustomData> museumlist = (List<SingleCustomData>)note.Body;
                 u_dynamic.UpdateJuQingInfo(museumlist);

@@ -63,7 +63,7 @@ public class UIWindowRefreshExtraBoss : BaseMediator {
 	protected override void HandleNoteFuction (INotification note)
 	{
 		switch (note.Type) {
-		case 41:
+		case NotificationType.UPDATE_EXTRA_BOSS_ON_REFRESH_DLG:
 			// The body is unboxed to BossInfo, so it must be sent as that exact struct type.
 			UpdateExtraBoss((BossInfo)note.Body);
 			break;

@@ -85,7 +85,7 @@ public class UIWindowUpdate : BaseMediator {
     {
         switch (note.Type)
         {
-            case 2:
+            case NotificationType.UPDATE_UPDATEWINDOW_INFO:
                 UpadatePageInfo((Data)note.Body);
                 break;
             default:

@@ -159,7 +159,7 @@ namespace Assets.Scripts.Logic.UI
             base.HandleNoteFuction(note);
             switch (note.Type)
             {
-                case 617:
+                case NotificationType.SEND_EQUIP_RESOLVE_ID_LIST:
                     {
                         allData = (ResolveEquipData)note.Body;
                         myResolveDate = allData.myEquipData;

@@ -163,7 +163,7 @@ namespace Assets.Scripts.Logic.UI
 
             switch (note.Type)
             {
-                case 620:
+                case NotificationType.SEND_EQUIP_ALLRESOLVE_LISTID:
                     {
                         allData = (ResolveEquipData)note.Body;
                         myResolveDate = allData.myEquipData;
