@@ -50,7 +50,7 @@ public class UIWindowBulletin : BaseMediator
     /// </summary>
     protected override int[] GetNotificationInterests()
     {
-        return new int[] { 312 };
+        return new int[] { NotificationType.OPEN_WIN_BULLETIN };
     }
 
     protected override void HandleNoteFuction(INotification note)

@@ -156,9 +156,9 @@ public class UIWindowDanmu : BaseMediator
 	{
 		return new int[]
 		{
-			19,
-			25,
-			196,
+			NotificationType.UPDATE_DANMU_DATA,
+			NotificationType.ADD_DANMU_COMPLETE,
+			NotificationType.SET_DANMU_STATUS,
 			689
 		};
 	}

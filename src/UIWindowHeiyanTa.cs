@@ -148,9 +148,9 @@ public class UIWindowHeiyanTa :BaseMediator
     protected override int[] GetNotificationInterests()
     {
         return new int[] {
-            786,
-            787,
-            788,
+            NotificationType.REFRESH_HEI_YA_TA_CUSTOM,
+            NotificationType.REFRESH_HEI_YA_TA_SCORE,
+            NotificationType.REFRESH_HEI_YA_TA_JUQING,
 
         };
     }

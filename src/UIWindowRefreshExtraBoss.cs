@@ -57,7 +57,7 @@ public class UIWindowRefreshExtraBoss : BaseMediator {
 	
 	protected override int[] GetNotificationInterests()
 	{
-		return new[] {41};
+		return new[] {NotificationType.UPDATE_EXTRA_BOSS_ON_REFRESH_DLG};
 	}
 	
 	protected override void HandleNoteFuction (INotification note)

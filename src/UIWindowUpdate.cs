@@ -69,7 +69,7 @@ public class UIWindowUpdate : BaseMediator {
     protected override int[] GetNotificationInterests()
     {
         return new int[] {
-            2,
+            NotificationType.UPDATE_UPDATEWINDOW_INFO,
         };
     }
 

@@ -151,7 +151,7 @@ namespace Assets.Scripts.Logic.UI
         protected override int[] GetNotificationInterests()
         {
             // The window only updates when notification 617 carries a ResolveEquipData.
-            return new int[] { 617 };
+            return new int[] { NotificationType.SEND_EQUIP_RESOLVE_ID_LIST };
         }
 
         protected override void HandleNoteFuction(INotification note)

@@ -154,7 +154,7 @@ namespace Assets.Scripts.Logic.UI
         {
             // Listens for 620 rather than the 617 used by the single-item window, so the two
             // windows are updated apart.
-            return new int[] { 620 };
+            return new int[] { NotificationType.SEND_EQUIP_ALLRESOLVE_LISTID };
         }
 
         protected override void HandleNoteFuction(INotification note)
