@@ -194,5 +194,30 @@ namespace Game.Tests
             enemy.OpreateHp(-400, hero, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(800, enemy.CurrentHp);
         }
+
+        // Effect 4 revives its owner only with its probability: at probability 0 the hero that dies keeps dead.
+        [Fact]
+        public void ReviveEffectWithProbabilityZeroLeavesTheOwnerDead()
+        {
+            OneBattle battle = JoinTwoRoles();
+            battle.battleManager.Start();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9004, typeId = 4, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1, markType = SOLRAZOEffectMarkType.DEADNOTCLEAN,
+                jsonString = "[{\"hp\":\"500\",\"probability\":\"0\"}]",
+            }, hero);
+
+            hero.OpreateHp(-1000, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            hero.Update(0.1f);
+            Assert.Equal(SOLRAZORoleState.DIE, hero.currentState);
+            hero.Update(10f);
+            Assert.Equal(0, hero.CurrentHp);
+            Assert.Equal(SOLRAZORoleState.DESTORY, hero.currentState);
+        }
     }
 }

@@ -84,9 +84,9 @@ namespace SOLRAZO.Battle
             if (theKillerRole == owner.caller)
                 return;
 
-            // Fires only for the owner's own death, and not while the owner is already standing
-            // up.
-            if (owner == theDyingRole && owner.currentState != SOLRAZORoleState.STAND_UP)
+            // Fires only for the owner's own death, not while the owner is already standing up,
+            // and only when the roll passes the probability.
+            if (owner == theDyingRole && owner.currentState != SOLRAZORoleState.STAND_UP && probability >= TheBattle.battleManager.random.Rnd())
             {
                 Release();
                 Triggered = true;
