@@ -219,5 +219,31 @@ namespace Game.Tests
             Assert.Equal(0, hero.CurrentHp);
             Assert.Equal(SOLRAZORoleState.DESTORY, hero.currentState);
         }
+
+        // Effect 8's shiledStrengthenAdd raises the owner's shield strength: 1 more doubles a shield of 200 to 400.
+        [Fact]
+        public void ShieldStrengthenBonusEnlargesTheOwnersShield()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9008, typeId = 8, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+                jsonString = "[{\"shiledStrengthenAdd\":\"1\"}]",
+            }, hero);
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9235, typeId = 235, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 1f, overlyingNum = 1,
+                jsonString = "[{\"effectNum\":\"200\"}]",
+            }, hero);
+
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(1000, hero.CurrentHp);
+        }
     }
 }

@@ -289,7 +289,7 @@ namespace SOLRAZO.Battle
                 shiledStrengthen = (float)MathFormula.CalculateMathFormula1Value((string)effectJsonData, belongSkill.level);
                 //属性加成计算
                 shiledStrengthen = (float)(shiledStrengthen * (1 + fAddDamagePct) + fAddDamageNum);
-                property.Set(PropType.MagicVampireAdd, shiledStrengthen);
+                property.Set(PropType.ShiledStrengthenAdd, shiledStrengthen);
             }
 
             if (eo.TryGetValue("effect_hit", out effectJsonData))
