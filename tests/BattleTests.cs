@@ -245,5 +245,28 @@ namespace Game.Tests
             hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(1000, hero.CurrentHp);
         }
+
+        // Effect 61 absorbs reducePct of a hit only when the hit takes the owner's HP to triggerHpPct of
+        // MaxHp or below: not at full HP, then on the hit that crosses the line.
+        [Fact]
+        public void LowHpAbsorbEffectActsOnlyWhenTheHitLeavesTheOwnerLow()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9061, typeId = 61, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+                jsonString = "[{\"triggerHpPct\":\"0.3\",\"reducePct\":\"0.5\"}]",
+            }, hero);
+
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(700, hero.CurrentHp);
+            hero.OpreateHp(-500, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(450, hero.CurrentHp);
+        }
     }
 }

@@ -62,10 +62,10 @@ namespace SOLRAZO.Battle
             if(target != null && target == this.owner)
             {
                 this.getDamage = (long)args[4];
-                // Example: MaxHp 10000 with triggerHpPct 0.2 gives 2000, so a hit of -2500
-                // triggers and a hit of -1500 does not.
+                // Example: MaxHp 10000 with triggerHpPct 0.2 gives 2000, so at 4000 HP a hit of
+                // -2500 triggers and a hit of -1500 does not.
                 long curVal = (long)(this.owner.FinalProperty.GetAsLong(PropType.MaxHp) * this.triggerHpPct);                
-                if(curVal + this.getDamage <= 0)
+                if(this.owner.CurrentHp + this.getDamage <= curVal)
                 {
                     Release();
                 }
