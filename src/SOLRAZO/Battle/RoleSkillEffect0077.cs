@@ -59,12 +59,12 @@ namespace SOLRAZO.Battle
             {
                 return;
             }
-            // In this event args[1] is the damage source and args[2] is the role being hit.
+            // In this event args[1] is the role being hit and args[2] is the damage source.
             SOLRAZOBattleRole _target = (SOLRAZOBattleRole)args[2];
             trigger                = (SOLRAZOBattleRole)args[1];
             SOLRAZORoleSkillEffectBase _tempEffectData=(SOLRAZORoleSkillEffectBase)args[3];
-            // Only damage dealt to the owner counts; the attacker then becomes the victim of the
-            // extra damage.
+            // Only damage dealt by the owner counts; the role it hits then takes the extra
+            // damage.
             if (_target == null || _target != owner || trigger == null)
             {
                 return;
@@ -74,13 +74,13 @@ namespace SOLRAZO.Battle
             {
                 return;
             }
-            // For type 0 the attacker's career must equal proId, and a proId of 0 accepts any
+            // For type 0 the hit role's career must equal proId, and a proId of 0 accepts any
             // career.
             if( type == 0 && (int)trigger.localData.career != proId && proId != 0 )
             {
                 return;
             }
-            // For type 1 the attacker's roleType must equal roleType, and a roleType of 0 accepts
+            // For type 1 the hit role's roleType must equal roleType, and a roleType of 0 accepts
             // any.
             if (type == 1 && (int)trigger.localData.roleType != roleType && roleType!=0)
             {
@@ -97,10 +97,10 @@ namespace SOLRAZO.Battle
             {
                 return false;
             }
-            // The extra damage only applies when the attacker already has a pending hp change.
+            // The extra damage only applies when the hit role has a pending hp change.
             if (trigger!=null && trigger.hpChange!=0)
             {
-                // It is added to the attacker's pending hp change. With a negative damage of -100
+                // It is added to the hit role's pending hp change. With a negative damage of -100
                 // and addPct 0.2, the change drops by 20.
                 trigger.hpChange = trigger.hpChange + (long)(damage * addPct);
             }
