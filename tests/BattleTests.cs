@@ -268,5 +268,25 @@ namespace Game.Tests
             hero.OpreateHp(-500, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(450, hero.CurrentHp);
         }
+
+        // Effect 236 on the hero (effectPct 0.5) moves a hit's pending hp change toward zero: half of a 400 hit is taken.
+        [Fact]
+        public void Effect236HalvesTheHitOnItsOwner()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9236, typeId = 236, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 1f, overlyingNum = 1,
+                jsonString = "[{\"effectPct\":\"0.5\"}]",
+            }, hero);
+
+            hero.OpreateHp(-400, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(800, hero.CurrentHp);
+        }
     }
 }

@@ -62,15 +62,15 @@ namespace SOLRAZO.Battle
 				return false;
 			}
 			// getDamage is negative, so the adjustment is negative; the sign of hpChange decides
-			// the direction.
+			// the direction, always toward zero.
 			var damage = (long)(this.getDamage * (effectPct+fAddDamagePct));
 			if (owner.hpChange < 0)
 			{
-				owner.hpChange += damage;
+				owner.hpChange -= damage;
 			}
 			else if (owner.hpChange>0)
 			{
-				owner.hpChange -= damage;
+				owner.hpChange += damage;
 			}
 			return true;
 		}
