@@ -288,5 +288,26 @@ namespace Game.Tests
             hero.OpreateHp(-400, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(800, hero.CurrentHp);
         }
+
+        // Effect 1430 that the hero put on the enemy (probability 1, effectId 1001): the enemy's hit on the hero gives the
+        // hero effect 1001 before the damage lands.
+        [Fact]
+        public void Effect1430AddsItsEffectToTheSenderWhenTheOwnerHits()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            enemy.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9430, typeId = 1430, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 1f, overlyingNum = 1,
+                jsonString = "[{\"effectId\":1001,\"probability\":\"1\"}]",
+            }, hero);
+
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(1, hero.GetNumEffect(1001));
+        }
     }
 }

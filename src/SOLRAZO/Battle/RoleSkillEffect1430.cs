@@ -34,12 +34,12 @@ namespace SOLRAZO.Battle
         }
         public override void AddEventListener()
         {
-            TheBattle.eventManager.AddEventListener(SOLRAZOBattleEvent.SOMEONE_HP_ZERO, ReceiveBattleEvent);
+            TheBattle.eventManager.AddEventListener(SOLRAZOBattleEvent.SOMEONE_GET_DAMAGE, ReceiveBattleEvent);
         }
 
         public override void RemoveEventListener()
         {
-            TheBattle.eventManager.RemoveEventListener(SOLRAZOBattleEvent.SOMEONE_HP_ZERO, ReceiveBattleEvent);
+            TheBattle.eventManager.RemoveEventListener(SOLRAZOBattleEvent.SOMEONE_GET_DAMAGE, ReceiveBattleEvent);
         }
 
         public override void CheckIsTrigger(object[] args)
@@ -52,8 +52,8 @@ namespace SOLRAZO.Battle
             SOLRAZOBattleRole trigger = (SOLRAZOBattleRole)args[1];
             SOLRAZOBattleRole receiver = (SOLRAZOBattleRole)args[2];
 
-            // Only hits dealt to the owner by a role on the other side qualify. trigger is assumed
-            // non-null here.
+            // args[1] is the role hit, args[2] the attacker: only hits dealt by the owner to a role
+            // on the other side qualify. trigger is assumed non-null here.
             if (receiver != null && receiver == owner && trigger.battleType != receiver.battleType)
             {
                 // A roll at or below probability plus fAddprobability proceeds. The roll happens
