@@ -309,5 +309,34 @@ namespace Game.Tests
             hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
             Assert.Equal(1, hero.GetNumEffect(1001));
         }
+
+        // Effect 2002510 as a poison mark (effectNum 100) from a hero of magic attack 1000 on an enemy of magic defence
+        // 500: each tick takes about half of 100, not half of the tick before.
+        [Fact]
+        public void Effect2002510PoisonTicksDealTheSameDamageEachTime()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            PropertyCompont attack = Props(1000, 0f);
+            attack.Set(PropType.MagicAttackBase, 1000f, true);
+            hero.SetPropertyData(attack);
+            PropertyCompont defence = Props(1000, 0f);
+            defence.Set(PropType.MagicDefenseBase, 500f, true);
+            enemy.SetPropertyData(defence);
+            enemy.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9251, typeId = 2002510, markType = SOLRAZOEffectMarkType.POISON, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 1f, awakeTrigger = true, overlyingNum = 1,
+                jsonString = "[{\"effectNum\":\"100\"}]",
+            }, hero);
+
+            for (int tick = 0; tick < 3; tick++)
+            {
+                long before = enemy.CurrentHp;
+                enemy.Update(1f);
+                Assert.InRange(before - enemy.CurrentHp, 45, 55);
+            }
+        }
     }
 }

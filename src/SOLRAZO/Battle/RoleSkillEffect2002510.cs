@@ -75,13 +75,12 @@ namespace SOLRAZO.Battle
             {
                 bool isDot = data.markType == SOLRAZOEffectMarkType.HITPERCENTAGE || data.markType == SOLRAZOEffectMarkType.BLEEDING || data.markType == SOLRAZOEffectMarkType.FIRING || data.markType == SOLRAZOEffectMarkType.POISON;
 
-                // finalDamage is overwritten here, so a second Release would feed the already
-                // finished value back into the formula.
-                finalDamage = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType,
+                // finalDamage stays the base, so each Release runs the formula on the same value.
+                int temp = SOLRAZOBattleAssistFunction.GetFinalMagicDamage(TheBattle.battleManager, sender, owner, finalDamage, isNormalSkill, ref hitType,
                 data.markType, data.markType == SOLRAZOEffectMarkType.CRITPERCENTAGE, fAddskillCritPct, isDot);
-                finalDamage += GetFinalDamageOrCureValue(finalDamage);
+                temp += GetFinalDamageOrCureValue(temp);
 
-                owner.OpreateHp(-finalDamage, sender, this, hitType, BattleDamageType.Magic);
+                owner.OpreateHp(-temp, sender, this, hitType, BattleDamageType.Magic);
             }
             catch (Exception e)
             {
