@@ -341,5 +341,35 @@ namespace Game.Tests
                 poses.OnlyClearModel();
             }
         }
+
+        // A championship replay whose line-ups name a hero that the fight list lacks (h9, e9) leaves those entries out
+        // and plays the rest to its end.
+        [Fact]
+        public void ChampionshipReplayLeavesOutLineUpEntriesWithoutUnitData()
+        {
+            BuildScene();
+            List<ArenaChallengeResponse.ArenaMemberInfo> units = new List<ArenaChallengeResponse.ArenaMemberInfo>
+            {
+                Hero("h1", 500f, 100000f), Hero("e1", 300f, 3000f, 9201),
+            };
+            List<StartFightRequest.TeamPos> team = new List<StartFightRequest.TeamPos> { Pos("h1", 0), Pos("h9", 1) };
+            List<StartFightRequest.TeamPos> enemies = new List<StartFightRequest.TeamPos> { Pos("e1", 0), Pos("e9", 1) };
+            ArenaData arena = SimpleSingleton<PlayerInfoManager>.Instance.SArenaData;
+            arena.SetDefenceTeam(team);
+            arena.SetEnemyDefendTeam(enemies);
+            arena.SetFightList(units);
+            arena.SetPlayBackData(new SOLRAZOBattlePlaybackData { defencePos = team, enemyFightTeam = enemies, figthList = units });
+            BattleFieldManagerFactory.CreatChampionshipPlaybackBattleManager();
+            SOLRAZOBattleProxy replay = Run(units);
+            try
+            {
+                Assert.IsType<SOLRAZOBattleProxyChampionshipPlayBack>(replay);
+                Assert.StartsWith("WIN", End(replay));
+            }
+            finally
+            {
+                Leave(game, replay);
+            }
+        }
     }
 }

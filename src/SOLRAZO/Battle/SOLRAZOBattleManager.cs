@@ -422,6 +422,9 @@ namespace SOLRAZO.Battle
                 var waveRoles = new List<SOLRAZOBattleRole>();
 				for (int j = 0; j < battleFieldData.waves[i].Length; j++)
 				{
+                    // A slot that a proxy left empty for a skipped line-up entry has no server id.
+                    if (battleFieldData.waves[i][j].serverId == null)
+                        continue;
                     var role = TheBattle.roleManager.CreateOneRole<SOLRAZOBattleRole>();
                     // Server data is looked up by serverId. When none is found, a minimal record
                     // is built from the wave entry. When one is found, its posIndex is overwritten
