@@ -41,9 +41,7 @@ public class HeroRebirthFiltrateMaterials
         }
         else if (rebirth_condition.condition_rebirth != 0 || rebirth_condition.condition_level != 0)                             // 根据转生
         {
-            // Only condition_rebirth is passed; condition_level is checked solely to enter this
-            // branch and does not filter.
-            legalHeros = GetHeroDataByRebirthAndLev(rebirth_condition.condition_rebirth);
+            legalHeros = GetHeroDataByRebirthAndLev(rebirth_condition.condition_rebirth, rebirth_condition.condition_level);
         }
         // When every condition field is zero or empty no branch runs and the result is an empty
         // list.
@@ -116,7 +114,8 @@ public class HeroRebirthFiltrateMaterials
     /// 按转生和等级筛选英雄
     /// </summary>
     /// <param name="_rebirth_count">转生次数</param>
-    private static List<HeroDetailData> GetHeroDataByRebirthAndLev(int _rebirth_count)
+    /// <param name="_level">等级</param>
+    private static List<HeroDetailData> GetHeroDataByRebirthAndLev(int _rebirth_count, int _level)
     {
         List<HeroDetailData> legalHeros = new List<HeroDetailData>();
         var hero_info = PlayerInfoManager.Instance.HeroDataDic;
@@ -124,9 +123,8 @@ public class HeroRebirthFiltrateMaterials
         {
             var hero = (HeroDetailData)iter.Value;
 
-            // Compares heroRate, not a rebirth count, against _rebirth_count; with a threshold of
-            // 0 every owned hero qualifies.
-            if (hero.heroRate >= _rebirth_count)
+            // A hero qualifies with at least _rebirth_count rebirths and at least _level levels.
+            if (hero.heroRebirth >= _rebirth_count && hero.level >= _level)
             {
                 legalHeros.Add(hero);
             }

@@ -89,5 +89,17 @@ namespace Game.Tests
                 FacadeManager.Instance.RemoveNoteMediator(567, awake);
             }
         }
+
+        // the rebirth materials of a condition row: row 1 asks for level 5, row 2 for one rebirth, so a hero never
+        // reborn is offered for row 1 at level 10 only, and never for row 2, whatever its quality (SCHero 31 has rate 1)
+        [Fact]
+        public void RebirthMaterialsMeetTheRowsLevelAndRebirthCount()
+        {
+            AddHero("hlow", 1);
+            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "hhigh", heroTemplateId = 1, level = 10, star = 1 });
+            SimpleSingleton<PlayerInfoManager>.Instance.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "hrate", heroTemplateId = 31, level = 1, star = 1 });
+            Assert.Equal(new[] { "hhigh" }, HeroRebirthFiltrateMaterials.GetMatchConditionHeros(1).ConvertAll(h => h.heroId).FindAll(id => id == "hlow" || id == "hhigh"));
+            Assert.DoesNotContain(HeroRebirthFiltrateMaterials.GetMatchConditionHeros(2), h => h.heroId == "hrate");
+        }
     }
 }
