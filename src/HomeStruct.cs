@@ -22,7 +22,7 @@ public class YaofuRebirthFiltrateMaterials {
 		} else if (tr.condition_quality != 0) {
 			result = GetHeroDataByQuality (tr.condition_quality);
 		} else if (tr.condition_rebirth != 0||tr.condition_level != 0) {
-			result = GetHeroDataByRebirthAndLev (tr.condition_rebirth);
+			result = GetHeroDataByRebirthAndLev (tr.condition_rebirth, tr.condition_level);
 		}
 		return result;
 		
@@ -49,16 +49,16 @@ public class YaofuRebirthFiltrateMaterials {
 		}
 	}
 	/// <summary>
-	/// Uses &gt;=, so a hero with more rebirths than required still qualifies. With a requirement
-	/// of 0, every owned hero qualifies.
+	/// Uses &gt;=, so a hero with more rebirths or levels than required still qualifies. With both
+	/// requirements 0, every owned hero qualifies.
 	/// </summary>
-	static List<ItemYaoFuData> GetHeroDataByRebirthAndLev (int _rebirth_count) {
+	static List<ItemYaoFuData> GetHeroDataByRebirthAndLev (int _rebirth_count, int _level) {
 		List<ItemYaoFuData> result = new List<ItemYaoFuData> ();
 		Dictionary<string, ItemYaoFuData> _itemDict = SimpleSingleton<PlayerInfoManager>.Instance.ItemYaoFuDataDict;
 		System.Collections.IDictionaryEnumerator _i = _itemDict.GetEnumerator();
 		while(_i.MoveNext()) {
 			ItemYaoFuData _single_item = (ItemYaoFuData)_i.Value;
-			if (_single_item.YaofuRebirth >= _rebirth_count) {
+			if (_single_item.YaofuRebirth >= _rebirth_count && _single_item.Level >= _level) {
 				result.Add (_single_item);			
 			}
 		}
