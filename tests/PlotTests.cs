@@ -107,5 +107,31 @@ namespace Game.Tests
             Assert.Null(Music());
             SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
         }
+
+        // a cutscene's visibility event set to SHOW shows an object of the cutscene that is still inactive
+        [Fact]
+        public void CutsceneShowEventShowsAnInactiveObjectOfItsCutscene()
+        {
+            GameObject plot = new GameObject("plotShow");
+            try
+            {
+                CinemaDirector.Cutscene cutscene = plot.AddComponent<CinemaDirector.Cutscene>();
+                GameObject prop = new GameObject("plotShowProp");
+                prop.transform.SetParent(plot.transform);
+                prop.SetActive(false);
+                GameObject item = new GameObject("visable");
+                item.transform.SetParent(plot.transform);
+                CinemaDirector.CutsceneObjVisable show = item.AddComponent<CinemaDirector.CutsceneObjVisable>();
+                show.visableVal = CinemaDirector.CutsceneObjVisable.VisableEnum.SHOW;
+                show.gameObjName = new[] { "plotShowProp" };
+
+                cutscene.Play();
+                Assert.True(prop.activeSelf);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(plot);
+            }
+        }
     }
 }

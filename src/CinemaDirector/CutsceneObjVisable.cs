@@ -21,8 +21,8 @@ namespace CinemaDirector
         public string[] gameObjName;
 
         /// <summary>
-        /// GameObject.Find returns only active objects, so SHOW cannot find an object that is
-        /// already inactive. Names that are not found are skipped.
+        /// GameObject.Find returns only active objects, so a name it misses is looked up in the
+        /// cutscene's own hierarchy, inactive objects included. Names that are not found are skipped.
         /// </summary>
         public override void Trigger()
         {
@@ -31,6 +31,11 @@ namespace CinemaDirector
                 foreach(string name in gameObjName)
                 {
                     GameObject obj = GameObject.Find(name + "");
+                    if (obj == null)
+                    {
+                        Transform child = Utils.FindChild(transform.root, name);
+                        obj = child != null ? child.gameObject : null;
+                    }
                     if(obj != null)
                     {
                         bool visable = visableVal == VisableEnum.SHOW ? true : false;
