@@ -71,9 +71,9 @@ public class ExchangeEventCardPrefab : MonoBehaviour {
 		}
 		heroName.text = SLanguageMulityMgr.Instance.GetLanguageChValBykey( item.name );
 		havePieceNum.text = haveNum.ToString ();
-		// Strictly greater: having exactly costNum pieces does not show the mark. It is never
-		// hidden here, so a reused card keeps it.
-		if (haveNum > costNum) {
+		// Having at least costNum pieces shows the mark. It is never hidden here, so a reused
+		// card keeps it.
+		if (haveNum >= costNum) {
 			canExchange.SetActive (true);
 		}
 	}

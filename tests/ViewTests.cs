@@ -117,5 +117,36 @@ namespace Game.Tests
                 DataCenter.packetProcesser.RemoveProcForMessage(MessageType.GET_ALL_HEROES_RESPONSE);
             }
         }
+
+        // an exchange card whose player owns exactly the pieces the exchange costs (item 101) shows its can-exchange mark
+        [Fact]
+        public void ExchangeCardShowsItsMarkWhenThePiecesOwnedMeetTheCost()
+        {
+            GameObject card = new GameObject("exchangeCard");
+            try
+            {
+                card.AddComponent<Image>();
+                foreach (string child in new[] { "icon", "Name", "num", "canExchange" })
+                {
+                    GameObject go = new GameObject(child);
+                    go.transform.SetParent(card.transform);
+                    if (child == "icon") go.AddComponent<Image>();
+                    else if (child != "canExchange") go.AddComponent<Text>();
+                }
+                GameObject mark = card.transform.Find("canExchange").gameObject;
+                mark.SetActive(false);
+                ExchangeEventCardPrefab prefab = card.AddComponent<ExchangeEventCardPrefab>();
+                prefab.ItemId = 101;
+                prefab.HaveNum = 3;
+                prefab.CostNum = 3;
+
+                Assert.True(game.RunUntil(() => card.transform.Find("num").GetComponent<Text>().text == "3", 2));
+                Assert.True(mark.activeSelf);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(card);
+            }
+        }
     }
 }
