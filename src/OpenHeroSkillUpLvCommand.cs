@@ -9,8 +9,8 @@ public class OpenHeroSkillUpLvCommand : SimpleCommand
     }
 
     /// <summary>
-    /// The body must be a GameMessage with a non-null upHeroLevelResponse, even for an
-    /// UP_HERO_STAR_RESPONSE, or the skill check throws.
+    /// The body must be a GameMessage; the skills come from upHeroStarResponse for an
+    /// UP_HERO_STAR_RESPONSE and from upHeroLevelResponse otherwise.
     /// </summary>
     public override void Excetue(INotification note)
     {
@@ -19,24 +19,25 @@ public class OpenHeroSkillUpLvCommand : SimpleCommand
         GameMessage gameMsg = note.Body as GameMessage;
 
         Dictionary<int, com.drarilia.xianxia.protocols.proto.Skill> hero_skill = null;
+        List<Skill> up_skill = gameMsg.messageType == MessageType.UP_HERO_STAR_RESPONSE ? gameMsg.response.upHeroStarResponse.skill : gameMsg.response.upHeroLevelResponse.skill;
 
         // Skills may repeat by templateId; only the highest level per template is kept. E.g.
         // entries (7, lv2) and (7, lv4) leave (7, lv4).
-        if (gameMsg.response.upHeroLevelResponse.skill != null && gameMsg.response.upHeroLevelResponse.skill.Count > 0)
+        if (up_skill != null && up_skill.Count > 0)
         {
             hero_skill = new Dictionary<int, Skill>();
-            for (int i = 0; i < gameMsg.response.upHeroLevelResponse.skill.Count; i++)
+            for (int i = 0; i < up_skill.Count; i++)
             {
-                if (hero_skill.ContainsKey(gameMsg.response.upHeroLevelResponse.skill[i].templateId))
+                if (hero_skill.ContainsKey(up_skill[i].templateId))
                 {
-                    if (hero_skill[gameMsg.response.upHeroLevelResponse.skill[i].templateId].level < gameMsg.response.upHeroLevelResponse.skill[i].level)
+                    if (hero_skill[up_skill[i].templateId].level < up_skill[i].level)
                     {
-                        hero_skill[gameMsg.response.upHeroLevelResponse.skill[i].templateId] = gameMsg.response.upHeroLevelResponse.skill[i];
+                        hero_skill[up_skill[i].templateId] = up_skill[i];
                     }
                 }
                 else
                 {
-                    hero_skill.Add(gameMsg.response.upHeroLevelResponse.skill[i].templateId, gameMsg.response.upHeroLevelResponse.skill[i]);
+                    hero_skill.Add(up_skill[i].templateId, up_skill[i]);
                 }
             }
         }

@@ -517,5 +517,26 @@ namespace Game.Tests
                 FacadeManager.Instance.RemoveNoteMediator(20031, state);
             }
         }
+
+        // the star-up reply carries its raised skills in upHeroStarResponse; they are listed as after a level-up
+        [Fact]
+        public void HeroStarUpListsTheRaisedSkillsOfItsReply()
+        {
+            HeroCommandTests.AddHero("h505star", 1, 910101, 910102);
+            Heard skills = Listen(519);
+            try
+            {
+                UpHeroStarResponse up = new UpHeroStarResponse { heroId = "h505star", star = 2 };
+                up.skill.Add(new Skill { templateId = 910102, level = 2 });
+                Send(505, new GameMessage { messageType = MessageType.UP_HERO_STAR_RESPONSE, response = new Response { upHeroStarResponse = up } });
+                HeroSkillUpLvData skill = Assert.Single((List<HeroSkillUpLvData>)Assert.Single(skills.Notes).Body);
+                Assert.Equal("Sword Rain", skill.skillName);
+                Assert.Equal(2, skill.nextSkilllv);
+            }
+            finally
+            {
+                FacadeManager.Instance.RemoveNoteMediator(519, skills);
+            }
+        }
     }
 }
