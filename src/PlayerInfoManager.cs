@@ -1270,7 +1270,7 @@ public class PlayerInfoManager : SimpleSingleton<PlayerInfoManager>
     {
         // Sorts by fightForce from highest to lowest, so index 0 of the sorted list holds the
         // strongest copy of the template.
-        if (y.fightForce - x.fightForce > 0)
+        if (x.fightForce - y.fightForce > 0)
         {
             return -1;
         }

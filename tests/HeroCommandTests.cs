@@ -101,5 +101,16 @@ namespace Game.Tests
             Assert.Equal(new[] { "hhigh" }, HeroRebirthFiltrateMaterials.GetMatchConditionHeros(1).ConvertAll(h => h.heroId).FindAll(id => id == "hlow" || id == "hhigh"));
             Assert.DoesNotContain(HeroRebirthFiltrateMaterials.GetMatchConditionHeros(2), h => h.heroId == "hrate");
         }
+
+        // of two copies of hero template 2, the five-star one has the higher fight force and is the strongest
+        [Fact]
+        public void StrongestCopyOfAHeroTemplateIsTheOneWithTheHighestFightForce()
+        {
+            PlayerInfoManager player = SimpleSingleton<PlayerInfoManager>.Instance;
+            player.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "hweak", heroTemplateId = 2, level = 1, star = 1 });
+            player.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "hstrong", heroTemplateId = 2, level = 1, star = 5 });
+            Assert.True(player.GetHeroData("hstrong").fightForce > player.GetHeroData("hweak").fightForce);
+            Assert.Equal("hstrong", player.GetHeroDetailByStaticIdInFightForce(2).heroId);
+        }
     }
 }
