@@ -13,9 +13,6 @@ public class GachaDayTimesCommand : SimpleCommand
         base.Excetue(note);
         HeroRandInfoResponse response = (HeroRandInfoResponse)note.Body;
 
-        GachaPeice GachaPeice;
-        GachaPeice = new GachaPeice();
-        // The value goes into a new local object and is not kept after this method returns.
-        GachaPeice.dayShenquanCount = response.dayShenquanCount;
+        SimpleSingleton<PlayerInfoManager>.Instance.PageData.SetPagdata(response.dayShenquanCount);
     }
 }

@@ -41,11 +41,7 @@ public class GachaTimesSeverMessage
         DataCenter.packetProcesser.RemoveProcForMessage(MessageType.HERO_RAND_GET_RESPONSE);
         if (_msg.response.result == (uint)ServerResultCode.SUCCESS)
         {
-            GachaPeice GachaPeice;
-
-            GachaPeice = new GachaPeice();
-            // The count goes into a local GachaPeice and is dropped after this method.
-            GachaPeice.dayShenquanCount = _msg.response.heroRandInfoResponse.dayShenquanCount;
+            SimpleSingleton<PlayerInfoManager>.Instance.PageData.SetPagdata(_msg.response.heroRandInfoResponse.dayShenquanCount);
         }
     }
 }

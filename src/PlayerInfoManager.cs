@@ -1916,9 +1916,9 @@ public class PlayerInfoManager : SimpleSingleton<PlayerInfoManager>
 
 
     private GachaPeice pageData = new GachaPeice();
-    public GachaPeice PageData
+    public ref GachaPeice PageData
     {
-        get { return pageData; }
+        get { return ref pageData; }
     }
 
     private int gachaTypeId;

@@ -538,5 +538,13 @@ namespace Game.Tests
                 FacadeManager.Instance.RemoveNoteMediator(519, skills);
             }
         }
+
+        // the daily free gacha count of the server's reply is kept in the player's gacha page data
+        [Fact]
+        public void DailyFreeGachaCountIsKeptForThePlayer()
+        {
+            new GachaDayTimesCommand().Excetue(new Notification(0, new HeroRandInfoResponse { dayShenquanCount = 2 }));
+            Assert.Equal(2, SimpleSingleton<PlayerInfoManager>.Instance.PageData.dayShenquanCount);
+        }
     }
 }
