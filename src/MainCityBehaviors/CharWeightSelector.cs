@@ -49,6 +49,11 @@ namespace MainCityBehaviors
 
         public override void OnStart()
         {
+            if (!registered)
+            {
+                Owner.RegisterEvent("Click", ReceivedEvent);
+                registered = true;
+            }
             startTime = Time.time;
             subExed = false;
             ShuffleChilden();
@@ -61,6 +66,7 @@ namespace MainCityBehaviors
 
         public override void OnBehaviorComplete()
         {
+            Owner.UnregisterEvent("Click", ReceivedEvent);
             eventReceived = false;
             registered = false;
         }
