@@ -302,7 +302,7 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
         Debuger.Log(string.Format("RunDownLoadUpdateFile Url:{0}", fileUrl));
         WWW www = new WWW(fileUrl);
         yield return www;
-        if (www.isDone)
+        if (www.isDone && string.IsNullOrEmpty(www.error))
         {
             string baseDir = Application.streamingAssetsPath;
             // On other platforms files are written under streamingAssetsPath.

@@ -327,4 +327,44 @@ namespace Game.Tests
             Assert.True(Application.QuitRequested);
         }
     }
+
+    // The same start, the korean pack's file list naming a file that the service no longer holds: its download
+    // answers 404.
+    public class MissingLanguageFileGame : AndroidUpdateGame
+    {
+        protected override void Prepare(string dataDir)
+        {
+            base.Prepare(dataDir);
+            File.WriteAllText(Path.Combine(ServerDir, "Language", "Android", "korean", "filelist.json"),
+                "[{\"file_name\":\"language.txt\",\"file_md5\":\"\",\"file_size\":\"6\"},{\"file_name\":\"xml/gone.txt\",\"file_md5\":\"\",\"file_size\":\"2\"}]");
+        }
+    }
+
+    [CollectionDefinition("started game: missing language file")]
+    public class MissingLanguageFileCollection : ICollectionFixture<MissingLanguageFileGame> { }
+
+    [Collection("started game: missing language file")]
+    public class MissingLanguageFileTests
+    {
+        private readonly MissingLanguageFileGame update;
+
+        public MissingLanguageFileTests(MissingLanguageFileGame update)
+        {
+            this.update = update;
+        }
+
+        // a pack file answering 404 is not written to the device; the files that came are
+        [Fact]
+        public void APackFileAnswering404IsNotWritten()
+        {
+            DownloadLanguagePackageMgr mgr = Singleton<DownloadLanguagePackageMgr>.Instance;
+            mgr.CheckLanguageIsNeedDownload(LanguageType.korean);
+            UIWindowUpdateTip tip = UnityEngine.Object.FindObjectOfType<UIWindowUpdateTip>();
+            tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
+            Assert.True(update.Wait(() => !mgr.IsDownload));
+            string bundles = Path.Combine(Application.persistentDataPath, "AssetBundle");
+            Assert.Equal("korean", File.ReadAllText(Path.Combine(bundles, "language.txt")));
+            Assert.False(File.Exists(Path.Combine(bundles, "xml", "gone.txt")));
+        }
+    }
 }
