@@ -7,13 +7,14 @@ using com.drarilia.xianxia.protocols.proto;
 public static class GameMessageHelper
 {
     /// <summary>
-    /// Masks by response type, fills gameMessage through ref, and returns a new T made by its
-    /// parameterless constructor.
+    /// Masks by response type, registers the callback for the response type, fills gameMessage
+    /// through ref, and returns a new T made by its parameterless constructor.
     /// </summary>
     public static T CreateExtensibleMessage<T>(bool hasMask, MessageType _requestType, MessageType _responeType, GamePacketData.MessageProcCallback _callBack, ref GameMessage gameMessage)
     {
         if (hasMask)
             UIMgr.Instance.AddProtoMask((int)_responeType);
+        DataCenter.packetProcesser.RegisterProcForMessage(_responeType, _callBack);
         gameMessage = CreateMessage(_requestType, _callBack);
         return Activator.CreateInstance<T>();
     }

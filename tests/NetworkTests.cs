@@ -126,6 +126,22 @@ namespace Game.Tests
             NetworkMgr.Instance.DisConnectGameServer();
             Assert.True(sending.Join(2000), "the send thread still waits for messages");
         }
+
+        // a request made with the helper: the callback given to it gets the reply
+        [Fact]
+        public void HelperRequestReplyReachesItsCallback()
+        {
+            net.LogIn();
+            GameMessage msg = null;
+            string seen = null;
+            SeePlotRequest body = GameMessageHelper.CreateExtensibleMessage<SeePlotRequest>(false, MessageType.SEE_PLOT_REQUEST, MessageType.SEE_PLOT_RESPONSE,
+                m => seen = m.response.seePlotResponse.plotId, ref msg);
+            body.plotIds = "01_01";
+            msg.request.seePlotRequest = body;
+            NetworkMgr.Instance.SendGameMsg(msg);
+            Assert.True(net.Run(() => seen == "01_01"));
+            DataCenter.packetProcesser.RemoveProcForMessage(MessageType.SEE_PLOT_RESPONSE);
+        }
     }
 
     public class NetworkPoolTests
