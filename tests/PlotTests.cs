@@ -47,6 +47,8 @@ namespace Game.Tests
                 CinemaDirector.Cutscene first = GameObject.Find("01_01").GetComponentInChildren<CinemaDirector.Cutscene>();
                 Assert.True(plots.PlayingCutscene);
                 Assert.True(game.RunUntil(() => first.RunningTime > 0 && first.State == CinemaDirector.Cutscene.CutsceneState.Inactive, 120));
+                // its SHOW event shows its lamp, which the cutscene holds inactive
+                Assert.True(first.transform.Find("Lamp").gameObject.activeSelf);
                 // save_play 0: the client saves it; the server's answer records it under its id and starts the next plot
                 Assert.True(net.Run(() => plots.CurStoryPlotFinish("01_01")), "the plot was not recorded as seen");
                 Assert.Contains(net.Servers.Received, m => m.messageType == MessageType.SEE_PLOT_REQUEST && m.request.seePlotRequest.plotIds == "01_01");
@@ -106,32 +108,6 @@ namespace Game.Tests
             SimpleSingleton<AudioManager>.Instance.StopSignInBGM();
             Assert.Null(Music());
             SimpleSingleton<AudioManager>.Instance.PlaySignInBGM();
-        }
-
-        // a cutscene's visibility event set to SHOW shows an object of the cutscene that is still inactive
-        [Fact]
-        public void CutsceneShowEventShowsAnInactiveObjectOfItsCutscene()
-        {
-            GameObject plot = new GameObject("plotShow");
-            try
-            {
-                CinemaDirector.Cutscene cutscene = plot.AddComponent<CinemaDirector.Cutscene>();
-                GameObject prop = new GameObject("plotShowProp");
-                prop.transform.SetParent(plot.transform);
-                prop.SetActive(false);
-                GameObject item = new GameObject("visable");
-                item.transform.SetParent(plot.transform);
-                CinemaDirector.CutsceneObjVisable show = item.AddComponent<CinemaDirector.CutsceneObjVisable>();
-                show.visableVal = CinemaDirector.CutsceneObjVisable.VisableEnum.SHOW;
-                show.gameObjName = new[] { "plotShowProp" };
-
-                cutscene.Play();
-                Assert.True(prop.activeSelf);
-            }
-            finally
-            {
-                UnityEngine.Object.Destroy(plot);
-            }
         }
     }
 }
