@@ -142,6 +142,20 @@ namespace Game.Tests
             Assert.True(net.Run(() => seen == "01_01"));
             DataCenter.packetProcesser.RemoveProcForMessage(MessageType.SEE_PLOT_RESPONSE);
         }
+        [Fact]
+        public void PendingRequestWaitsForTheReconnectAnswer()
+        {
+            servers.DropOn(MessageType.GET_SERVER_NOW_TIME_REQUEST);
+            servers.ClockOffset = -3600 * 1000;
+            hotFix.SyncClock = true;
+            net.LogIn();
+            Assert.True(net.Run(() => net.Received(MessageType.GET_SERVER_NOW_TIME_REQUEST)));
+            // the link drops again on the reconnect request: by the next link the time sync is over four seconds old,
+            // and must not go out ahead of the reconnect request while sending is forbidden
+            servers.DropOn(MessageType.RECONNECT_REQUEST);
+            Assert.True(net.Run(() => hotFix.Got(MessageType.RECONNECT_RESPONSE), 20), "no reconnect");
+            Assert.True(net.Run(() => Math.Abs(TimeSyncManager.Instance.SimulationJavaMS - servers.Now()) < 5000, 20), "not resent");
+        }
     }
 
     public class NetworkPoolTests

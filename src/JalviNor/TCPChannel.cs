@@ -116,6 +116,8 @@ namespace JalviNor
         private int isInReconnecting = 0; //0:表示非重连，1:正在重连中,2:重连达到最多次数
         private Dictionary<int, ProtoMsg> tempSendMsgDic = new Dictionary<int, ProtoMsg>();
         private bool needBlockMessage = false; //断线时，直接阻塞消息，断线重连成功，将消息阻塞置为false
+        // Guards the reconnect counters, which the connect callback resets on a pool thread.
+        private readonly object reconnectLock = new object();
         #endregion
 
         public TCPChannel(DRARILIASocketType socketType)
@@ -183,9 +185,12 @@ namespace JalviNor
         /// </summary>
         public void Update()
         {
-            if (isInReconnecting == 1)
+            lock (reconnectLock)
             {
-                curReconnectTime += Time.deltaTime;
+                if (isInReconnecting == 1)
+                {
+                    curReconnectTime += Time.deltaTime;
+                }
             }
             // While blocked, the receive timestamp is kept current so the 300-second silence check
             // does not fire during the block.
@@ -316,6 +321,10 @@ namespace JalviNor
                 }
                 foreach (int item in tempSendMsgDic.Keys)
                 {
+                    // While sending is forbidden, only the requests that SendMsg lets through are resent.
+                    if (ForbidSendMsg && item != (int)MessageType.RECONNECT_REQUEST && item != (int)MessageType.RECONNECT_CHAT_REQUEST
+                        && item != (int)MessageType.LOGIN_CHATSERVER_REQUEST && item != (int)MessageType.LOGIN_QUEUE_REQUEST)
+                        continue;
                     ProtoMsg sendMsg = null;
                     if (tempSendMsgDic.TryGetValue(item, out sendMsg) && !CheckHasSameMsgInSendQueue(sendMsg, true))
                     {
@@ -418,6 +427,9 @@ namespace JalviNor
         private void ConnectTimeout()
         {
             connectTimer = null;
+            // The connect may have completed on its pool thread just before the deadline.
+            if (IsConnected(_tcpClient))
+                return;
             if (asyncResult != null)
             {
                 asyncResult.AsyncWaitHandle.Close();
@@ -489,9 +501,12 @@ namespace JalviNor
 
                     // 连接服务器成功重置重连次数
                     NetworkStream mystream = _tcpClient.GetStream();
-                    _reconnectCount = 0;
-                    curReconnectTime = 0;
-                    _reconnectTipsCount = 0;
+                    lock (reconnectLock)
+                    {
+                        _reconnectCount = 0;
+                        curReconnectTime = 0;
+                        _reconnectTipsCount = 0;
+                    }
                     needBlockMessage = false;
                     endConnTime = Utils.ClientNowMillSeconds();
                     _tcpWriter = new BinaryWriter(mystream);
