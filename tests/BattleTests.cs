@@ -338,5 +338,28 @@ namespace Game.Tests
                 Assert.InRange(before - enemy.CurrentHp, 45, 55);
             }
         }
+
+        // Effect 53 on the hero (triggerPct 1, effectId 1001) answers the hero's own crit: a crit the enemy takes from the
+        // hero gives the hero 1001, a crit the hero takes from the enemy does not.
+        [Fact]
+        public void Effect53AnswersTheOwnersCritNotACritOnTheOwner()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemy.AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9053, typeId = 53, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+                jsonString = "[{\"triggerPct\":\"1\",\"hpPct\":\"0\",\"addToTeamPct\":\"0\",\"effectId\":1001}]",
+            }, hero);
+
+            hero.OpreateHp(-300, enemy, hit, SOLRAZOSkillEffectHitType.CRIT, 1);
+            Assert.Equal(0, hero.GetNumEffect(1001));
+            enemy.OpreateHp(-300, hero, hit, SOLRAZOSkillEffectHitType.CRIT, 1);
+            Assert.Equal(1, hero.GetNumEffect(1001));
+        }
     }
 }

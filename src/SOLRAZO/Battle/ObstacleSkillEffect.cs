@@ -301,7 +301,7 @@ namespace SOLRAZO.Battle
     #region 特性类：特性0053(攻击暴击时为自身或全体我方额外添加一次永久性buff)
     public class RoleSkillEffect0053 : SOLRAZORoleSkillEffectBase
     {
-        private SOLRAZOBattleRole trigger;  // 接收者
+        private SOLRAZOBattleRole trigger;  // 暴击者
         private float triggerPct;   //触发几率
         private float hpPct;    //增加血量比例
         private float addToTeamPct; //添加到团队的几率
@@ -347,14 +347,14 @@ namespace SOLRAZO.Battle
         }
 
         /// <summary>
-        /// This fires on a crit where args[1] is the owner, passing the triggerPct roll. args[5]
-        /// holds the hit type.
+        /// This fires on a crit where args[2], the attacker, is the owner, passing the triggerPct
+        /// roll. args[5] holds the hit type.
         /// </summary>
         public override void CheckIsTrigger(object[] args)
         {
             if (args == null || args.Length < 7)
                 return;
-            trigger = args[1] as SOLRAZOBattleRole;
+            trigger = args[2] as SOLRAZOBattleRole;
             SOLRAZOSkillEffectHitType type = (SOLRAZOSkillEffectHitType)args[5];
 
             if ( owner == trigger&&type == SOLRAZOSkillEffectHitType.CRIT)
