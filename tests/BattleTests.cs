@@ -361,5 +361,25 @@ namespace Game.Tests
             enemy.OpreateHp(-300, hero, hit, SOLRAZOSkillEffectHitType.CRIT, 1);
             Assert.Equal(1, hero.GetNumEffect(1001));
         }
+
+        // Effect 60 on the hero with probability 0 never turns an effect the hero dodges back onto its sender.
+        [Fact]
+        public void Effect60WithProbabilityZeroDoesNotReflectADodgedEffect()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9060, typeId = 60, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+                jsonString = "[{\"probability\":\"0\"}]",
+            }, hero);
+
+            hero.effectCanBeAdd = false;
+            hero.AddEffect(enemy.GetAllSkill()[0], Dizzy(), enemy);
+            Assert.Equal(0, hero.GetNumEffect(9200));
+            Assert.Equal(0, enemy.GetNumEffect(9200));
+        }
     }
 }

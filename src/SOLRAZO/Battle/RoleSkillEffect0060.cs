@@ -5,8 +5,8 @@ using IXMENEX.StableMath;
 namespace SOLRAZO.Battle
 {
     /// <summary>
-    /// Listens for dodge events and re-applies the dodged effect to the attacker, still credited to
-    /// this owner as its source.
+    /// Listens for dodge events and, on a roll of its probability, re-applies the dodged effect to
+    /// the attacker, still credited to this owner as its source.
     /// </summary>
     public class RoleSkillEffect0060 : SOLRAZORoleSkillEffectBase
     {
@@ -26,8 +26,6 @@ namespace SOLRAZO.Battle
             JsonData jd = null;
             if (jsonData.TryGetValue("probability", out jd))
             {
-                // Probability is read but never consulted, so this effect always fires when the
-                // dodge condition holds.
                 this.probability = MathFormula.CalculateMathFormula1Value((string)jd, this.belongSkill.level);
             }
 
@@ -56,7 +54,8 @@ namespace SOLRAZO.Battle
             // it, which must be this owner.
             attacker = (SOLRAZOBattleRole)args[3]; //疏导效果的发起者 即中闪避效果的攻击者
             SOLRAZOBattleRole target = (SOLRAZOBattleRole)args[1];
-            if (attacker != null && target != null && attacker.battleType != this.owner.battleType && target == this.owner)
+            if (attacker != null && target != null && attacker.battleType != this.owner.battleType && target == this.owner
+                && this.probability + this.fAddprobability >= this.TheBattle.battleManager.random.Rnd())
             {
                 SOLRAZORoleSkillEffectData tmpData = (SOLRAZORoleSkillEffectData)args[2]; //疏导效果的目标对象的闪避效果数据             
                 // The effect data is cloned because its probability is overwritten below, and the
