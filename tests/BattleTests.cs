@@ -31,14 +31,20 @@ namespace Game.Tests
             return p;
         }
 
-        // A hero and one enemy of wave 1 joined by the battle field (OneBattle.GameStart -> battleManager.Ready).
-        static OneBattle JoinTwoRoles(float heroPhysicalVampire = 0f)
+        // A hero and one enemy of wave 1 joined by the battle field (OneBattle.GameStart -> battleManager.Ready); with
+        // secondEnemy, a second enemy e2 beside it (posIndex 2).
+        static OneBattle JoinTwoRoles(float heroPhysicalVampire = 0f, bool secondEnemy = false)
         {
             Dictionary<string, SOLRAZORoleAllData> roles = new Dictionary<string, SOLRAZORoleAllData>();
             roles.Add("h1", new SOLRAZORoleAllData { serverId = "h1", roleId = HeroId, posIndex = 1, property = Props(1000, heroPhysicalVampire) });
             roles.Add("e1", new SOLRAZORoleAllData { serverId = "e1", roleId = EnemyId, posIndex = 1, isEnemy = true, property = Props(1000, 0f) });
             SOLRAZOBattleFieldData field = new SOLRAZOBattleFieldData { id = 1, origin = Vector3.zero };
             field.waves = new SOLRAZORolePosData[][] { new SOLRAZORolePosData[] { new SOLRAZORolePosData { serverId = "e1", roleId = EnemyId, posIndex = 1 } } };
+            if (secondEnemy)
+            {
+                roles.Add("e2", new SOLRAZORoleAllData { serverId = "e2", roleId = EnemyId, posIndex = 2, isEnemy = true, property = Props(1000, 0f) });
+                field.waves[0] = new SOLRAZORolePosData[] { field.waves[0][0], new SOLRAZORolePosData { serverId = "e2", roleId = EnemyId, posIndex = 2 } };
+            }
 
             OneBattle battle = new OneBattle();
             battle.SetData(roles, field, 7);
@@ -380,6 +386,30 @@ namespace Game.Tests
             hero.AddEffect(enemy.GetAllSkill()[0], Dizzy(), enemy);
             Assert.Equal(0, hero.GetNumEffect(9200));
             Assert.Equal(0, enemy.GetNumEffect(9200));
+        }
+
+        // Shield 2820 on the hero (100, limitNum 1, effectId 1001): when a hit breaks it, only one of the two enemies in
+        // range gets 1001. The JSON package casts distance to float only from a long, hence its size.
+        [Fact]
+        public void Effect2820BurstReachesNoMoreEnemiesThanItsLimit()
+        {
+            OneBattle battle = JoinTwoRoles(0f, true);
+            battle.battleManager.Start();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            List<SOLRAZOBattleRole> enemies = battle.battleManager.Roles.FindAll(r => r.battleType == SOLRAZORoleBattleType.ENEMY);
+            Assert.Equal(2, enemies.Count);
+            enemies[0].AddEffect(hero.GetAllSkill()[0], Dizzy(), hero);
+            SOLRAZORoleSkillEffectBase hit = enemies[0].AllEffects[0];
+            hero.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9282, typeId = 2820, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+                jsonString = "[{\"effectNum\":\"100\",\"distance\":10000000000,\"limitNum\":1,\"effectId\":1001}]",
+            }, hero);
+
+            hero.OpreateHp(-300, enemies[0], hit, SOLRAZOSkillEffectHitType.NORMAL, 1);
+            Assert.Equal(800, hero.CurrentHp);
+            Assert.Equal(1, enemies[0].GetNumEffect(1001) + enemies[1].GetNumEffect(1001));
         }
     }
 }

@@ -18,6 +18,7 @@ namespace SOLRAZO.Battle
         int shieldNum;
         int reduceDamage;
         float distance;
+        int limitNum;
 
         bool bSkillEffectInit = false;
         int alreadyReduceDamage;
@@ -63,6 +64,10 @@ namespace SOLRAZO.Battle
             if (jsonObj.TryGetValue("effectId", out jsonVal))
             {
                 effectId = (int)jsonVal;
+            }
+            if (jsonObj.TryGetValue("limitNum", out jsonVal))
+            {
+                limitNum = (int)jsonVal;
             }
             // The magic attack bonus applies only when the owner has skill 2840, and it is scaled
             // by that skill's level.
@@ -163,12 +168,14 @@ namespace SOLRAZO.Battle
             for (int i = 0; i < roles.Count; i++)
             {
                 // Edge distance = centre distance minus both radii. Live enemies of the owner
-                // within that distance get the effect whose id is effectId.
+                // within that distance are the candidates; limitNum of them, picked at random, get
+                // the effect whose id is effectId.
                 if (roles[i].battleType != owner.battleType && IXMENEX.StableMath.Vector3.Distance(owner.Position,roles[i].Position) - (owner.localData.radius + roles[i].localData.radius) < distance)
                 {
                     enemys.Add(roles[i]);
                 }
             }
+            enemys = SOLRAZOBattleAssistFunction.RandomPickUpNum(TheBattle.battleManager, enemys, limitNum);
 
             for (int i = 0; i < enemys.Count; i++)
             {
