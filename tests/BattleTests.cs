@@ -411,5 +411,28 @@ namespace Game.Tests
             Assert.Equal(800, hero.CurrentHp);
             Assert.Equal(1, enemies[0].GetNumEffect(1001) + enemies[1].GetNumEffect(1001));
         }
+
+        // Effect 4020 (probability 1, effectId 1001) from the hero on an enemy that holds a type-203 status gives the enemy
+        // the configured status 1001.
+        [Fact]
+        public void Effect4020AddsItsConfiguredStatusToARoleWithA203Status()
+        {
+            OneBattle battle = JoinTwoRoles();
+            SOLRAZOBattleRole hero = Role(battle, SOLRAZORoleBattleType.PLAYER);
+            SOLRAZOBattleRole enemy = Role(battle, SOLRAZORoleBattleType.ENEMY);
+            enemy.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9203, typeId = 203, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, overlyingNum = 1,
+            }, hero);
+            enemy.AddEffect(hero.GetAllSkill()[0], new SOLRAZORoleSkillEffectData
+            {
+                id = 9402, typeId = 4020, probability = new float[] { 0f, 0f, 0f, 1f },
+                lifeTime = 10f, interval = 10f, awakeRelease = true, awakeTrigger = true, overlyingNum = 1,
+                jsonString = "[{\"effectNum\":\"10\",\"probability\":\"1\",\"effectId\":1001}]",
+            }, hero);
+
+            Assert.Equal(1, enemy.GetNumEffect(1001));
+        }
     }
 }

@@ -57,8 +57,10 @@ namespace SOLRAZO.Battle
                 probability = (float)MathFormula.CalculateMathFormula1Value((string)valueJson, belongSkill.level);
             }
 
-            // The follow-up status is looked up by id 0 and does not come from the json.
-            effectData = SOLRAZOLocalDataManager.Instance.GetSkillEffectData(0);
+            if (effectJson.TryGetValue("effectId", out valueJson))
+            {
+                effectData = SOLRAZOLocalDataManager.Instance.GetSkillEffectData((int)valueJson);
+            }
 
             if ((int)belongSkill.localData.type == (int)SOLRAZOSkillType.Normal)
             {
