@@ -172,12 +172,15 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
         WWW www = new WWW(_url);
         Debuger.Log(string.Format("GetDownLoadFileList Url:{0}", _url));
         yield return www;
-        if (www.isDone)
+        if (www.isDone && string.IsNullOrEmpty(www.error))
         {
-            // Only non-empty text reaches GetNeedDownloadFileList and the callback.
+            // Only non-empty text reaches GetNeedDownloadFileList and the callback; otherwise, as on
+            // an error, the download ends and the window closes.
             if (string.IsNullOrEmpty(www.text))
             {
                 Debuger.Log("RunDownLoadFileList  www.text empty!!");
+                isDownload = false;
+                UpdateVersionProgressInfo(1, 1, "000");
             }
             else
             {
@@ -191,6 +194,8 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
         else
         {
             Debuger.Log(string.Format("RunDownLoadFileList ERR : {0}", www.error));
+            isDownload = false;
+            UpdateVersionProgressInfo(1, 1, "000");
         }
     }
 
@@ -271,6 +276,7 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
         }
         else
         {
+            isDownload = false;
             ShowCommonTips(SLanguageChMgr.Instance.GetLanguageChValBykey(300139), () =>
             {
                 UpdateVersionProgressInfo(1, 1, "000");
@@ -361,7 +367,16 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
             // Files download one at a time; each waits for the previous one to finish.
             yield return StartCoroutine(RunDownLoadResources(needDownloadFiles[i]));
         }
-        DownLoadSuccess();
+        // A file that failed or was skipped leaves the pack unrecorded and the language unchanged.
+        if (finishDownloadFiles.Count == needDownloadFiles.Count)
+        {
+            DownLoadSuccess();
+        }
+        else
+        {
+            isDownload = false;
+            UpdateVersionProgressInfo(1, 1, "000");
+        }
     }
 
     private void DownLoadSuccess()
@@ -408,8 +423,8 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
     private void SetAssetVersion()
     {
         // Each line is "language:version". Only the current language's line gets
-        // URL.cJson.aversion; other lines are rewritten unchanged. Every line needs a ':' or
-        // infoSplit[1] throws.
+        // URL.cJson.aversion, and is added when missing; other lines are rewritten unchanged.
+        // Every line needs a ':' or infoSplit[1] throws.
         string versionInfoPath = UnityEngine.Application.persistentDataPath + "/AssetBundle/AssetsVersion.info";
         if (!File.Exists(versionInfoPath))
         {
@@ -420,6 +435,7 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
         string[] infos = File.ReadAllLines(versionInfoPath);
         string[] infoSplit = null;
         System.Text.StringBuilder assetVersionInfo = new System.Text.StringBuilder();
+        bool found = false;
         if (infos == null || infos.Length < 1)
         {
             Debuger.Log("versionInfoPath:" + versionInfoPath);
@@ -432,11 +448,16 @@ public class DownloadLanguagePackageMgr : Singleton<DownloadLanguagePackageMgr>
             if (infoSplit[0] == PlayerPrefs.GetString("Language"))
             {
                 assetVersionInfo.AppendLine(string.Format("{0}:{1}", infoSplit[0], URL.cJson.aversion));
+                found = true;
             }
             else
             {
                 assetVersionInfo.AppendLine(string.Format("{0}:{1}", infoSplit[0], infoSplit[1]));
             }
+        }
+        if (!found)
+        {
+            assetVersionInfo.AppendLine(string.Format("{0}:{1}", PlayerPrefs.GetString("Language"), URL.cJson.aversion));
         }
         Debuger.Log("versionInfoPath1:" + versionInfoPath);
         File.WriteAllText(versionInfoPath, assetVersionInfo.ToString());

@@ -366,5 +366,62 @@ namespace Game.Tests
             Assert.Equal("korean", File.ReadAllText(Path.Combine(bundles, "language.txt")));
             Assert.False(File.Exists(Path.Combine(bundles, "xml", "gone.txt")));
         }
+
+        // a pack missing a file is not recorded as installed and the language stays; the window closes and a
+        // new download may start
+        [Fact]
+        public void APackMissingAFileIsNotRecordedNorSwitchedTo()
+        {
+            DownloadLanguagePackageMgr mgr = Singleton<DownloadLanguagePackageMgr>.Instance;
+            mgr.CheckLanguageIsNeedDownload(LanguageType.korean);
+            UIWindowUpdateTip tip = UnityEngine.Object.FindObjectOfType<UIWindowUpdateTip>();
+            tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
+            Assert.True(update.Wait(() => !mgr.IsDownload));
+            Assert.NotEqual("korean", PlayerPrefs.GetString("Language"));
+            Assert.DoesNotContain("korean", File.ReadAllText(UpdateResVersion.HotFixPath.hotfix_download_version_path));
+            Assert.False(GameObject.FindGameObjectWithTag("UICamera").transform.Find("UIWindowDownloadProgress").gameObject.activeSelf);
+        }
+
+        // a file list that the service does not hold (404, an empty body) ends the download and closes the window
+        [Fact]
+        public void AFileListAnswering404EndsTheDownload()
+        {
+            DownloadLanguagePackageMgr mgr = Singleton<DownloadLanguagePackageMgr>.Instance;
+            mgr.CheckLanguageIsNeedDownload(LanguageType.chinese);
+            UIWindowUpdateTip tip = UnityEngine.Object.FindObjectOfType<UIWindowUpdateTip>();
+            tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
+            GameObject progress = GameObject.FindGameObjectWithTag("UICamera").transform.Find("UIWindowDownloadProgress").gameObject;
+            Assert.True(update.Wait(() => !mgr.IsDownload && !progress.activeSelf));
+        }
+
+        // an empty file list ends the download: the next language may be asked for
+        [Fact]
+        public void AnEmptyFileListEndsTheDownload()
+        {
+            DownloadLanguagePackageMgr mgr = Singleton<DownloadLanguagePackageMgr>.Instance;
+            mgr.CheckLanguageIsNeedDownload(LanguageType.thai);
+            UIWindowUpdateTip tip = UnityEngine.Object.FindObjectOfType<UIWindowUpdateTip>();
+            tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
+            Text content = tip.transform.Find("imgBg/txtContent").GetComponent<Text>();
+            Assert.True(update.Wait(() => tip.gameObject.activeSelf && content.text == "The language pack is up to date. Nothing to download."));
+            Assert.False(mgr.IsDownload);
+        }
+
+        // a second language downloaded after another one's version line is written gets its own line
+        [Fact]
+        public void ASecondLanguageGetsItsAssetVersionLine()
+        {
+            string info = Path.Combine(Application.persistentDataPath, "AssetBundle", "AssetsVersion.info");
+            File.WriteAllText(info, "english:1.0.0.0");
+            Directory.CreateDirectory(Path.Combine(update.ServerDir, "Language", "Android", "Fr"));
+            File.WriteAllText(Path.Combine(update.ServerDir, "Language", "Android", "Fr", "language.txt"), "Fr");
+            DownloadLanguagePackageMgr mgr = Singleton<DownloadLanguagePackageMgr>.Instance;
+            mgr.CheckLanguageIsNeedDownload(LanguageType.Fr);
+            UIWindowUpdateTip tip = UnityEngine.Object.FindObjectOfType<UIWindowUpdateTip>();
+            tip.transform.Find("imgBg/BtnGroup/btnExecute").GetComponent<Button>().onClick.Invoke();
+            Assert.True(update.Wait(() => !mgr.IsDownload));
+            Assert.Equal(new[] { "english:1.0.0.0", "Fr:" + URL.cJson.aversion }, File.ReadAllLines(info));
+        }
     }
+
 }
