@@ -107,9 +107,12 @@ public class FacebookSdkManager : Singleton<FacebookSdkManager>
 
             case FB_SDK_TYPE.SHARE:
                 // Expects _obj[0] to be the image bytes. Sharing goes through the Android
-                // activity's Share method even on iOS.
-                byte[] iconByte = (byte[])_obj[0];
-                Utils.GetAndroidMainActivity().Call("Share", iconByte);
+                // activity's Share method; iOS has no such activity and shares nothing.
+                if (Application.platform == RuntimePlatform.Android)
+                {
+                    byte[] iconByte = (byte[])_obj[0];
+                    Utils.GetAndroidMainActivity().Call("Share", iconByte);
+                }
                 break;
 
             case FB_SDK_TYPE.LOGOUT:

@@ -424,4 +424,22 @@ namespace Game.Tests
         }
     }
 
+    // Sharing on iOS, where there is no Android activity.
+    public class FacebookShareTests
+    {
+        [Fact]
+        public void ShareOnIOSDoesNotCallTheAndroidActivity()
+        {
+            RuntimePlatform old = Application.platform;
+            Application.platform = RuntimePlatform.IPhonePlayer;
+            try
+            {
+                Singleton<FacebookSdkManager>.Instance.Execute(FB_SDK_TYPE.SHARE, new object[] { new byte[] { 1, 2 } });
+            }
+            finally
+            {
+                Application.platform = old;
+            }
+        }
+    }
 }
