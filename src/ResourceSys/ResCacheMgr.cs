@@ -198,6 +198,12 @@ namespace ResourceSys
                             }
                             else
                             {
+                                if (item.bundle != null)
+                                {
+                                    // Unload(false) keeps the asset already handed out, which is
+                                    // not reference counted.
+                                    ((AssetBundle)item.bundle).Unload(false);
+                                }
                                 item.Destroy();
                                 _tempRemove.Add(ator.Current.Key);
                             }
