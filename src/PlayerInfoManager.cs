@@ -828,7 +828,8 @@ public class PlayerInfoManager : SimpleSingleton<PlayerInfoManager>
         {
             GetPlayerInfoResponse.HeroFamilyWakeUp _dataInfo = _info[i];
             int tid = _dataInfo.id;
-            fb.SCHeroFamilyWakeUpTR tr = value_0_dic[tid];
+            fb.SCHeroFamilyWakeUpTR tr;
+            value_0_dic.TryGetValue(tid, out tr);
             if (tr != null)
             {
                 int pro = tr.pro_id;

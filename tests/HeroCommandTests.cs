@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.drarilia.xianxia.protocols.proto;
 using Xunit;
 
@@ -111,6 +112,26 @@ namespace Game.Tests
             player.CreateNewHeroData(new GetAllHeroesResponse.HeroAndArmyInfo { heroId = "hstrong", heroTemplateId = 2, level = 1, star = 5 });
             Assert.True(player.GetHeroData("hstrong").fightForce > player.GetHeroData("hweak").fightForce);
             Assert.Equal("hstrong", player.GetHeroDetailByStaticIdInFightForce(2).heroId);
+        }
+
+        // a family wake-up entry whose id SCHeroFamilyWakeUp lacks is passed over; entry 101 is kept under its row's pro 2
+        [Fact]
+        public void FamilyWakeUpEntryTheTableLacksIsPassedOver()
+        {
+            PlayerInfoManager player = SimpleSingleton<PlayerInfoManager>.Instance;
+            try
+            {
+                player.InitialPlayerFamilyScienceTreeData(new List<GetPlayerInfoResponse.HeroFamilyWakeUp>
+                {
+                    new GetPlayerInfoResponse.HeroFamilyWakeUp { id = 999, level = 1 },
+                    new GetPlayerInfoResponse.HeroFamilyWakeUp { id = 101, level = 3 },
+                });
+                Assert.Equal(3, player.FamilyWakeDic[2][101]);
+            }
+            finally
+            {
+                player.InitialPlayerFamilyScienceTreeData(new List<GetPlayerInfoResponse.HeroFamilyWakeUp>());
+            }
         }
     }
 }
