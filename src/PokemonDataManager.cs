@@ -239,7 +239,7 @@ public class PokemonDataManager : SimpleSingleton<PokemonDataManager>
     // 根据国风妖怪解锁获取属性
     private void InitPokemonAddProp( string str,Dictionary<int,float> propDic)
     {
-          // str must not be null; both callers check for empty text before calling.
+          // str must not be null; every caller checks for empty text before calling.
           string[] allProp = str.Split(new char[] { '|' });
         for (int i = 0; i < allProp.Length; i++)
         {
@@ -488,9 +488,24 @@ public class PokemonDataManager : SimpleSingleton<PokemonDataManager>
             {
                 continue;
             }
+            // Replacing an equip in a slot first takes the old equip's attributes off.
+            int old_id;
+            SCPokemonEquipTR old_t = equipDic.TryGetValue( index, out old_id) ? (SCPokemonEquipTR)LocalDataManager.getInstance().GetDataById(old_id,
+                typeof(SCPokemonEquipTR)) : null;
+            if( old_t != null && !string.IsNullOrEmpty( old_t.strengthen_attr))
+            {
+                Dictionary<int, float> old_prop = new Dictionary<int, float>();
+                InitPokemonAddProp( old_t.strengthen_attr, old_prop);
+                foreach( KeyValuePair<int, float> kv in old_prop)
+                {
+                    if( prop.ContainsKey( kv.Key))
+                    {
+                        prop[kv.Key] -= kv.Value;
+                    }
+                }
+            }
             // prop is created above when the companion was unlocked without attributes.
             InitPokemonAddProp( prop_back, prop);
-            // Replacing an equip in a slot adds the new attributes without removing the old ones.
             if(  equipDic.ContainsKey( index))
             {
                 equipDic[index] = id;

@@ -133,5 +133,24 @@ namespace Game.Tests
                 player.InitialPlayerFamilyScienceTreeData(new List<GetPlayerInfoResponse.HeroFamilyWakeUp>());
             }
         }
+
+        // a companion equip replaced in its slot leaves the new equip's attributes only (SCPokemonEquip 501: 1#10|2#5, 502: 1#20)
+        [Fact]
+        public void ReplacedCompanionEquipTakesItsAttributesOff()
+        {
+            PokemonDataManager pokemons = SimpleSingleton<PokemonDataManager>.Instance;
+            pokemons.UnLockPokemon(new GetAllPokemonInfoResponse.PokmonInfo { id = 9044, star = 1 });
+            try
+            {
+                pokemons.PokemonUpEquips(9044, new List<WearPokemonEquipRequest.PokemonEquipInfo> { new WearPokemonEquipRequest.PokemonEquipInfo { index = 1, equipId = 501 } });
+                pokemons.PokemonUpEquips(9044, new List<WearPokemonEquipRequest.PokemonEquipInfo> { new WearPokemonEquipRequest.PokemonEquipInfo { index = 1, equipId = 502 } });
+                Dictionary<int, float> prop = pokemons.GetPokemonDataById(9044).attributeDic;
+                Assert.Equal(new[] { 20f, 0f }, new[] { prop[1], prop[2] });
+            }
+            finally
+            {
+                pokemons.AllPokemonDic.Remove(9044);
+            }
+        }
     }
 }
