@@ -40,7 +40,6 @@ public class UIScrollTabGroupCtrl : MonoBehaviorBase
 
     /// <summary>
     /// 是否自动根据回调事件调度整个tab组
-    /// 仅在回掉事件为空时有效果
     /// </summary>
     bool autoPressedCtrl = false;
 
@@ -107,14 +106,14 @@ public class UIScrollTabGroupCtrl : MonoBehaviorBase
                 if (flag2 && flag1) {
                     //有两个时, 赋值
                     itemCtrl.gameObject.SetActive(true);
-                    itemCtrl.Init(this, index, content, clickEvent);           
+                    itemCtrl.Init(this, index, content, OnTabPressed);           
                     // Every used tab starts released; defaultSelectIndex is stored but not applied
                     // here, so callers select with SetSelectIndex.
                     itemCtrl.SetTopButtonStatus(false);
                     usedTabs.Add(itemCtrl);
                 } else if(flag2) {
                     //只有fla2, 没有flag1时
-                    itemCtrl = CreateScrollTab(tabPrefab, rootGameObj, index, content, clickEvent);
+                    itemCtrl = CreateScrollTab(tabPrefab, rootGameObj, index, content, OnTabPressed);
                     itemCtrl.SetTopButtonStatus(false);
                     allTabs.Add(itemCtrl);
                     usedTabs.Add(itemCtrl);

@@ -148,5 +148,38 @@ namespace Game.Tests
                 UnityEngine.Object.Destroy(card);
             }
         }
+
+        // a scroll tab group that runs its own selection: a click on a tab selects it and tells the caller the tab
+        // (P1) and the one selected before (P2)
+        [Fact]
+        public void ScrollTabGroupSwitchesToTheClickedTabAndTellsTheOldOne()
+        {
+            GameObject group = new GameObject("tabs");
+            GameObject tab = new GameObject("tab");
+            try
+            {
+                new GameObject("content").transform.SetParent(group.transform);
+                UIScrollTabGroupCtrl ctrl = group.AddComponent<UIScrollTabGroupCtrl>();
+                tab.AddComponent<Button>();
+                new GameObject("selectBtn").AddComponent<Button>().transform.SetParent(tab.transform);
+                new GameObject("Text").AddComponent<Text>().transform.SetParent(tab.transform);
+                CParam got = null;
+                ctrl.Init(tab, 0, new[] { "a", "b" }, true, p => got = p);
+
+                ctrl.UsedTabs[1].GetComponent<Button>().OnPointerClick(new PointerEventData(EventSystem.current));
+                Assert.Equal(1, ctrl.GetSelectTabIndex());
+                Assert.Same(ctrl.UsedTabs[1], got.GetParameter<UIScrollTabItemCtrl>(CParam.P1));
+                Assert.Null(got.GetParameter<UIScrollTabItemCtrl>(CParam.P2));
+
+                ctrl.UsedTabs[0].GetComponent<Button>().OnPointerClick(new PointerEventData(EventSystem.current));
+                Assert.Equal(0, ctrl.GetSelectTabIndex());
+                Assert.Same(ctrl.UsedTabs[1], got.GetParameter<UIScrollTabItemCtrl>(CParam.P2));
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(group);
+                UnityEngine.Object.Destroy(tab);
+            }
+        }
     }
 }
