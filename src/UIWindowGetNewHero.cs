@@ -97,10 +97,9 @@ public class UIWindowGetNewHero : MonoBehaviour
         data.strHeroScore = Utils.GetHeroScoreImgByScoreInMiddleMapBossEncounter(heroData.rate_type);
         // Only rate types below 3 set the name background flag.
         data.isShowNameBg = heroData.rate_type < 3 ? true : false;
+        data.strHeroBg = SQualityMgr.Instance.GetGachaCardBG(heroData.rate_type);
         
 
-        // strHeroBg is never set in Show(int), so the card back and hero background load from a
-        // null name.
         Show(data);
     }
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Reflection;
 using com.drarilia.xianxia.protocols.proto;
 using UnityEngine;
@@ -179,6 +180,47 @@ namespace Game.Tests
             {
                 UnityEngine.Object.Destroy(group);
                 UnityEngine.Object.Destroy(tab);
+            }
+        }
+
+        // the new-hero reveal (a cutscene's GetNewHero) shows the card back of the hero's quality: hero 1's rate has
+        // no quality row, so the default card back, whose art the player has here
+        [Fact]
+        public void NewHeroRevealShowsTheCardBackOfTheHerosQuality()
+        {
+            string art = Path.Combine(game.DataDir, "Data!assets", "assetbundles", "sprites", "i_hero_from_n_icon.assetbundle");
+            Directory.CreateDirectory(art);
+            File.WriteAllBytes(Path.Combine(art, "i_hero_from_N.png"), new byte[0]);
+            GameObject root = new GameObject("UIWindowGetNewHero");
+            try
+            {
+                foreach (string path in new[] { "btnClose", "btnClose/txtAchieveTips", "card", "card/detailInfo", "card/detailInfo/imgScore",
+                    "card/detailInfo/imgPosition", "card/detailInfo/txtName", "card/imgHero", "card/imgBg", "cardBack",
+                    "fx_ui_UIWindowGachaResult_02", "fx_ui_gacha_glow", "fx_flow_light" })
+                {
+                    GameObject go = new GameObject(Path.GetFileName(path));
+                    go.transform.SetParent(path.Contains("/") ? root.transform.Find(Path.GetDirectoryName(path)) : root.transform);
+                    if (path == "btnClose") go.AddComponent<Button>();
+                    else if (path.EndsWith("txtName") || path.EndsWith("txtAchieveTips")) go.AddComponent<Text>();
+                    else if (path.StartsWith("card") && path != "card" && path != "card/detailInfo") go.AddComponent<Image>();
+                }
+                Image back = root.transform.Find("cardBack").GetComponent<Image>();
+                DisovlveShaderAniControl dissolve = back.gameObject.AddComponent<DisovlveShaderAniControl>();
+                dissolve.curve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(1, 1));
+                int closed = 0;
+                UIWindowGetNewHero win = root.AddComponent<UIWindowGetNewHero>();
+                win.Show(1, () => closed++);
+
+                Assert.Equal("i_hero_from_N", back.sprite.name);
+                Transform close = root.transform.Find("btnClose");
+                Assert.True(game.RunUntil(() => close.gameObject.activeSelf, 300));
+                Assert.Equal("i_hero_from_N", root.transform.Find("card/imgBg").GetComponent<Image>().sprite.name);
+                close.GetComponent<Button>().OnPointerClick(new PointerEventData(EventSystem.current));
+                Assert.Equal(1, closed);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(root);
             }
         }
     }
