@@ -184,9 +184,12 @@ public class GMBehaviour : MonoBehaviour
 
     void OnAddNumEditEnd(string arg0)
     {
-        if (currCmdData.cmdReplaceParamList.Count - 1 >= currTypeLayoutIndex + 1)
+        // The value belongs to the last picked key, two slots back once the pick has moved the
+        // index on.
+        int valueIndex = currTypeLayoutIndex > 0 && currCmdData.cmdReplaceParamList.Count <= currTypeLayoutIndex ? currTypeLayoutIndex - 1 : currTypeLayoutIndex + 1;
+        if (currCmdData.cmdReplaceParamList.Count - 1 >= valueIndex)
         {
-            currCmdData.cmdReplaceParamList[currTypeLayoutIndex + 1] = arg0;
+            currCmdData.cmdReplaceParamList[valueIndex] = arg0;
         }
         else
         {
@@ -240,11 +243,13 @@ public class GMBehaviour : MonoBehaviour
 				{
 					if (!string.IsNullOrEmpty(addnumInput.text))
 					{
-						// The typed value goes into the odd slot after the current type slot, so
-						// it is never written over the picked key.
-						if (currCmdData.cmdReplaceParamList.Count - 1 >= currTypeLayoutIndex + 1)
+						// The typed value goes into the odd slot after the last picked key, so it
+						// is never written over that key; the pick has already moved the index on
+						// when another pair follows.
+						int valueIndex = currTypeLayoutIndex > 0 && currCmdData.cmdReplaceParamList.Count <= currTypeLayoutIndex ? currTypeLayoutIndex - 1 : currTypeLayoutIndex + 1;
+						if (currCmdData.cmdReplaceParamList.Count - 1 >= valueIndex)
 						{
-							currCmdData.cmdReplaceParamList[currTypeLayoutIndex + 1] = addnumInput.text;
+							currCmdData.cmdReplaceParamList[valueIndex] = addnumInput.text;
 						}
 						else
 						{

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using com.drarilia.xianxia.protocols.proto;
+using FlatBuffers;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -122,6 +123,83 @@ namespace Game.Tests
             GmGame.Tap(KeyCode.F1);
             GmGame.Tap(KeyCode.F1);
             Assert.Null(GmGame.Panel());
+        }
+    }
+
+    // A start whose data holds the GM command list (gmconfig) and the soul and charm tables that the list reads and
+    // the shipped data leaves out (empty).
+    public class GmListGame : IDisposable
+    {
+        public readonly StartedGame Game = new StartedGame(dataDir =>
+        {
+            File.WriteAllText(Path.Combine(dataDir, "Resources", "gmconfig.txt"), "add cards|1#%0#%1#%2#%3|11#1#11#1|count|count");
+            string tables = Path.Combine(dataDir, "Data!assets", "assetbundles", "data", "localdata", "all_data.assetbundle");
+            FlatBufferBuilder mind = new FlatBufferBuilder(16), yaofu = new FlatBufferBuilder(16);
+            mind.Finish(fb.SCMindTB.CreateSCMindTB(mind).Value);
+            yaofu.Finish(fb.SCYaofuTB.CreateSCYaofuTB(yaofu).Value);
+            File.WriteAllBytes(Path.Combine(tables, "SCMind.bytes"), mind.SizedByteArray());
+            File.WriteAllBytes(Path.Combine(tables, "SCYaofu.bytes"), yaofu.SizedByteArray());
+        });
+
+        public void Dispose()
+        {
+            Game.Dispose();
+        }
+    }
+
+    [CollectionDefinition("started game: gm command list")]
+    public class GmListGameCollection : ICollectionFixture<GmListGame> { }
+
+    [Collection("started game: gm command list")]
+    public class GmCommandListTests
+    {
+        readonly GmListGame list;
+
+        public GmCommandListTests(GmListGame list)
+        {
+            this.list = list;
+        }
+
+        // The GM command list (GMBehaviour over gmconfig): a command of two card-and-count pairs; a card picked, its
+        // count typed (the edit ends as the field loses focus) and OK sends the count in the first pair only.
+        [Fact]
+        public void GmCommandListPutsTheTypedCountAfterThePickedCard()
+        {
+            GameObject root = new GameObject("gm");
+            try
+            {
+                foreach (string path in new[] { "GMDropList", "GMParamTypeDropList", "addnum", "tip", "buttonGroup", "buttonGroup/btnOk",
+                    "buttonGroup/btnReset", "buttonGroup/btnSearch", "buttonGroup/btnClose", "searchBox", "searchBox/ScrollView",
+                    "searchBox/ScrollView/grid", "searchBox/searchInput", "searchBox/Template" })
+                {
+                    GameObject go = new GameObject(Path.GetFileName(path));
+                    go.transform.SetParent(path.Contains("/") ? root.transform.Find(Path.GetDirectoryName(path)) : root.transform);
+                    if (path.EndsWith("DropList")) go.AddComponent<Dropdown>().captionText = go.AddComponent<Text>();
+                    else if (path.EndsWith("addnum") || path.EndsWith("Input")) go.AddComponent<InputField>().placeholder = go.AddComponent<Text>();
+                    else if (path == "tip") go.AddComponent<Text>();
+                    else if (path.StartsWith("buttonGroup/")) go.AddComponent<Button>();
+                }
+                root.AddComponent<GMBehaviour>();
+                using (GameServerLogin net = new GameServerLogin(list.Game))
+                {
+                    net.LogIn();
+                    root.transform.Find("GMDropList").GetComponent<Dropdown>().value = 1;
+                    root.transform.Find("GMParamTypeDropList").GetComponent<Dropdown>().value = 1;
+                    InputField count = root.transform.Find("addnum").GetComponent<InputField>();
+                    count.text = "5";
+                    count.onEndEdit.Invoke(count.text);
+                    CommandTests.Click(root.transform, "buttonGroup/btnOk");
+
+                    Assert.True(net.Run(() => net.Received(MessageType.GM_COMMAND)), "no GM command sent");
+                    GameMessage sent = net.Servers.Received.Single(m => m.messageType == MessageType.GM_COMMAND);
+                    Assert.Equal(SimpleSingleton<UserInfoManager>.Instance.PlayerId + "#1#" + ((fb.SCExpCardTR[])LocalDataManager.getInstance().GetDataList(typeof(fb.SCExpCardTR)))[0].id + "#5#%2#%3",
+                        sent.command.GMCommand.command);
+                }
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(root);
+            }
         }
     }
 }
