@@ -183,44 +183,37 @@ namespace Game.Tests
             }
         }
 
-        // the new-hero reveal (a cutscene's GetNewHero) shows the card back of the hero's quality: hero 1's rate has
-        // no quality row, so the default card back, whose art the player has here
+        // the new-hero reveal of a cutscene's GetNewHero event (hero 1) loads its window from the UI bundle, pauses the
+        // cutscene and shows the card back of the hero's quality: hero 1's rate has no quality row, so the default card
+        // back, whose art the player has here; the close goes on with the cutscene
         [Fact]
         public void NewHeroRevealShowsTheCardBackOfTheHerosQuality()
         {
             string art = Path.Combine(game.DataDir, "Data!assets", "assetbundles", "sprites", "i_hero_from_n_icon.assetbundle");
             Directory.CreateDirectory(art);
             File.WriteAllBytes(Path.Combine(art, "i_hero_from_N.png"), new byte[0]);
-            GameObject root = new GameObject("UIWindowGetNewHero");
+            GameObject plot = new GameObject("plot");
             try
             {
-                foreach (string path in new[] { "btnClose", "btnClose/txtAchieveTips", "card", "card/detailInfo", "card/detailInfo/imgScore",
-                    "card/detailInfo/imgPosition", "card/detailInfo/txtName", "card/imgHero", "card/imgBg", "cardBack",
-                    "fx_ui_UIWindowGachaResult_02", "fx_ui_gacha_glow", "fx_flow_light" })
-                {
-                    GameObject go = new GameObject(Path.GetFileName(path));
-                    go.transform.SetParent(path.Contains("/") ? root.transform.Find(Path.GetDirectoryName(path)) : root.transform);
-                    if (path == "btnClose") go.AddComponent<Button>();
-                    else if (path.EndsWith("txtName") || path.EndsWith("txtAchieveTips")) go.AddComponent<Text>();
-                    else if (path.StartsWith("card") && path != "card" && path != "card/detailInfo") go.AddComponent<Image>();
-                }
-                Image back = root.transform.Find("cardBack").GetComponent<Image>();
-                DisovlveShaderAniControl dissolve = back.gameObject.AddComponent<DisovlveShaderAniControl>();
-                dissolve.curve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(1, 1));
-                int closed = 0;
-                UIWindowGetNewHero win = root.AddComponent<UIWindowGetNewHero>();
-                win.Show(1, () => closed++);
+                CinemaDirector.Cutscene cutscene = plot.AddComponent<CinemaDirector.Cutscene>();
+                GameObject item = new GameObject("GetNewHero");
+                item.transform.SetParent(plot.transform);
+                item.AddComponent<CinemaDirector.CutsceneGetNewHero>().id = 1;
+                cutscene.Play();
 
-                Assert.Equal("i_hero_from_N", back.sprite.name);
-                Transform close = root.transform.Find("btnClose");
+                Assert.Equal(CinemaDirector.Cutscene.CutsceneState.Paused, cutscene.State);
+                Transform win = GameObject.FindGameObjectWithTag("UIRoot").GetComponentInChildren<UIWindowGetNewHero>(true).transform;
+                Assert.Equal("i_hero_from_N", win.Find("cardBack").GetComponent<Image>().sprite.name);
+                Transform close = win.Find("btnClose");
                 Assert.True(game.RunUntil(() => close.gameObject.activeSelf, 300));
-                Assert.Equal("i_hero_from_N", root.transform.Find("card/imgBg").GetComponent<Image>().sprite.name);
+                Assert.Equal("i_hero_from_N", win.Find("card/imgBg").GetComponent<Image>().sprite.name);
                 close.GetComponent<Button>().OnPointerClick(new PointerEventData(EventSystem.current));
-                Assert.Equal(1, closed);
+                Assert.Equal(CinemaDirector.Cutscene.CutsceneState.Playing, cutscene.State);
             }
             finally
             {
-                UnityEngine.Object.Destroy(root);
+                UnityEngine.Object.Destroy(plot);
+                UnityEngine.Object.Destroy(GameObject.FindGameObjectWithTag("UIRoot").GetComponentInChildren<UIWindowGetNewHero>(true)?.gameObject);
             }
         }
     }
